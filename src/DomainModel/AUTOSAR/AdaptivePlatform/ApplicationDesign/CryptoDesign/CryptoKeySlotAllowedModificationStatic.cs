@@ -1,0 +1,31 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.CryptoDesign
+{
+    using System.CodeDom.Compiler;
+    using System.Runtime.CompilerServices;
+    using System.Xml.Serialization;
+    using torneTec.Runtime.InterfaceExposer;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Attributes;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Collections;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Exceptions;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
+    
+    
+    public static class CryptoKeySlotAllowedModificationStatic
+    {
+        [GeneratedCode("AR", "")]
+        public static IPrimitiveDescriptorStatic AllowContentTypeChange { get; set; }
+
+        [GeneratedCode("AR", "")]
+        public static IPrimitiveDescriptorStatic Exportability { get; set; }
+
+        [GeneratedCode("AR", "")]
+        public static IPrimitiveDescriptorStatic MaxNumberOfAllowedUpdates { get; set; }
+
+        [GeneratedCode("AR", "")]
+        public static IPrimitiveDescriptorStatic RestrictUpdate { get; set; }
+    }
+}

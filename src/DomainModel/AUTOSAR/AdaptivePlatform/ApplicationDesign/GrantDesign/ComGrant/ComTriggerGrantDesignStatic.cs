@@ -1,0 +1,14 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.GrantDesign.ComGrant
+{
+    /// <summary>
+    /// Static util class for "ComTriggerGrantDesign" entity
+    /// </summary>
+    public static class ComTriggerGrantDesignStatic
+    {
+        [GeneratedCode("AR","21-0-2")]
+        public static IPropertyDescriptorStatic TriggerIref { get; set; }
+    }
+}

@@ -1,0 +1,44 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes; 
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes; 
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
+
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SecurityExtractTemplate;
+
+
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    [EntityType(EntityTypeName = @"SecurityEventReportToSecurityEventDefinitionMapping", Namespace = @"http://autosar.org/schema/r4.0", GenerateDescriptorProperty = true)]
+    public interface ISecurityEventReportToSecurityEventDefinitionMapping : 
+        IUploadableDesignElement,
+        IUploadablePackageElement
+    { 
+
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        [EntityRelation(EntityName = @"SecurityEventReportToSecurityEventDefinitionMapping", ChildEntityName = @"RPortInCompositionInstanceRef", Namespace = @"http://autosar.org/schema/r4.0", Section = @"ReportedSecurityEventIref")]
+        ICreateablePropertyDescriptor<IRPortInCompositionInstanceRef> ReportedSecurityEventIref { get;  }
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        [EntityRelation(EntityName = @"SecurityEventReportToSecurityEventDefinitionMapping", ChildEntityName = @"SecurityEventDefinition", Namespace = @"http://autosar.org/schema/r4.0", Section = @"SecurityEventDefinitionRef")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<ISecurityEventDefinition> SecurityEventDefinitionRef { get;  }
+    } 
+}

@@ -1,0 +1,28 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.Persistency
+{
+    /// <summary>
+    /// Static util class for "PersistencyKeyValueDataTypeMapping" entity
+    /// </summary>
+    public static class PersistencyKeyValueDataTypeMappingStatic
+    {
+        [GeneratedCode("AR","21-0-2")]
+        public static IPropertyDescriptorStatic CurrentDataTypeRef { get; set; }
+
+        [GeneratedCode("AR","21-0-2")]
+        public static IPrimitiveDescriptorStatic PreviousContractVersion { get; set; }
+
+        [GeneratedCode("AR","21-0-2")]
+        public static IPropertyDescriptorStatic PreviousDataTypeRef { get; set; }
+    }
+
+    /// <summary>
+    /// Available subtypes names for "PersistencyKeyValueDataTypeMapping" entity
+    /// </summary>
+    [GeneratedCode("AR","21-0-2")]
+    public class PersistencyKeyValueDataTypeMappingSubtypes
+    {
+    }
+}

@@ -1,0 +1,24 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Serialization;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Versioning;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface
+{
+    public static class PhmHealthChannelInterfaceStatic
+    {
+        ///<summary>
+        ///Descriptor for property <see cref="Core.Statuss"/>.
+        ///</summary>
+        [GeneratedCode("AR", "")]
+        public static IListDescriptorStatic Statuss { get; set; }
+    
+        ///<summary>
+        ///Descriptor for property <see cref="Core.BlueprintPolicys"/>.
+        ///</summary>
+        [GeneratedCode("AR", "")]
+        public static IListDescriptorStatic BlueprintPolicys { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Serialization;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface
+{
+    public static class PhmRecoveryActionInterfaceStatic
+    {
+        ///<summary>
+        ///Descriptor for property <see cref="Core.Recovery"/>.
+        ///</summary>
+        [GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic Recovery { get; set; }
+    
+        ///<summary>
+        ///Descriptor for property <see cref="Core.BlueprintPolicys"/>.
+        ///</summary>
+        [GeneratedCode("AR", "")]
+        public static IListDescriptorStatic BlueprintPolicys { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Serialization;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface
+{
+    public static class RawDataStreamServerInterfaceStatic
+    {
+        ///<summary>
+        ///Descriptor for property <see cref="Core.BlueprintPolicys"/>.
+        ///</summary>
+        [GeneratedCode("AR", "")]
+        public static IListDescriptorStatic BlueprintPolicys { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.ServiceInstance
+{
+	using System.CodeDom.Compiler;
+	
+	using torneTec.SystemDesk.DomainModel.EntityFoundation;
+	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntitySets;
+	
+	using torneTec.SystemDesk.DomainModel.AUTOSAR;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+	
+	/// <summary>
+	/// Reference to a SomeipSdServerServiceInstanceConfig conditional upon a variation point.
+	/// </summary>
+	[GeneratedCode("AR", "")]
+	public interface ISomeipSdServerServiceInstanceConfigRefConditional : IARObject, IEntityInRootAutosar
+	{
+		/// <summary>
+		/// Reference to server service instance config for SOME/IP Service Discovery.
+		/// </summary>
+		[GeneratedCode("AR", "")]
+		IARPropertyDescriptor<ISomeipSdServerServiceInstanceConfig> SomeipSdServerServiceInstanceConfigRef { get; }
+		
+		/// <summary>
+		/// This represents the variation point which conditions the context element if set.
+		/// </summary>
+		[GeneratedCode("AR", "")]
+		ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+	}
+}

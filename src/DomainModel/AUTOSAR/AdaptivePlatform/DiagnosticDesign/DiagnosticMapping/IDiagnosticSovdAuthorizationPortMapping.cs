@@ -1,0 +1,91 @@
+#pragma warning disable 1591
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.DiagnosticDesign.DiagnosticMapping
+{
+    using System.CodeDom.Compiler;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Xml.XPath;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.DataTypesSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.SomethingInExecutableInstanceRef;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.RequiredInteractions;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics.DiagnosticCommonElementRefConditionalSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticMapping;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.ServiceMapping;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.ServiceInstances;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityConstraints;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityCreationStrategies;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityHelper;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Metadata;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Search;
+    using torneTec.SystemDesk.Common;
+    using torneTec.SystemDesk.Common.Resources.CommentResources;
+
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.ServiceMapping.DiagnosticServiceSwMappingSubtypes;
+
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ProcessDesign;
+
+    public interface IDiagnosticSovdAuthorizationPortMapping : IDiagnosticSwMapping
+    {
+        #region Methods
+
+        #endregion Methods
+
+        #region Properties
+        #region Navigation properties
+        /// <summary>
+        /// Provides the property descriptor for the property with the XML-tag &quot;P-PORT-PROTOTYPE-IN-EXECUTABLE-IREF&quot;.
+        /// This relationship is attribute isParameterRef=False
+        /// </summary>
+        /// <remarks>
+        ///     Note that only a property getter is available.
+        /// </remarks>
+        [GeneratedCode("AR", "")]
+        ICreateablePropertyDescriptor<General.SomethingInExecutableInstanceRef.IPPortPrototypeInExecutableInstanceRef> PPortPrototypeInExecutableIref
+        {
+            get ;
+        }
+
+        /// <summary>
+        /// Provides the property descriptor for the property with the XML-tag &quot;PROCESS-REF&quot;.
+        /// This relationship is attribute isParameterRef=False
+        /// </summary>
+        /// <remarks>
+        ///     The interfacename of the associated enity is &quot;ProcessDesignClass&quot;.
+        /// </remarks>
+        [GeneratedCode("AR", "")]
+        IARSplittablePropertyDescriptor<ApplicationDesign.ProcessDesign.IProcessDesign> ProcessRef
+        {
+            get ;
+        }
+
+        #endregion Navigation properties
+
+        #endregion Properties
+    }
+}
+
+#pragma warning restore 1591

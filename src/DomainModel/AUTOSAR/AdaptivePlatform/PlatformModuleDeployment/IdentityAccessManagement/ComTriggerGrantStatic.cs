@@ -1,0 +1,35 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement
+{
+    using System.CodeDom.Compiler;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+    /// <summary>
+    /// Provides static members for navigation and interaction with the elements of the "ComTriggerGrant" template.
+    /// </summary>
+    public static class ComTriggerGrantStatic
+    {
+        /// <summary>
+        ///  
+        /// Gets or sets information about the element or property "DesignRef" in the context of structural observation.
+        /// 
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic DesignRef
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        ///  
+        /// Gets or sets information about the element or property "ServiceDeploymentRef" in the context of structural observation.
+        /// 
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic ServiceDeploymentRef
+        {
+            get;
+            set;
+        }
+    }
+}

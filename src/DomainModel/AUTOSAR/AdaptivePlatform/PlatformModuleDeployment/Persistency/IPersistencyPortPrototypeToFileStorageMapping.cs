@@ -1,0 +1,56 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.Persistency
+{
+  using System;
+  using System.CodeDom.Compiler;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+  using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+  using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+  public interface IPersistencyPortPrototypeToFileStorageMapping :
+    IPersistencyPortPrototypeToDeploymentMapping,
+    IUploadableExclusivePackageElement,
+    IUploadableDeploymentElement,
+    IUploadablePackageElement,
+    IARElement,
+    IPackageableElement,
+    ICollectableElement,
+    IIdentifiable,
+    IAmANamespace,
+    IBaseElement,
+    ICloneableEntity,
+    IContainsIcons,
+    IEntityId,
+    IHasAdminData,
+    IMultilanguageReferrable,
+    IReferrable,
+    IComparable<IReferrable>,
+    IAmNamedUniquely,
+    IARObject,
+    IEntityInRootAutosar,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes.IObjectRefs,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes.ILcObjectRef,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes.IUseInsteadRefs,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.IFirstElementRefs,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.ISecondElementRefs,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes.ISdxRef,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes.IReferrableRef,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes.IValueRef,
+    ISplitCarrier,
+    ISplittable,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes.IElementRefs,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes.ISourceElementRefs,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes.IRepresentedModelElementRef,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes.IEvaluatedElementRefs,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes.IRequiredArElementRefs,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes.IContainedArElementRefs,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes.IContainedPackageElementRefs
+  {
+    [GeneratedCode("AR", "4.5.23.0")]
+    IARPropertyDescriptor<IPersistencyFileStorage> FileStorageRef { get; }
+  }
+}

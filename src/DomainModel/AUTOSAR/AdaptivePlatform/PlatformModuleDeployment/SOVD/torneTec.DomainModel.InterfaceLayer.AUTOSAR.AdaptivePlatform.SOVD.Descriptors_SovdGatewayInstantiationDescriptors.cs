@@ -1,0 +1,30 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.SOVD
+{
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+  public class SovdGatewayInstantiationSubtypes
+  {
+  }
+
+  public static class SovdGatewayInstantiationStatic
+  {
+    // Static properties
+    #region Static property descriptors
+
+    #region Register SecurePropsForExternalCommRef
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic SecurePropsForExternalCommRef {
+      get;
+      set;
+    }
+    #endregion
+    #region Register UnicastCredentials
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic UnicastCredentials {
+      get;
+      set;
+    }
+    #endregion
+
+    #endregion
+  }
+}

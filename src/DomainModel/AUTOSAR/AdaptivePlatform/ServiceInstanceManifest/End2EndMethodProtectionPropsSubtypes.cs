@@ -1,0 +1,12 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInstanceManifest
+{
+    using System.CodeDom.Compiler;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Common;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation;
+    
+    [GeneratedCode("AR", "")]
+    public class End2EndMethodProtectionPropsSubtypes
+    {
+    }
+}

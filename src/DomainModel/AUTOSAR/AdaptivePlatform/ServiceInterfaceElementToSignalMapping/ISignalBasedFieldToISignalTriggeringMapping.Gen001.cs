@@ -1,0 +1,94 @@
+#pragma warning disable CS0108
+#pragma warning disable CS0115
+#pragma warning disable CS0659
+#pragma warning disable CS1570
+#pragma warning disable CS1573
+
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using System;
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Helper;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Exceptions;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Service;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SignalServiceTranslation.SignalServiceTranslationEventPropsSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.SomethingInPortInterfaceInstanceRef;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Filter;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInterfaceElementToSignalMapping;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SignalBasedCommunication;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInterfaceElementToSignalMapping
+    {
+        [GeneratedCode("AR", "")]
+        public  partial interface ISignalBasedFieldToISignalTriggeringMapping : 
+             torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SignalBasedCommunication.IAbstractSignalBasedToISignalTriggeringMapping,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable,
+            torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IAmANamespace,
+            torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement,
+            torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ICloneableEntity,
+            torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IContainsIcons,
+            torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEntityId,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData.IHasAdminData,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable,
+            System.IComparable<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable>,
+            torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IAmNamedUniquely,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IEntityInRootAutosar,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes.IObjectRefs,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes.ILcObjectRef,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes.IUseInsteadRefs,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.IFirstElementRefs,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.ISecondElementRefs,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes.ISdxRef,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes.IReferrableRef,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes.IValueRef,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes.IElementRefs,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes.ISourceElementRefs,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes.IRepresentedModelElementRef,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SignalServiceTranslation.SignalServiceTranslationEventPropsSubtypes.IServiceElementMappingRefs
+        {
+            #region public parts
+
+            #region Supported CreateablePropertyDescriptors
+
+            [GeneratedCode("AR", "")]
+            ICreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.SomethingInPortInterfaceInstanceRef.IDataPrototypeInServiceInterfaceRef> DataPrototypeInServiceInterfaceRef { get; }
+            [GeneratedCode("AR", "")]
+            ICreateablePropertyDescriptor<IDataFilter> Filter { get; }
+
+            #endregion
+
+            #region Supported Elementaries
+
+            [GeneratedCode("AR", "")]
+            IARPropertyDescriptor<IISignalTriggering> NotifierSignalTriggeringRef { get; }
+            [GeneratedCode("AR", "")]
+            IPrimitiveDescriptor<bool?> TransmissionTrigger { get; }
+
+            #endregion
+
+            #endregion public parts
+        }
+    }

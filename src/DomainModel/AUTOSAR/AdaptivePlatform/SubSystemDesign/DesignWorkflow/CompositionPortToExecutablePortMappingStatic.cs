@@ -1,0 +1,18 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SubSystemDesign.DesignWorkflow
+{
+    /// <summary>
+    /// Get access to attributes or properties defined for the entity CompositionPortToExecutablePortMapping. Use the 
+    /// properties of this class to access the IDs.
+    /// </summary>
+    public static class CompositionPortToExecutablePortMappingStatic
+    {
+        #region Reference and Node Names
+        /// <summary>
+        /// Get the meta information for the property 'ProcessDesignRef' .
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic ProcessDesignRef { get; set; }
+        #endregion
+    }
+}

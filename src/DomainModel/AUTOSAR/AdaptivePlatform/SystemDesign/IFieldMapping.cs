@@ -1,0 +1,54 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SystemDesign
+{
+    using System.CodeDom.Compiler;
+    using FND = torneTec.SystemDesk.DomainModel.EntityFoundation;
+    using System;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SystemDesign;
+
+    /// <summary>
+    /// Interface for IFieldMapping
+    /// </summary>
+    public interface IFieldMapping : IIdentifiable, IAmANamespace, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId,
+                            IHasAdminData, IMultilanguageReferrable, IReferrable, System.IComparable<IReferrable>, IAmNamedUniquely, IARObject, IEntityInRootAutosar,
+                            torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef, IObjectRefs, ILcObjectRef, IUseInsteadRefs, IFirstElementRefs, ISecondElementRefs,
+                            ISdxRef, torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes.IReferrableRef, IValueRef, IElementRefs, ISourceElementRefs,
+                            torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef, torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef, IRepresentedModelElementRef
+    {
+        /// <summary>
+        /// Defines the <see cref="FieldRef" /> <see cref="IARPropertyDescriptor{IField}" />.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        FND::EntityDescriptors.IARPropertyDescriptor<IField> FieldRef { get; }
+
+        /// <summary>
+        /// Defines the <see cref="GetterOperationRef" /> <see cref="IARPropertyDescriptor{IClientServerOperation}" />.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        FND::EntityDescriptors.IARPropertyDescriptor<IClientServerOperation> GetterOperationRef { get; }
+
+        /// <summary>
+        /// Defines the <see cref="NotifierDataElementRef" /> <see cref="IARPropertyDescriptor{IVariableDataPrototype}" />.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        FND::EntityDescriptors.IARPropertyDescriptor<IVariableDataPrototype> NotifierDataElementRef { get; }
+
+        /// <summary>
+        /// Defines the <see cref="SetterOperationRef" /> <see cref="IARPropertyDescriptor{IClientServerOperation}" />.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        FND::EntityDescriptors.IARPropertyDescriptor<IClientServerOperation> SetterOperationRef { get; }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Diagnostics.CodeAnalysis;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Configurations;
+using torneTec.SystemDesk.DomainModel.AUTOSAR;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.EcucParameterDef;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform;
+#pragma warning disable
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
+{
+    /// <summary>
+    ///  This event indicates to the BSW module that it should schedule the execution of one or multiple Runnable Entities because it received new data. It aggregates one DataInstanceRef.
+    /// 
+    /// Tags: atp.Status=draft
+    /// </summary>
+    [GeneratedCode("AR","")]
+    public partial interface IBswDataReceivedEvent : IBswScheduleEvent
+    {
+        /// <summary>
+        /// Tags: atp.Status=draft atp.Splitkey=DataRef
+        /// </summary>
+        [GeneratedCode("AR","")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IVariableDataPrototype> DataRef { get; }
+    }
+}

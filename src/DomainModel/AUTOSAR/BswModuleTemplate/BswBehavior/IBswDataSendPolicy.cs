@@ -1,0 +1,36 @@
+using System.Diagnostics.CodeAnalysis;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Configurations;
+using torneTec.SystemDesk.DomainModel.AUTOSAR;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.EcucParameterDef;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform;
+#pragma warning disable
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
+{
+    /// <summary>
+    ///  It aggregates a ProviededDataRef.
+    /// 
+    /// Tags: atp.Status=draft
+    /// </summary>
+    [GeneratedCode("AR","")]
+    public partial interface IBswDataSendPolicy : IBswApiOptions
+    {
+        /// <summary>
+        /// Tags: atp.Status=draft atp.Splitkey=ProvidedDataRef
+        /// </summary>
+        [GeneratedCode("AR","")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IVariableDataPrototype> ProvidedDataRef { get; }
+        /// <summary>
+        /// Tags: atp.Status=draft atp.Splitkey=ProviedeDataRef
+        /// </summary>
+        [GeneratedCode("AR","")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IVariableDataPrototype> ProviedeDataRef { get; }
+        /// <summary>
+        /// Tags: atp.Status=draft atp.Splitkey=VariationPoint
+        /// </summary>
+        [GeneratedCode("AR","")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint> VariationPoint { get; }
+    }
+}

@@ -1,0 +1,21 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants
+{
+    using torneTec.SystemDesk.DomainModel.EntityFoundation;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CustomDescriptors.StaticMetadata;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Filters;
+    using System.Xml.Serialization;
+    public static class ConstantSpecificationMappingStatic
+    {
+                  [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+public static
+global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic
+ApplConstantRef { get; set; }
+
+                  [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+public static
+global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic
+ImplConstantRef { get; set; }
+    }
+
+}

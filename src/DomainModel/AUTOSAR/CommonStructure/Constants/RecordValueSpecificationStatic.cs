@@ -1,0 +1,15 @@
+#nullable enable
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
+public static class RecordValueSpecificationStatic
+{
+    [GeneratedCode("AR", "")]
+    public static IListDescriptorStatic Fields { get; set; } = default!;
+    public static IListDescriptorStatic AutosarProjectFileRefs { get; set; } = default!;
+    public static IPropertyDescriptorStatic ActiveSplitCarrierRef { get; set; } = default!;
+    public static IPropertyDescriptorStatic MainSplitCarrierRef { get; set; } = default!;
+    public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey { get; set; } = default!;
+    public static IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignment { get; set; } = default!;
+}

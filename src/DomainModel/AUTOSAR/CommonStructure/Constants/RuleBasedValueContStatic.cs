@@ -1,0 +1,19 @@
+#nullable enable
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
+public static class RuleBasedValueContStatic
+{
+    [GeneratedCode("AR", "")]
+    public static IPropertyDescriptorStatic UnitRef { get; set; } = default!;
+    [GeneratedCode("AR", "")]
+    public static IPropertyDescriptorStatic SwArraysize { get; set; } = default!;
+    [GeneratedCode("AR", "")]
+    public static IPropertyDescriptorStatic RuleBasedValues { get; set; } = default!;
+    public static IListDescriptorStatic AutosarProjectFileRefs { get; set; } = default!;
+    public static IPropertyDescriptorStatic ActiveSplitCarrierRef { get; set; } = default!;
+    public static IPropertyDescriptorStatic MainSplitCarrierRef { get; set; } = default!;
+    public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey { get; set; } = default!;
+    public static IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignment { get; set; } = default!;
+}

@@ -1,0 +1,34 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport {
+    using torneTec.SystemDesk.DomainModel.EntityFoundation;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.MCD;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.MCD.Dependencies;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.VariationPoint;
+    
+    
+    /// <summary>
+    /// The constructor is empty and the class declares no members.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public class RteEventInEcuInstanceRefSubtypes {
+        
+        public RteEventInEcuInstanceRefSubtypes() {
+        }
+    }
+    
+    /// <summary>
+    /// Instance-ref registry made of two context references and one target reference, all
+    /// single-valued. It has no split-file members.
+    /// </summary>
+    public static class RteEventInEcuInstanceRefStatic {
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public static IPropertyDescriptorStatic ContextRootCompositionRef { get; set; }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public static IPropertyDescriptorStatic ContextAtomicComponentRef { get; set; }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public static IPropertyDescriptorStatic TargetRteEventRef { get; set; }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.AUTOSAR;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.EnvelopeSupport;
+using torneTec.SystemDesk.SoftwareSystem.Xml.CodeDom;
+using Autosar40 = torneTec.SystemDesk.DomainModel.SchemaProxy.Autosar40;
+using AR3_20Instance = torneTec.SystemDesk.SoftwareSystem.Xml.AR3_20Instance;
+using AR4Instance = torneTec.SystemDesk.SoftwareSystem.Xml.AR4Instance;
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
+{
+    /// <summary>
+    /// An interface representing a mode declaration.
+    /// </summary>
+    public interface IModeDeclaration : IIdentifiable, IAmANamespace, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId,
+        IHasAdminData, IMultilanguageReferrable, IReferrable, IComparable<IReferrable>, IAmNamedUniquely, IARObject, IEntityInRootAutosar,
+        torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef,
+        IObjectRefs, ILcObjectRef, IUseInsteadRefs, IFirstElementRefs, ISecondElementRefs, ISdxRef,
+        torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes.IReferrableRef,
+        IValueRef, IAtpClassifier, IElementRefs, ISourceElementRefs,
+        torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef,
+        torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef,
+        IRepresentedModelElementRef, IAtpFeature, IContextElementRef, ITargetRef, IAtpStructureElement, ISplitCarrier, ISplittable
+    {
+        
+        /// <summary>
+        /// Descriptor for the property Value.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<Nullable<uint>> Value {get;}
+
+        /// <summary>
+        /// Descriptor for the property VariationPoint.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<IVariationPoint> VariationPoint {get;}
+    }
+}

@@ -1,0 +1,8 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
+{
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    using torneTec.SystemDesk.DomainModel;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+}

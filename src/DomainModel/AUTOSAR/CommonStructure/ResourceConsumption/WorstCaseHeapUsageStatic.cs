@@ -1,0 +1,11 @@
+#nullable enable
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
+{
+    public static class WorstCaseHeapUsageStatic
+    {
+        [System.CodeDom.Compiler.GeneratedCodeAttribute(@"AR", "")]
+        public static IPrimitiveDescriptorStatic MemoryConsumption { get; set; } = null!;
+    }
+}

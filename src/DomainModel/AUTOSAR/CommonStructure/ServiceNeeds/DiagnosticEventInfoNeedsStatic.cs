@@ -1,0 +1,25 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+	/// <summary>
+	/// Static descriptor members for entities of a given type and all extending subtypes.
+	/// </summary>
+	public static class DiagnosticEventInfoNeedsStatic
+	{
+		/// <summary>
+		/// Static descriptor for property 'obdDtcNumber'. 
+		/// </summary>
+		[GeneratedCode("AR", "")]
+		public static IPrimitiveDescriptorStatic ObdDtcNumber { get; set; }
+		
+		/// <summary>
+		/// Static descriptor for property 'udsDtcNumber'. 
+		/// </summary>
+		[GeneratedCode("AR", "")]
+		public static IPrimitiveDescriptorStatic UdsDtcNumber { get; set; }
+	}
+}

@@ -1,0 +1,17 @@
+#pragma warning restore 1591
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
+{
+    /// <summary>
+    /// Static access to metadata.
+    /// </summary>
+    /// <remarks>
+    /// Access to metadata for the main purpose of data binding without necessarily creating an instance of the owning element.
+    /// </remarks>
+    public static class BswCompositionTimingStatic
+    {
+        /// <summary>ImplementationRefs (Metadata).</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptorStatic ImplementationRefs { get; set; }
+    }
+}
+#pragma warning restore 1591

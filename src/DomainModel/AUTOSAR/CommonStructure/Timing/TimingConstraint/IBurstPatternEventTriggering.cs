@@ -1,0 +1,60 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint
+{
+  /// <summary>
+  /// The concrete implementation of a burst pattern event triggering.
+  /// </summary>
+  [GeneratedCode("AR", "")]
+  public interface IBurstPatternEventTriggering : IEventTriggeringConstraint
+  {
+
+
+    /// <summary>
+    /// The max number of occurrences in the pattern. 
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    IPrimitiveDescriptor<uint?> MaxNumberOfOccurrences { get; }
+
+
+    /// <summary>
+    /// The actual minimum IAT rounded to the given time base (time of 1 tick).
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    ICreateablePropertyDescriptor<IMultidimensionalTime> MinimumInterArrivalTime { get; }
+
+
+    /// <summary>
+    /// Range of random variation of the periodic component of the pattern X[n+1] = x[n] + P/L - jitter + random[0, jitter]. 
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    ICreateablePropertyDescriptor<IMultidimensionalTime> PatternJitter { get; }
+
+
+    /// <summary>
+    /// The length of the pattern (higher hierarchical time unit and number of elements in lower hierarchical unit).
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    ICreateablePropertyDescriptor<IMultidimensionalTime> PatternLength { get; }
+
+
+    /// <summary>
+    /// The period between two consecutive occurrences in a pattern.
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    ICreateablePropertyDescriptor<IMultidimensionalTime> PatternPeriod { get; }
+
+
+    /// <summary>
+    /// The min number of occurrences in the pattern. 
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    IPrimitiveDescriptor<uint?> MinNumberOfOccurrences { get; }
+  }
+}

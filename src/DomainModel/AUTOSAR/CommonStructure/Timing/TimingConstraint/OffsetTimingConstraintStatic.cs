@@ -1,0 +1,28 @@
+using System.Xml.Serialization;
+using System.ComponentModel.DataAnnotations;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using torneTec.SystemDesk.Core.ElementRefs;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Common;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.DataManipulation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using System.Text.Json.Serialization;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint
+{
+	public static class OffsetTimingConstraintStatic
+	{
+		[GeneratedCode("AR", "")]
+		public static IPropertyDescriptorStatic SourceRef {get; set;}
+
+		[GeneratedCode("AR", "")]
+		public static IPropertyDescriptorStatic TargetRef {get; set;}
+
+		[GeneratedCode("AR", "")]
+		public static IPropertyDescriptorStatic Minimum {get; set;}
+
+		[GeneratedCode("AR", "")]
+		public static IPropertyDescriptorStatic Maximum {get; set;}
+	}
+}

@@ -1,0 +1,28 @@
+using System.Xml.Serialization;
+using System.ComponentModel.DataAnnotations;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using torneTec.SystemDesk.Core.ElementRefs;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Common;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.DataManipulation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using System.Text.Json.Serialization;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint
+{
+	public static class SporadicEventTriggeringStatic
+	{
+		[GeneratedCode("AR", "")]
+		public static IPropertyDescriptorStatic MinimumInterArrivalTime {get; set;}
+
+		[GeneratedCode("AR", "")]
+		public static IPropertyDescriptorStatic MaximumInterArrivalTime {get; set;}
+
+		[GeneratedCode("AR", "")]
+		public static IPropertyDescriptorStatic Jitter {get; set;}
+
+		[GeneratedCode("AR", "")]
+		public static IPropertyDescriptorStatic Period {get; set;}
+	}
+}

@@ -1,0 +1,21 @@
+#pragma warning restore 1591
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaration
+{
+    /// <summary>
+    /// Static access to metadata.
+    /// </summary>
+    /// <remarks>
+    /// Access to metadata for the main purpose of data binding without necessarily creating an instance of the owning element.
+    /// </remarks>
+    public static class TriggerMappingStatic
+    {
+        /// <summary>FirstTriggerRef (Metadata).</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic FirstTriggerRef { get; set; }
+        
+        /// <summary>SecondTriggerRef (Metadata).</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic SecondTriggerRef { get; set; }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,21 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.Annotations;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using System;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
+{
+   [SupportedBy("AR00036")]
+   [SupportedBy("AR00037")]
+   [StructuredElement(ValueTypes.Note)]
+   [GeneratedCode("AR", "")]
+   public interface ISwCalprmAxisTypeProps : IARObject
+   {
+      [GeneratedCode("AR","")]
+      IPrimitiveDescriptor<Double?> MaxGradient { get; }
+
+      [GeneratedCode("AR","")]
+      IPrimitiveDescriptor<MonotonyEnum> Monotony { get; }
+   }
+}

@@ -1,0 +1,81 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
+{
+    using System.CodeDom.Compiler;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Diagnostics.Contracts;
+
+
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.AttributeFoundation;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Exceptions;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.XmlSupport;
+
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
+
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
+
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
+
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
+
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
+
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    public partial interface ISwSystemconst
+        : IHasSwDataDefProps
+        , IARElement
+        , IIdentifiable
+        , IAmANamespace
+        , IHasAdminData
+        , IMultilanguageReferrable
+        , IReferrable
+        , IAmNamedUniquely
+        , IARObject
+        , IEntityInRootAutosar
+        , torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef
+        , IObjectRefs
+        , ILcObjectRef
+        , IUseInsteadRefs
+        , IFirstElementRefs
+        , ISecondElementRefs
+        , ISdxRef
+        , torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes.IReferrableRef
+        , IValueRef
+        , ISplitCarrier
+        , ISplittable
+        , IElementRefs
+        , ISourceElementRefs
+        , torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef
+        , torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef
+        , IRepresentedModelElementRef
+        , IEvaluatedElementRefs
+        , IAtpDefinition
+        , IObjectDefinitionRefs
+        , IRequiredArElementRefs
+        , IContainedArElementRefs
+    {
+
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        ICreateablePropertyDescriptor<ISwDataDefProps> SwDataDefProps { get; }
+
+    }
+} // namespace

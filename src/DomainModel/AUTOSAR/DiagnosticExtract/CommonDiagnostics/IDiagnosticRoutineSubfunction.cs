@@ -1,0 +1,46 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics
+{
+    using System.CodeDom.Compiler;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+    /// <summary>
+    /// Descriptor interface for <see cref="IDiagnosticRoutineSubfunction"/>.
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    public interface IDiagnosticRoutineSubfunction
+        : GenericStructure.GeneralTemplateClasses.IIdentifiable,
+          EntityFoundation.Core.IAmANamespace,
+          EntityFoundation.Core.IBaseElement,
+          EntityFoundation.Core.ICloneableEntity,
+          EntityFoundation.Core.IContainsIcons,
+          EntityFoundation.Core.IEntityId,
+          AsamHdo.AdminData.IHasAdminData,
+          GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable,
+          GenericStructure.GeneralTemplateClasses.IReferrable,
+          System.IComparable<GenericStructure.GeneralTemplateClasses.IReferrable>,
+          EntityFoundation.Core.IAmNamedUniquely,
+          GenericStructure.GeneralTemplateClasses.IARObject,
+          GenericStructure.GeneralTemplateClasses.IEntityInRootAutosar,
+          GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef,
+          GenericStructure.RolesAndRights.AclObjectSetSubtypes.IObjectRefs,
+          GenericStructure.LifeCycles.LifeCycleInfoSubtypes.ILcObjectRef,
+          GenericStructure.LifeCycles.LifeCycleInfoSubtypes.IUseInsteadRefs,
+          GenericStructure.ViewMapSet.ViewMapSubtypes.IFirstElementRefs,
+          GenericStructure.ViewMapSet.ViewMapSubtypes.ISecondElementRefs,
+          AsamHdo.SpecialData.SdgContentsSubtypes.ISdxRef,
+          Documentation.TextModel.XrefSubtypes.IReferrableRef,
+          ECUCDescriptionTemplate.EcucReferenceValueSubtypes.IValueRef,
+          GenericStructure.GeneralTemplateClasses.CollectionSubtypes.IElementRefs,
+          GenericStructure.GeneralTemplateClasses.CollectionSubtypes.ISourceElementRefs,
+          GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef,
+          CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef,
+          AdaptivePlatform.General.ArtifactLocatorSubtypes.IRepresentedModelElementRef
+    {
+        #region Properties
+
+        [GeneratedCode("AR", "")]
+        IARPropertyDescriptor<Dcm.IDiagnosticAccessPermission> AccessPermissionRef { get; }
+
+        #endregion
+	}
+}

@@ -1,0 +1,10 @@
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.DataByIdentifier
+{
+    public static class DiagnosticReadScalingDataByIdentifierStatic
+    {
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic ReadScalingDataClassRef { get; set; }
+    }
+}

@@ -1,0 +1,46 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DataDescriptors;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.Accessors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.EntityCategorys;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.EntityKeyDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.CommonService;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.General;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.BaseStructure;
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.EcuReset
+{
+    /// <summary>
+    /// Description for EntityKind DIAGNOSTIC-ECU-RESET.
+    /// </summary>
+    [EntityKeyDescriptorAttribute("DIAGNOSTIC-ECU-RESET")]
+    [EntityCategoryAttribute("UnsettableEntityAtMetalevel")]
+    [GeneratedCode("AR", null)]
+    public interface IDiagnosticEcuReset : IDiagnosticServiceInstance
+    {
+        
+        [GeneratedCode("AR", null)]
+        IPrimitiveDescriptor<System.UInt32?> CustomSubFunctionNumber
+        {
+            [GeneratedCode("AR", null)]
+            get;
+        }
+        
+        /// <summary>
+        /// Description for Role ecuResetClass.
+        /// </summary>
+        [GeneratedCode("AR", null)]
+        IARPropertyDescriptor<IDiagnosticEcuResetClass> EcuResetClassRef
+        {
+            [GeneratedCode("AR", null)]
+            get;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DataDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.EntityCategorys;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.EntityKeyDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.CommonService;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.General;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.BaseStructure;
+using System.Diagnostics.CodeAnalysis;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.EnvironmentalCondition
+{
+    /// <summary>
+    /// Description for EntityKind DIAGNOSTIC-ENV-BSW-MODE-ELEMENT.
+    /// </summary>
+    [EntityKeyDescriptorAttribute("DIAGNOSTIC-ENV-BSW-MODE-ELEMENT")]
+    [EntityCategoryAttribute("UnsettableEntityAtMetalevel")]
+    [GeneratedCode("AR", null)]
+    public interface IDiagnosticEnvBswModeElement : IDiagnosticEnvModeElement
+    {
+        
+        [GeneratedCode("AR", null)]
+        ICreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview.IModeInBswModuleDescriptionInstanceRef> ModeIref
+        {
+            [GeneratedCode("AR", null)]
+            get;
+        }
+    }
+}

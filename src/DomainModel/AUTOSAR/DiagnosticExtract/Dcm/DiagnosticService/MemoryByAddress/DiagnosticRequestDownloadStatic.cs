@@ -1,0 +1,10 @@
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.MemoryByAddress
+{
+    public static class DiagnosticRequestDownloadStatic
+    {
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic RequestDownloadClassRef { get; set; }
+    }
+}

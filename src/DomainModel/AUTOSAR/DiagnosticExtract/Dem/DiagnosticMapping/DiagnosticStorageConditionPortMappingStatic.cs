@@ -1,0 +1,25 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.Versioning;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+// ReSharper disable CheckNamespace
+// ReSharper disable IdentifierTypo
+// ReSharper disable InconsistentNaming
+#pragma warning disable 1591
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticMapping
+{
+    public static class DiagnosticStorageConditionPortMappingStatic
+    {
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public static IPropertyDescriptorStatic DiagnosticStorageConditionRef { get; set; }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public static IPropertyDescriptorStatic SwcFlatServiceDependencyRef { get; set; }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public static IPropertyDescriptorStatic SwcServiceDependencyInSystemIref { get; set; }
+    }
+}

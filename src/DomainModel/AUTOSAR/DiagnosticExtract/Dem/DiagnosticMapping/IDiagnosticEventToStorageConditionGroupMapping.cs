@@ -1,0 +1,29 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticMapping
+{
+    using System.CodeDom.Compiler;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticConditionGroup;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticEvent;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticMapping.Common;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Controllers;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+    /// <summary><para>A diagnosticEventToStorageConditionGroupMapping is an assignment of a diagnosticStorageConditionGroup to a diagnosticEvent.</para></summary>
+    public interface IDiagnosticEventToStorageConditionGroupMapping : DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticMapping.IDiagnosticMapping
+    {
+        /// <summary>Gets the ARPropertyDescriptor for the DiagnosticEventRef property.</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<DiagnosticEvent.IDiagnosticEvent> DiagnosticEventRef { get; }
+
+        /// <summary>Gets the ARPropertyDescriptor for the StorageConditionGroupRef property.</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<DiagnosticConditionGroup.IDiagnosticStorageConditionGroup> StorageConditionGroupRef { get; }
+    }
+}

@@ -1,0 +1,82 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticOperationCycle
+{
+
+/// <summary>
+/// Represents some adaptions of the DiagnosticOperationCycleRefConditional entity.
+/// </summary>
+public static class DiagnosticOperationCycleRefConditionalStatic
+{
+
+    #region References
+
+    #region Node DiagnosticOperationCycleRef
+
+    /// <summary>
+    /// The descriptor of the DiagnosticOperationCycleRef reference.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    public static IPropertyDescriptorStatic DiagnosticOperationCycleRef { get; set;}
+
+    #endregion
+
+    #region Node VariationPoint
+
+    /// <summary>
+    /// The descriptor of the VariationPoint reference.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    public static IPropertyDescriptorStatic VariationPoint { get; set;}
+
+    #endregion
+
+    #region Node AutosarProjectFileRef
+
+    /// <summary>
+    /// The descriptor of the AutosarProjectFileRef reference.
+    /// </summary>
+    public static IListDescriptorStatic AutosarProjectFileRefs { get; set;}
+
+    #endregion
+
+    #region Node ActiveSplitCarrierRef
+
+    /// <summary>
+    /// The descriptor of the ActiveSplitCarrierRef reference.
+    /// </summary>
+    public static IPropertyDescriptorStatic ActiveSplitCarrierRef { get; set;}
+
+    #endregion
+
+    #region Node MainSplitCarrierRef
+
+    /// <summary>
+    /// The descriptor of the MainSplitCarrierRef reference.
+    /// </summary>
+    public static IPropertyDescriptorStatic MainSplitCarrierRef { get; set;}
+
+    #endregion
+
+    #region Node ReadableSplitKey
+
+    /// <summary>
+    /// The descriptor of the ReadableSplitKey reference.
+    /// </summary>
+    public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey { get; set;}
+
+    #endregion
+
+    #region Node UniqueAutosarProjectFileAssignment
+
+    /// <summary>
+    /// The descriptor of the UniqueAutosarProjectFileAssignment reference.
+    /// </summary>
+    public static IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignment { get; set;}
+
+    #endregion
+
+    #endregion
+
+}
+}

@@ -1,0 +1,86 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticTroubleCode
+{
+
+/// <summary>
+/// Represents some adaptions of the EventObdReadinessGroup entity.
+/// </summary>
+public static class EventObdReadinessGroupStatic
+{
+
+    #region Primitives 
+
+    #region Node EventObdReadinessGroup
+
+    /// <summary>
+    /// The descriptor of the EventObdReadinessGroup primitive.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    public static IPrimitiveDescriptorStatic EventObdReadinessGroup_ { get; set;}
+
+    #endregion
+
+    #endregion
+
+    #region References
+
+    #region Node VariationPoint
+
+    /// <summary>
+    /// The descriptor of the VariationPoint reference.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    public static IPropertyDescriptorStatic VariationPoint { get; set;}
+
+    #endregion
+
+    #region Node AutosarProjectFileRef
+
+    /// <summary>
+    /// The descriptor of the AutosarProjectFileRef reference.
+    /// </summary>
+    public static IListDescriptorStatic AutosarProjectFileRefs { get; set;}
+
+    #endregion
+
+    #region Node ActiveSplitCarrierRef
+
+    /// <summary>
+    /// The descriptor of the ActiveSplitCarrierRef reference.
+    /// </summary>
+    public static IPropertyDescriptorStatic ActiveSplitCarrierRef { get; set;}
+
+    #endregion
+
+    #region Node MainSplitCarrierRef
+
+    /// <summary>
+    /// The descriptor of the MainSplitCarrierRef reference.
+    /// </summary>
+    public static IPropertyDescriptorStatic MainSplitCarrierRef { get; set;}
+
+    #endregion
+
+    #region Node ReadableSplitKey
+
+    /// <summary>
+    /// The descriptor of the ReadableSplitKey reference.
+    /// </summary>
+    public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey { get; set;}
+
+    #endregion
+
+    #region Node UniqueAutosarProjectFileAssignment
+
+    /// <summary>
+    /// The descriptor of the UniqueAutosarProjectFileAssignment reference.
+    /// </summary>
+    public static IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignment { get; set;}
+
+    #endregion
+
+    #endregion
+
+}
+}

@@ -1,0 +1,127 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticTroubleCode
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using torneTec.Runtime.InteropServices;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics.DiagnosticCommonElementRefConditionalSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DiagnosticCommonProps;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.DiagnosticDesign.DiagnosticMapping.DiagnosticCollectionMappingSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+    
+    
+    /// <summary>
+    /// This interface represents the corresponding AUTOSAR entity.
+    /// It is an AUTOSAR schema 4.5.0 entity.
+    /// </summary>
+    [GeneratedCodeAttribute("AR", "")]
+    public interface IDiagnosticMemoryDestination : torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics.IDiagnosticCommonElement, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARElement, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IPackageableElement, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ICollectableElement, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, IAmANamespace, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData.IHasAdminData, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, IComparable<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable>, IAmNamedUniquely, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IEntityInRootAutosar, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes.IObjectRefs, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes.ILcObjectRef, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes.IUseInsteadRefs, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.IFirstElementRefs, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.ISecondElementRefs, torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes.ISdxRef, torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes.IReferrableRef, torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes.IValueRef, ISplitCarrier, ISplittable, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes.IElementRefs, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes.ISourceElementRefs, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef, torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef, torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes.IRepresentedModelElementRef, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes.IEvaluatedElementRefs, torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes.IRequiredArElementRefs, torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes.IContainedArElementRefs, torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics.DiagnosticCommonElementRefConditionalSubtypes.IDiagnosticCommonElementRef
+    {
+        /// <summary>
+        /// This property provides access to the AGING-REQUIRES-TESTED-CYCLE property.
+        /// This property represents a primitive non-attribute relationship with the NOT-SPECIFIED multiplicity (0..1).
+        /// </summary>
+        [GeneratedCodeAttribute("AR", "")]
+        IPrimitiveDescriptor<System.Nullable<bool>> AgingRequiresTestedCycle
+        {
+            get;
+        }
+        
+        /// <summary>
+        /// This property provides access to the CLEAR-DTC-LIMITATION property.
+        /// This property represents a primitive non-attribute relationship with the STANDARD multiplicity (1..1).
+        /// </summary>
+        [GeneratedCodeAttribute("AR", "")]
+        IPrimitiveDescriptor<DiagnosticClearDtcLimitationEnum> ClearDtcLimitation
+        {
+            get;
+        }
+        
+        /// <summary>
+        /// This property provides access to the DTC-STATUS-AVAILABILITY-MASK property.
+        /// This property represents a primitive non-attribute relationship with the NOT-SPECIFIED multiplicity (0..1).
+        /// </summary>
+        [GeneratedCodeAttribute("AR", "")]
+        IPrimitiveDescriptor<System.Nullable<uint>> DtcStatusAvailabilityMask
+        {
+            get;
+        }
+        
+        /// <summary>
+        /// This property provides access to the EVENT-DISPLACEMENT-STRATEGY property.
+        /// This property represents a primitive non-attribute relationship with the NOT-SPECIFIED multiplicity (0..1).
+        /// </summary>
+        [GeneratedCodeAttribute("AR", "")]
+        IPrimitiveDescriptor<DiagnosticEventDisplacementStrategyEnum> EventDisplacementStrategy
+        {
+            get;
+        }
+        
+        /// <summary>
+        /// This property provides access to the MAX-NUMBER-OF-EVENT-ENTRIES property.
+        /// This property represents a primitive non-attribute relationship with the NOT-SPECIFIED multiplicity (0..1).
+        /// </summary>
+        [GeneratedCodeAttribute("AR", "")]
+        IPrimitiveDescriptor<System.Nullable<uint>> MaxNumberOfEventEntries
+        {
+            get;
+        }
+        
+        /// <summary>
+        /// This property provides access to the MEMORY-ENTRY-STORAGE-TRIGGER property.
+        /// This property represents a primitive non-attribute relationship with the STANDARD multiplicity (1..1).
+        /// </summary>
+        [GeneratedCodeAttribute("AR", "")]
+        IPrimitiveDescriptor<DiagnosticMemoryEntryStorageTriggerEnum> MemoryEntryStorageTrigger
+        {
+            get;
+        }
+        
+        /// <summary>
+        /// This property provides access to the STATUS-BIT-HANDLING-TEST-FAILED-SINCE-LAST-CLEAR property.
+        /// This property represents a primitive non-attribute relationship with the NOT-SPECIFIED multiplicity (0..1).
+        /// </summary>
+        [GeneratedCodeAttribute("AR", "")]
+        IPrimitiveDescriptor<DiagnosticStatusBitHandlingTestFailedSinceLastClearEnum> StatusBitHandlingTestFailedSinceLastClear
+        {
+            get;
+        }
+        
+        /// <summary>
+        /// This property provides access to the STATUS-BIT-STORAGE-TEST-FAILED property.
+        /// This property represents a primitive non-attribute relationship with the NOT-SPECIFIED multiplicity (0..1).
+        /// </summary>
+        [GeneratedCodeAttribute("AR", "")]
+        IPrimitiveDescriptor<System.Nullable<bool>> StatusBitStorageTestFailed
+        {
+            get;
+        }
+        
+        /// <summary>
+        /// This property provides access to the TYPE-OF-FREEZE-FRAME-RECORD-NUMERATION property.
+        /// This property represents a primitive non-attribute relationship with the STANDARD multiplicity (1..1).
+        /// </summary>
+        [GeneratedCodeAttribute("AR", "")]
+        IPrimitiveDescriptor<DiagnosticTypeOfFreezeFrameRecordNumerationEnum> TypeOfFreezeFrameRecordNumeration
+        {
+            get;
+        }
+    }
+}

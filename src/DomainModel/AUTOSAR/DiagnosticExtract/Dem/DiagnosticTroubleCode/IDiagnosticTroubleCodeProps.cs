@@ -1,0 +1,84 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ServiceModel;
+using System.Xml.XPath;
+using System.Windows;
+using System.Windows.Controls;
+using System.Xml.Serialization;
+
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticExtendedDataRecord;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticFreezeFrame;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticAging;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticTroubleCode;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticTroubleCode
+#region internal friends
+#endregion
+{
+	public interface IDiagnosticTroubleCodeProps : CommonDiagnostics.IDiagnosticCommonElement
+    {
+        [GeneratedCode("AR", "")] 
+		IARSplittablePropertyDescriptor<DiagnosticAging.IDiagnosticAging> AgingRef { get; } 
+
+		
+        [GeneratedCode("AR", "")] 
+		IARSplittablePropertyDescriptor<DiagnosticTroubleCodePropsSubtypes.IDiagnosticMemoryRef> DiagnosticMemoryRef { get; } 
+
+		
+        [GeneratedCode("AR", "")] 
+		ICreateableListDescriptor<DiagnosticExtendedDataRecord.IDiagnosticExtendedDataRecordRefConditional> ExtendedDataRecords { get; } 
+
+		
+        [GeneratedCode("AR", "")] 
+		ICreateableListDescriptor<DiagnosticFreezeFrame.IDiagnosticFreezeFrameRefConditional> FreezeFrames { get; } 
+
+		
+        [GeneratedCode("AR", "")] 
+		IPrimitiveDescriptor<System.Nullable<bool>> ImmediateNvDataStorage { get; } 
+
+		
+        [GeneratedCode("AR", "")] 
+		ICreateableListDescriptor<IDiagnosticDataIdentifierSetRefConditional> LegislatedFreezeFrameContentUdsObds { get; } 
+
+		
+        [GeneratedCode("AR", "")] 
+		IPrimitiveDescriptor<System.Nullable<uint>> MaxNumberFreezeFrameRecords { get; } 
+
+		
+        [GeneratedCode("AR", "")] 
+		ICreateablePropertyDescriptor<IPositiveIntegerValueVariationPoint> Priority { get; } 
+
+		
+        [GeneratedCode("AR", "")] 
+		IPrimitiveDescriptor<DiagnosticSignificanceEnum> Significance { get; } 
+
+		
+        [GeneratedCode("AR", "")] 
+		ICreateableListDescriptor<IDiagnosticDataIdentifierSetRefConditional> SnapshotRecordContents { get; } 
+
+		
+
+		
+
+
+
+	}
+}

@@ -1,0 +1,95 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.J1939
+{
+	// ***************************************************************************
+	// 
+	// This code was generated.
+	// 
+	// ***************************************************************************
+
+	using System;
+	using System.CodeDom.Compiler;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics.DiagnosticCommonElementRefConditionalSubtypes;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticMapping;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+	/// <summary>Defines the mapping of a J1939 Spn to sending diagnostic J1939 Nodes and a system signal.</summary>
+	/// <para>
+	/// baseType: <see cref="IDiagnosticMapping"/>
+	/// </para>
+	public interface IDiagnosticJ1939SpnMapping :
+		IDiagnosticMapping,
+		IDiagnosticCommonElement,
+		IARElement,
+		IPackageableElement,
+		ICollectableElement,
+		IIdentifiable,
+		IAmANamespace,
+		IBaseElement,
+		ICloneableEntity,
+		IContainsIcons,
+		IEntityId,
+		IHasAdminData,
+		IMultilanguageReferrable,
+		IReferrable,
+		IComparable<IReferrable>,
+		IAmNamedUniquely,
+		IARObject,
+		IEntityInRootAutosar,
+		IReferrableRef,
+		IObjectRefs,
+		ILcObjectRef,
+		IUseInsteadRefs,
+		IFirstElementRefs,
+		ISecondElementRefs,
+		ISdxRef,
+		torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes.IReferrableRef,
+		IValueRef,
+		ISplitCarrier,
+		ISplittable,
+		IElementRefs,
+		ISourceElementRefs,
+		torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef,
+		torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef,
+		IRepresentedModelElementRef,
+		IEvaluatedElementRefs,
+		IRequiredArElementRefs,
+		IContainedArElementRefs,
+		IDiagnosticCommonElementRef
+	{
+		/// <para>
+		/// References to the diagnostic J1939 Nodes that send the Spn.
+		/// </para>
+		[GeneratedCode("AR", "")]
+		IARListDescriptor<IDiagnosticJ1939Node> SendingNodeRefs { get; }
+
+		/// <para>
+		/// Reference to the J1939 Spn that is mapped.
+		/// </para>
+		[GeneratedCode("AR", "")]
+		IARPropertyDescriptor<IDiagnosticJ1939Spn> SpnRef { get; }
+
+		/// <para>
+		/// Reference to the system signal of the mapping.
+		/// </para>
+		[GeneratedCode("AR", "")]
+		IARPropertyDescriptor<ISystemSignal> SystemSignalRef { get; }
+	}
+}

@@ -1,0 +1,70 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DiagnosticConnection;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics.DiagnosticCommonElementRefConditionalSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DiagnosticContribution;
+
+/// <summary>
+/// Associate a priority and a list of DiagnosticServiceTable with a protocol.
+/// </summary>
+[GeneratedCode("AR", "")]
+public interface IDiagnosticProtocol : IDiagnosticCommonElement
+{
+    /// <summary>
+    /// (aggregation, containment) role for accessing property DiagnosticConnectionRefConditionals
+    /// (0..*)
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    ICreateableListDescriptor<IDiagnosticConnectionRefConditional> DiagnosticConnections { get; }
+
+    /// <summary>
+    /// (aggregation, implicit, containment) role for accessing property Priority
+    /// (0..1)
+    /// (container has implicit stereotype)
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    ICreateablePropertyDescriptor<IPositiveIntegerValueVariationPoint> Priority { get; }
+
+    /// <summary>
+    /// (attribute of primitive type string) role for accessing property ProtocolKind
+    /// (0..1)
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    IPrimitiveDescriptor<string?> ProtocolKind { get; }
+
+    /// <summary>
+    /// (aggregation, implicit, containment) role for accessing property SendRespPendOnTransToBoot
+    /// (0..1)
+    /// (container has implicit stereotype)
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    ICreateablePropertyDescriptor<IBooleanValueVariationPoint> SendRespPendOnTransToBoot { get; }
+
+    /// <summary>
+    /// (aggregation, containment) role for accessing property DiagnosticServiceTableRefConditionals
+    /// (0..*)
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    ICreateableListDescriptor<IDiagnosticServiceTableRefConditional> ServiceTables { get; }
+}

@@ -1,0 +1,56 @@
+using System;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics.DiagnosticCommonElementRefConditionalSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DiagnosticMapping.CpSoftwareCluster.CpSwClusterToDiagRoutineSubfunctionMappingSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticMapping;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Utilities;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DiagnosticMapping.CpSoftwareCluster
+{
+    /// <summary>Defines the interface for the CpSwClusterToDiagRoutineSubfunctionMapping AUTOSAR element.</summary>
+    public interface ICpSwClusterToDiagRoutineSubfunctionMapping : IDiagnosticMapping, IDiagnosticCommonElement, IARElement, IPackageableElement,
+        ICollectableElement, IIdentifiable, IAmANamespace, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, IHasAdminData,
+        IMultilanguageReferrable, IReferrable, IComparable<IReferrable>, IAmNamedUniquely, IARObject, IEntityInRootAutosar,
+        GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef, IObjectRefs, ILcObjectRef, IUseInsteadRefs,
+        IFirstElementRefs, ISecondElementRefs, ISdxRef, Documentation.TextModel.XrefSubtypes.IReferrableRef, IValueRef, ISplitCarrier, ISplittable,
+        IElementRefs, ISourceElementRefs, GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef,
+        CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef, AdaptivePlatform.General.ArtifactLocatorSubtypes.IRepresentedModelElementRef,
+        IEvaluatedElementRefs, IRequiredArElementRefs, IContainedArElementRefs, IDiagnosticCommonElementRef
+    {
+        /// <summary>Reference to the resource of the CP software cluster.
+        /// Hook for ICpSoftwareClusterResourceRef IARPropertyDescriptor.
+        /// General: Role Specification CpSwClusterToDiagRoutineSubfunctionMapping/cpSoftwareClusterResourceRef
+        /// Type: CpSwClusterToDiagRoutineSubfunctionMapping/cpSoftwareClusterResourceRef, RefType: ICpSoftwareClusterResourceRef, DataType: IShortNameFragment.
+        /// GreatGrandParent: CpSwClusterToDiagRoutineSubfunctionMapping
+        /// Package: RootPackage/ClusterDesign/DiagnosticExtract/DiagnosticMapping</summary>
+        [System.CodeDom.Compiler.GeneratedCode(@"AR", "")]
+        IARPropertyDescriptor<CpSwClusterToDiagRoutineSubfunctionMappingSubtypes.ICpSoftwareClusterResourceRef> CpSoftwareClusterResourceRef { get; }
+
+        /// <summary>Reference to a routine subfunction.
+        /// Hook for IRoutineSubfunctionRef IARPropertyDescriptor.
+        /// General: Role Specification CpSwClusterToDiagRoutineSubfunctionMapping/routineSubfunctionRef
+        /// Type: CpSwClusterToDiagRoutineSubfunctionMapping/routineSubfunctionRef, RefType: IRoutineSubfunctionRef, DataType: IShortLabel.
+        /// GreatGrandParent: CpSwClusterToDiagRoutineSubfunctionMapping
+        /// Package: RootPackage/ClusterDesign/DiagnosticExtract/DiagnosticMapping</summary>
+        [System.CodeDom.Compiler.GeneratedCode(@"AR", "")]
+        IARPropertyDescriptor<CpSwClusterToDiagRoutineSubfunctionMappingSubtypes.IRoutineSubfunctionRef> RoutineSubfunctionRef { get; }
+    }
+}

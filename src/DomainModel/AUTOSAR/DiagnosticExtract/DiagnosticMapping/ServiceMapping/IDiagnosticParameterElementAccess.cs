@@ -1,0 +1,47 @@
+using System;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics.AccessFilterNetworkGroupSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics.DiagnosticConnectionPermissionSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics.DiagnosticProxySubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics.DiagnosticSenderReceiverInterfaceSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics.DiagnosticServerPermissionSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics.DiagnosticServiceApiSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics.DiagnosticServiceInstanceSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DiagnosticMapping.DiagnosticMappingSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DiagnosticMapping.ServiceMapping.DiagnosticParameterElementAccessSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.OtherGeneralClasses.CpiUsageProvidedSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.OtherGeneralClasses.CpiUsageRequiredSubtypes;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DiagnosticMapping.ServiceMapping
+{
+    /// <summary>Defines the interface for the DiagnosticParameterElementAccess AUTOSAR element.</summary>
+    public interface IDiagnosticParameterElementAccess : IARObject, IEntityInRootAutosar, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId
+    {
+        /// <summary>List creation method creates a new item that has an IShortNameFragment.
+        /// Hook for IDiagnosticParameterElement IARListDescriptor.
+        /// General: Role Specification DiagnosticParameterElementAccess/contextElementRefs
+        /// Type: DiagnosticParameterElementAccess/contextElementRefs, RefType: IDiagnosticParameterElement, DataType: IShortNameFragment.
+        /// GreatGrandParent: DiagnosticParameterElementAccess
+        /// Package: RootPackage/ClusterDesign/DiagnosticExtract/DiagnosticMapping</summary>
+        [System.CodeDom.Compiler.GeneratedCode(@"AR", "")]
+        IARListDescriptor<IDiagnosticParameterElement> ContextElementRefs { get; }
+
+        /// <summary>Reference to the accessed DiagnosticParameterElement.
+        /// Hook for IDiagnosticParameterElement IARPropertyDescriptor.
+        /// General: Role Specification DiagnosticParameterElementAccess/targetElementRef
+        /// Type: DiagnosticParameterElementAccess/targetElementRef, RefType: IDiagnosticParameterElement, DataType: IReferrable.
+        /// GreatGrandParent: DiagnosticParameterElementAccess
+        /// Package: RootPackage/ClusterDesign/DiagnosticExtract/DiagnosticMapping
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode(@"AR", "")]
+        IARPropertyDescriptor<IDiagnosticParameterElement> TargetElementRef { get; }
+    }
+}

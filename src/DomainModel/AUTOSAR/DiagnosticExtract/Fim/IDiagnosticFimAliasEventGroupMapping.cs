@@ -1,0 +1,58 @@
+using System;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics.DiagnosticCommonElementRefConditionalSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticMapping;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Fim.DiagnosticFimAliasEventGroupMappingSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Utilities;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Fim
+{
+    /// <summary>Defines the interface for the DiagnosticFimAliasEventGroupMapping AUTOSAR element.</summary>
+    public interface IDiagnosticFimAliasEventGroupMapping : IDiagnosticMapping, IDiagnosticCommonElement, IARElement, IPackageableElement,
+        ICollectableElement, IIdentifiable, IAmANamespace, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, IHasAdminData,
+        IMultilanguageReferrable, IReferrable, IComparable<IReferrable>, IAmNamedUniquely, IARObject, IEntityInRootAutosar,
+        GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef, IObjectRefs, ILcObjectRef, IUseInsteadRefs,
+        IFirstElementRefs, ISecondElementRefs, ISdxRef, Documentation.TextModel.XrefSubtypes.IReferrableRef, IValueRef, ISplitCarrier, ISplittable,
+        IElementRefs, ISourceElementRefs, GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef,
+        CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef, AdaptivePlatform.General.ArtifactLocatorSubtypes.IRepresentedModelElementRef,
+        IEvaluatedElementRefs, IRequiredArElementRefs, IContainedArElementRefs, IDiagnosticCommonElementRef
+    {
+        /// <summary>Reference to the actual event group.
+        /// Hook for IDiagnosticFimEventGroup IARPropertyDescriptor.
+        /// General: Role Specification DiagnosticFimAliasEventGroupMapping/actualEventRef
+        /// Type: DiagnosticFimAliasEventGroupMapping/actualEventRef, RefType: IDiagnosticFimEventGroup, DataType: IShortNameFragment.
+        /// GreatGrandParent: DiagnosticFimAliasEventGroupMapping
+        /// Package: RootPackage/ClusterDesign/DiagnosticExtract/DiagnosticMapping
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode(@"AR", "")]
+        IARPropertyDescriptor<IDiagnosticFimEventGroup> ActualEventRef { get; }
+
+        /// <summary>Reference to the alias event group.
+        /// Hook for IDiagnosticFimAliasEventGroup IARPropertyDescriptor.
+        /// General: Role Specification DiagnosticFimAliasEventGroupMapping/aliasEventRef
+        /// Type: DiagnosticFimAliasEventGroupMapping/aliasEventRef, RefType: IDiagnosticFimAliasEventGroup, DataType: IShortNameFragment.
+        /// GreatGrandParent: DiagnosticFimAliasEventGroupMapping
+        /// Package: RootPackage/ClusterDesign/DiagnosticExtract/DiagnosticMapping
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode(@"AR", "")]
+        IARPropertyDescriptor<IDiagnosticFimAliasEventGroup> AliasEventRef { get; }
+    }
+}

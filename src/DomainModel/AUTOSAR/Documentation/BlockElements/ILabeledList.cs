@@ -1,0 +1,37 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements;
+
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+/// <summary>
+/// Represents a ILabeledList
+/// </summary>
+public interface ILabeledList :
+  global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject,
+  global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IEntityInRootAutosar,
+  global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement,
+  global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ICloneableEntity,
+  global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IContainsIcons,
+  global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEntityId,
+  IDocumentViewSelectable,
+  IPaginateable
+{
+  /// <summary>
+  /// Element 'INDENT-SAMPLE'.
+  /// </summary>
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+  ICreateablePropertyDescriptor<IIndentSample> IndentSample { get; }
+
+  /// <summary>
+  /// Element 'LABELED-ITEM'.
+  /// </summary>
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+  ICreateableListDescriptor<ILabeledItem> LabeledItem { get; }
+
+  /// <summary>
+  /// Element 'VARIATION-POINT'.
+  /// </summary>
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+  ICreateablePropertyDescriptor<global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint> VariationPoint { get; }
+
+}

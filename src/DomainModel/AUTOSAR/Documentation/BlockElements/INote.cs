@@ -1,0 +1,43 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements;
+
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+/// <summary>
+/// Represents a INote
+/// </summary>
+public interface INote :
+  global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject,
+  global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IEntityInRootAutosar,
+  global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement,
+  global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ICloneableEntity,
+  global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IContainsIcons,
+  global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEntityId,
+  IDocumentViewSelectable,
+  IPaginateable
+{
+  /// <summary>
+  /// Element 'NOTE-TYPE'.
+  /// </summary>
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+  IPrimitiveDescriptor<NoteTypeEnum> NoteType { get; }
+
+  /// <summary>
+  /// Element 'LABEL'.
+  /// </summary>
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+  ICreateablePropertyDescriptor<IMultilanguageLongName> Label { get; }
+
+  /// <summary>
+  /// Element 'DOCUMENTATION-BLOCK'.
+  /// </summary>
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+  ICreateablePropertyDescriptor<IDocumentationBlock> DocumentationBlock { get; }
+
+  /// <summary>
+  /// Element 'VARIATION-POINT'.
+  /// </summary>
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+  ICreateablePropertyDescriptor<global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint> VariationPoint { get; }
+
+}

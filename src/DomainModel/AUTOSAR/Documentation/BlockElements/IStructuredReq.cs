@@ -1,0 +1,73 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using DomainHelper = torneTec.SystemDesk.DomainModel.EntityFoundation.ModelIntegration.StaticTypeHelper;
+using EntityIdBase = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityId;
+using ModelStepBase = torneTec.SystemDesk.DomainModel.EntityFoundation.ModelStep;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements
+{
+    #pragma warning disable CS1591,CS8073
+    #pragma warning restore CS8073
+
+    [GeneratedCode("AR", "")]
+    public interface IStructuredReq : ITraceable,
+        IDocumentViewSelectable,
+        IPaginateable,
+        torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes.IElementRefs,
+        torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes.ISourceElementRefs,
+        torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes.ApplicabilityInfoSubtypes.ITraceRef,
+        torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef,
+        torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.MixedContentForOverviewParagraphSubtypes.ITraceRef,
+        torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.MixedContentForParagraphSubtypes.ITraceRef,
+        TraceableSubtypes.ITraceRefs,
+        StructuredReqSubtypes.ITestedItemRefs,
+        torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef,
+        torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SpecificationScope.DocumentElementScopeSubtypes.ICustomDocumentElementRef,
+        torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes.IRepresentedModelElementRef,
+        torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate.EcucDefinitionElementSubtypes.IRelatedTraceItemRef
+    {
+        [GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<DateTime?> Date { get; }
+
+        [GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<string> IssuedBy { get; }
+
+        [GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<string> Type { get; }
+
+        [GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<string> Importance { get; }
+
+        [GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<IDocumentationBlock> Description { get; }
+
+        [GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<IDocumentationBlock> Rationale { get; }
+
+        [GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveListDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.StandardNameEnum> AppliesToDependencies { get; }
+
+        [GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<IDocumentationBlock> Dependencies { get; }
+
+        [GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<IDocumentationBlock> UseCase { get; }
+
+        [GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<IDocumentationBlock> Conflicts { get; }
+
+        [GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<IDocumentationBlock> SupportingMaterial { get; }
+
+        [GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<IDocumentationBlock> Remark { get; }
+
+        [GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARListDescriptor<StructuredReqSubtypes.ITestedItemRefs> TestedItemRefs { get; }
+
+        [GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint> VariationPoint { get; }
+    }
+}

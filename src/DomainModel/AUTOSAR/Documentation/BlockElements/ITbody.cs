@@ -1,0 +1,21 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using DomainHelper = torneTec.SystemDesk.DomainModel.EntityFoundation.ModelIntegration.StaticTypeHelper;
+using EntityIdBase = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityId;
+using ModelStepBase = torneTec.SystemDesk.DomainModel.EntityFoundation.ModelStep;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements
+{
+    #pragma warning disable CS1591,CS8073
+    #pragma warning restore CS8073
+
+    [GeneratedCode("AR", "")]
+    public interface ITbody : torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
+    {
+        [GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<ValignEnum> Valign { get; }
+
+        [GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateableListDescriptor<IRow> Row { get; }
+    }
+}

@@ -1,0 +1,21 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using DomainHelper = torneTec.SystemDesk.DomainModel.EntityFoundation.ModelIntegration.StaticTypeHelper;
+using EntityIdBase = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityId;
+using ModelStepBase = torneTec.SystemDesk.DomainModel.EntityFoundation.ModelStep;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements
+{
+    #pragma warning disable CS1591,CS8073
+    #pragma warning restore CS8073
+
+    [GeneratedCode("AR", "")]
+    public enum KeepWithPreviousEnum
+    {
+        undefined = 0,
+
+        Keep = 1,
+
+        NoKeep = 2,
+    }
+}

@@ -1,0 +1,7 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
+{
+    [System.CodeDom.Compiler.GeneratedCode("AR","")]
+    public class EcucParameterValueSubtypes
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using System.Diagnostics.CodeAnalysis;
+using System.CodeDom.Compiler;
+using Utils = torneTec.SystemDesk.DomainModel.EntityFoundation.Metamodel.Utils;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
+{
+    public static class EcucAbstractReferenceDefStatic
+    {
+        [GeneratedCode("AR", "")]
+        public static IPrimitiveDescriptorStatic WithAuto
+        {
+            get;
+            set;
+        }
+    }
+}

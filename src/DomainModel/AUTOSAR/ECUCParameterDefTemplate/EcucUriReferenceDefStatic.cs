@@ -1,0 +1,19 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
+{
+    public static class EcucUriReferenceDefStatic
+    {
+        // MainProperties
+
+        [System.CodeDom.Compiler.GeneratedCode("AR","")]
+        public static IPropertyDescriptorStatic DestinationUriRef { get; set; }
+        public static IListDescriptorStatic AutosarProjectFileRefs { get; set; }
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef { get; set; }
+        public static IPropertyDescriptorStatic MainSplitCarrierRef { get; set; }
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey { get; set; }
+        public static IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignment { get; set; }
+
+    }
+}

@@ -1,0 +1,53 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate;
+
+/// <summary>
+/// Represents an abstraction for parameter and references of ECUC.
+/// </summary>
+public interface IEcucCommonAttributes : IEcucDefinitionElement, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IAmANamespace, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ICloneableEntity, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IContainsIcons, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEntityId, torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData.IHasAdminData, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, System.IComparable<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable>, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IAmNamedUniquely, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IEntityInRootAutosar, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes.IObjectRefs, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes.ILcObjectRef, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes.IUseInsteadRefs, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.IFirstElementRefs, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.ISecondElementRefs, torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes.ISdxRef, torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes.IReferrableRef, torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes.IValueRef, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes.IElementRefs, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes.ISourceElementRefs, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes.IObjectDefinitionRefs, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest.BuildActionIoElementSubtypes.IEcucDefinitionRef, torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef, torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes.IRepresentedModelElementRef, EcucQueryExpressionSubtypes.IConfigElementDefGlobalRef, EcucQueryExpressionSubtypes.IConfigElementDefLocalRef
+{
+    #region PublicProperties
+
+    /// <summary>
+    /// AUTOSAR element: 'IEcucCommonAttributes.MultiplicityConfigClass'
+    /// AUTOSAR storage type: 'IAR' (aggregated, unlimited)
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateableListDescriptor<IEcucMultiplicityConfigurationClass> MultiplicityConfigClasses { get; }
+
+    /// <summary>
+    /// AR element: ECUCParameterDefTemplate::EcucCommonAttributes::origin
+    /// No description provided in the AUTOSAR Schema
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<string> Origin { get; }
+
+    /// <summary>
+    /// AR element: 'EcucCommonAttributes.postBuildVariantMultiplicity'
+    /// No description provided in the AUTOSAR Schema
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<bool?> PostBuildVariantMultiplicity { get; }
+
+    /// <summary>
+    /// AR element: 'EcucCommonAttributes.postBuildVariantValue'
+    /// No description provided in the AUTOSAR Schema
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<bool?> PostBuildVariantValue { get; }
+
+    /// <summary>
+    /// AR element: 'IEcucCommonAttributes.requiresIndex'
+    /// AUTOSAR storage type: 'Attr'
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<bool?> RequiresIndex { get; }
+
+    /// <summary>
+    /// AUTOSAR element: 'IEcucCommonAttributes.valueConfigClass'
+    /// AUTOSAR storage type: 'IAR' (aggregated, unlimited)
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateableListDescriptor<IEcucValueConfigurationClass> ValueConfigClasses { get; }
+
+    #endregion
+}

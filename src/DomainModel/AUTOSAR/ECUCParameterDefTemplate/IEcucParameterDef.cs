@@ -1,0 +1,62 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest.BuildActionIoElementSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
+{
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    public interface IEcucParameterDef : 
+          IEcucCommonAttributes
+        , IEcucDefinitionElement
+        , IIdentifiable
+        , IObjectDefinitionRefs
+        , IValueRef
+        , torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef
+        , IElementRefs
+        , IEcucDefinitionRef
+        , torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef
+        , IRepresentedModelElementRef
+        , EcucQueryExpressionSubtypes.IConfigElementDefGlobalRef
+        , EcucQueryExpressionSubtypes.IConfigElementDefLocalRef
+        , torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef
+        , torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes.IReferrableRef
+        , IObjectRefs
+        , ILcObjectRef
+        , IUseInsteadRefs
+        , IFirstElementRefs
+        , ISecondElementRefs
+        , ISdxRef
+        , ISourceElementRefs
+    {
+        /// <summary>
+        /// Represents the aggregated AUTOSAR element 'Derivation' of this ECUC parameter definition.
+        /// This is a descriptor instance for multiplicity 0..1.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<IEcucDerivationSpecification> Derivation {get;}
+
+        /// <summary>
+        /// Represents the aggregated AUTOSAR element 'SymbolicName' of this ECUC parameter definition.
+        /// This is a descriptor instance for multiplicity 0..1.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<System.Nullable<bool>> SymbolicNameValue {get;}
+
+        /// <summary>
+        /// Represents the aggregated AUTOSAR element 'WithAuto' of this ECUC parameter definition.
+        /// This is a descriptor instance for multiplicity 0..1.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<System.Nullable<bool>> WithAuto {get;}
+    }
+}

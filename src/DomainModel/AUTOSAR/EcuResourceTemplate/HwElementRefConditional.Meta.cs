@@ -1,0 +1,54 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using System.Diagnostics.CodeAnalysis;
+using System.CodeDom.Compiler;
+using Utils = torneTec.SystemDesk.DomainModel.EntityFoundation.Metamodel.Utils;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.EcuResourceTemplate
+{
+    public static class HwElementRefConditionalStatic
+    {
+        [GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic HwElementRef
+        {
+            get;
+            set;
+        }
+
+        [GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic VariationPoint
+        {
+            get;
+            set;
+        }
+
+        public static IListDescriptorStatic AutosarProjectFileRefs
+        {
+            get;
+            set;
+        }
+
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef
+        {
+            get;
+            set;
+        }
+
+        public static IPropertyDescriptorStatic MainSplitCarrierRef
+        {
+            get;
+            set;
+        }
+
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey
+        {
+            get;
+            set;
+        }
+
+        public static IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignment
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using System.Diagnostics.CodeAnalysis;
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
+{
+    public static class FMFeatureModelStatic
+    {
+        [GeneratedCode("AR", "")]
+        public static IListDescriptorStatic FeatureRefs
+        {
+            get;
+            set;
+        }
+
+        [GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic RootRef
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using System.Diagnostics.CodeAnalysis;
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
+{
+    public static class FMFeatureRestrictionStatic
+    {
+        [GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic Restriction
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,77 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ModelRestrictionTypes
+{
+    using System.CodeDom.Compiler;
+    
+    /// <summary>
+    /// Model class which specifies the usage of a AbstractValueRestriction with its property descriptors.
+    /// <para>
+    /// If the class is documented, this documentation is taken from the AUTOSAR Specification
+    /// for the usage of this class or one of its derived classes.
+    /// </para> 
+    /// </summary>
+    public static class AbstractValueRestrictionStatic
+    {
+        /// <summary>
+        /// no documentation specified per AUTOSAR
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic MaxIntervalType
+        {
+            get; set; 
+        }
+        
+        /// <summary>
+        /// no documentation specified per AUTOSAR
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic MinIntervalType
+        {
+            get; set; 
+        }
+        
+        /// <summary>
+        /// no documentation specified per AUTOSAR
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic Max
+        {
+            get; set; 
+        }
+        
+        /// <summary>
+        /// no documentation specified per AUTOSAR
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic MaxLength
+        {
+            get; set; 
+        }
+        
+        /// <summary>
+        /// no documentation specified per AUTOSAR
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic Min
+        {
+            get; set; 
+        }
+        
+        /// <summary>
+        /// no documentation specified per AUTOSAR
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic MinLength
+        {
+            get; set; 
+        }
+        
+        /// <summary>
+        /// no documentation specified per AUTOSAR
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic Pattern
+        {
+            get; set; 
+        }
+    }
+}

@@ -1,0 +1,32 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ModelRestrictionTypes
+{
+    using System.CodeDom.Compiler;
+    
+    /// <summary>
+    /// Model class which specifies the usage of a AbstractVariationRestriction with its property descriptors.
+    /// <para>
+    /// If the class is documented, this documentation is taken from the AUTOSAR Specification
+    /// for the usage of this class or one of its derived classes.
+    /// </para> 
+    /// </summary>
+    public static class AbstractVariationRestrictionStatic
+    {
+        /// <summary>
+        /// no documentation specified per AUTOSAR
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic Variation
+        {
+            get; set; 
+        }
+        
+        /// <summary>
+        /// no documentation specified per AUTOSAR
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveListDescriptorStatic ValidBindingTimes
+        {
+            get; set; 
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using System;
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.LogAndTraceExtract
+{
+  [GeneratedCode("AR", "")]
+  public interface IDltApplication :
+      torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable,
+      torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IAmANamespace,
+      torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement,
+      torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ICloneableEntity,
+      torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IContainsIcons,
+      torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEntityId,
+      torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData.IHasAdminData,
+      torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable,
+      torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable,
+      torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef,
+      torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes.IObjectRefs,
+      torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes.ILcObjectRef,
+      torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes.IUseInsteadRefs,
+      torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.IFirstElementRefs,
+      torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.ISecondElementRefs,
+      torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes.ISdxRef,
+      torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes.IReferrableRef,
+      torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes.IValueRef,
+      torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ISplitCarrier,
+      torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ISplittable,
+      torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes.IElementRefs,
+      torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes.ISourceElementRefs,
+      torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef,
+      torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef,
+      torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes.IRepresentedModelElementRef
+  {
+    [GeneratedCode("AR", "")]
+    IPrimitiveDescriptor<string> ApplicationDescription { get; }
+    
+    [GeneratedCode("AR", "")]
+    IPrimitiveDescriptor<string> ApplicationId { get; }
+    
+    [GeneratedCode("AR", "")]
+    ICreateableListDescriptor<IDltContextRefConditional> Contexts { get; }
+    
+    [GeneratedCode("AR", "")]
+    ICreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint> VariationPoint { get; }
+  }
+}

@@ -1,0 +1,18 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.AUTOSAR;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.RuntimeErrors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.RuntimeInfrastructure;
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes {
+    public static class DelegatedPortAnnotationStatic {
+        
+        [GeneratedCode("AR", "")]
+        public static IPrimitiveDescriptorStatic SignalFan {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.AutosarPrimitives;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Inputs;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Outputs;
+
+using torneTec.SystemDesk.DomainModel.AUTOSAR;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes.SupportClasses;
+using EF = torneTec.SystemDesk.DomainModel.EntityFoundation;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes
+{
+    #region Static metadata interface
+
+    /// <summary>
+    /// Interface for static metadata
+    /// </summary>
+    public static class ModePortAnnotationStatic
+    {
+        /// <summary>
+        /// Mode group reference.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic ModeGroupRef { get; set; }
+    }
+    #endregion
+}

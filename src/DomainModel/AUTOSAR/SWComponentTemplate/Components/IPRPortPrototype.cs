@@ -1,0 +1,89 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components {
+  using System.CodeDom.Compiler;
+  using System.Windows;
+  using System.Xml.XPath;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Process.InstanceRefs;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConditional;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription.TimingDescriptionEvents.TDEventSLLET.TDEventSLLETPortSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription.TDEventVfbPortSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.VfbTimingSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaration;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.InstanceRefs;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.BlueprintMappingSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition.DelegationSwConnectorSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition.PassThroughSwConnectorSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ImplicitCommunicationBehavior;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ParameterInAtomicSWCTypeInstanceRefSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ArParameterInImplementationDataInstanceRefSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ArVariableInImplementationDataInstanceRefSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.RoleBasedPortAssignmentSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.VariableInAtomicSWCTypeInstanceRefSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.InstanceRefs;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes.IoHwAbstractionServerAnnotationSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate;
+  using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+  using PortPrototypeRefConditionalSubtypes;
+  using PRPortPrototypeSubtypes;
+  using PTriggerInAtomicSwcTypeInstanceRefSubtypes;
+  using RModeInAtomicSwcInstanceRefSubtypes;
+  using ROperationInAtomicSwcInstanceRefSubtypes;
+  using SoftwareSystemHelper.CommonStructure.ImplementationDataType;
+  using PModeGroupInAtomicSwcInstanceRefSubtypes;
+  using RModeGroupInAtomicSWCInstanceRefSubtypes;
+  using RTriggerInAtomicSwcInstanceRefSubtypes;
+  using RVariableInAtomicSwcInstanceRefSubtypes;
+  using POperationInAtomicSwcInstanceRefSubtypes;
+
+
+  /// <summary>
+  /// Defines a port prototype that is both provided and required.
+  /// </summary>
+  public interface IPRPortPrototype : IPortPrototype {
+
+    #region Methods
+    /// <summary>
+    /// Gets the nonqueued sender com spec of the specified data element.
+    /// </summary>
+    /// <param name="value">The variable data prototype the com spec belongs to.</param>
+    Communication.INonqueuedSenderComSpec GetNonqueuedSenderComSpec(Datatype.IVariableDataPrototype value);
+    #endregion
+
+    #region ARPropertyDescriptors
+    /// <summary>
+    /// Gets the ARPropertyDescriptor for the <see cref="ProvidedRequiredInterfaceTref"/> property.
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    IARPropertyDescriptor<PRPortPrototypeSubtypes.IProvidedRequiredInterfaceTref> ProvidedRequiredInterfaceTref { get; }
+    #endregion
+
+  }
+}

@@ -1,0 +1,34 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
+{
+  /// <summary>
+  /// Provides the descriptors for the element class POperationInAtomicSwcInstanceRef.
+  /// </summary>
+  [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+  public class POperationInAtomicSwcInstanceRefSubtypes
+  {
+  }
+
+  /// <summary>
+  /// Provides the descriptor access to the static descriptor instances for the element class POperationInAtomicSwcInstanceRef.
+  /// </summary>
+  public static class POperationInAtomicSwcInstanceRefStatic
+  {
+    #region Properties
+
+    /// <summary>
+    /// Provides the descriptor for the property ContextPPortRef.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    public static IPropertyDescriptorStatic ContextPPortRef { get; set; }
+    /// <summary>
+    /// Provides the descriptor for the property TargetProvidedOperationRef.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    public static IPropertyDescriptorStatic TargetProvidedOperationRef { get; set; }
+    #endregion
+  }
+}

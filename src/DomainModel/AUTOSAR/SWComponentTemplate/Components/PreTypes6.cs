@@ -1,0 +1,33 @@
+using System.CodeDom;
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.Core;
+using torneTec.SystemDesk.DomainModel.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.DataPrototype;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
+{
+    [GeneratedCode("AR", "")]
+    public class RVariableInAtomicSwcInstanceRefSubtypes
+    {
+    }
+
+    /// <summary>
+    /// Code Generated property/list/reference descriptors.
+    /// </summary>
+    public static class RVariableInAtomicSwcInstanceRefStatic
+    {
+        /// <summary>
+        /// Descriptor for property ContextRPortRef.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic ContextRPortRef { get; set; }
+
+        /// <summary>
+        /// Descriptor for property TargetDataElementRef.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic TargetDataElementRef { get; set; }
+    }
+}

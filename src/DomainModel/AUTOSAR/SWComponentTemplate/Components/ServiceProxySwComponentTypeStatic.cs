@@ -1,0 +1,23 @@
+using System.CodeDom;
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.Core;
+using torneTec.SystemDesk.DomainModel.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+#pragma warning disable 1591
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
+{
+    /// <summary>
+    /// Code Generated property/list/reference descriptors.
+    /// </summary>
+    public static class ServiceProxySwComponentTypeStatic
+    {
+        /// <summary>
+        /// Descriptor for list BlueprintPolicys.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static IListDescriptorStatic BlueprintPolicys { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition
+{
+  [GeneratedCode("AR", "")]
+  public class SwComponentPrototypeSubtypes
+  {
+  }
+}

@@ -1,0 +1,14 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+#nullable disable
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
+{
+  public static class VariableAndParameterInterfaceMappingStatic
+  {
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    public static IListDescriptorStatic DataMappings { get; set; }
+
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    public static IListDescriptorStatic BlueprintPolicys { get; set; }
+  }
+}

@@ -1,0 +1,61 @@
+#pragma warning disable
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.CommonTypes;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.InterfaceLayerDescriptors;
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcImplementation
+{
+    public static class PerInstanceMemorySizeStatic
+    {
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic Alignment
+        {
+            get;
+            set;
+        }
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic PerInstanceMemoryRef
+        {
+            get;
+            set;
+        }
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic Size
+        {
+            get;
+            set;
+        }
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic VariationPoint
+        {
+            get;
+            set;
+        }
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptorStatic AutosarProjectFileRefs
+        {
+            get;
+            set;
+        }
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic ActiveSplitCarrierRef
+        {
+            get;
+            set;
+        }
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic MainSplitCarrierRef
+        {
+            get;
+            set;
+        }
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IReadOnlyPropertyDescriptorStatic ReadableSplitKey
+        {
+            get;
+            set;
+        }
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignment
+        {
+            get;
+            set;
+        }
+    }
+}
+#pragma warning restore

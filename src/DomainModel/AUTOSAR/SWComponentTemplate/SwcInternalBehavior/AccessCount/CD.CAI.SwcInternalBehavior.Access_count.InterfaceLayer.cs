@@ -1,0 +1,18 @@
+#pragma warning disable
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.CommonTypes;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.InterfaceLayerDescriptors;
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.AccessCount
+{
+    public static class AbstractAccessPointStatic
+    {
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic ReturnValueProvision
+        {
+            get;
+            set;
+        }
+    }
+}
+#pragma warning restore

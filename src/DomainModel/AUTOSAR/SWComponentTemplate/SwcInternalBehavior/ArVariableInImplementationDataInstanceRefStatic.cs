@@ -1,0 +1,47 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
+{
+    /// <summary>
+    /// Subtypes for AR4 entity class ArVariableInImplementationDataInstanceRef.
+    /// </summary>
+    [GeneratedCode( "AR", "" )]
+    public class ArVariableInImplementationDataInstanceRefSubtypes
+    {
+
+        public ArVariableInImplementationDataInstanceRefSubtypes() 
+        {
+        }
+    }
+
+    /// <summary>
+    /// Static class for the ArVariableInImplementationDataInstanceRef descriptors.
+    /// </summary>
+    public static class ArVariableInImplementationDataInstanceRefStatic
+    {
+        /// <summary>
+        /// Prototypes of data elements with register access passed to the outside.
+        /// </summary>
+        [GeneratedCode("AR","")]
+        public static IListDescriptorStatic ContextDataPrototypeRefs { get; set; }
+        /// <summary>
+        /// Port prototype via which the ContextDataPrototype is being referenced.
+        /// </summary>
+        [GeneratedCode("AR","")]
+        public static IPropertyDescriptorStatic PortPrototypeRef { get; set; }
+        /// <summary>
+        /// Variable data prototype for which register or memory access shall be
+        /// realized.
+        /// </summary>
+        [GeneratedCode("AR","")]
+        public static IPropertyDescriptorStatic RootVariableDataPrototypeRef { get; set; }
+        /// <summary>
+        /// Variable data prototype for which register or memory access shall be realized.
+        /// </summary>
+        [GeneratedCode("AR","")]
+        public static IPropertyDescriptorStatic TargetDataPrototypeRef { get; set; }
+    }
+}

@@ -1,0 +1,44 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
+{
+    /// <summary>
+    /// Static class for the asynchronous server call result point descriptors.
+    /// </summary>
+    public static class AsynchronousServerCallResultPointStatic
+    {
+        /// <summary>
+        /// Reference to the asynchronous server call point that is assigned to this result point.
+        /// </summary>
+        [GeneratedCode("AR","")]
+        public static IPropertyDescriptorStatic AsynchronousServerCallPointRef { get; set; }
+        /// <summary>
+        /// Variants for the call result point.
+        /// </summary>
+        [GeneratedCode("AR","")]
+        public static IPropertyDescriptorStatic VariationPoint { get; set; }
+        /// <summary>
+        /// References to the project files.
+        /// </summary>
+        public static IListDescriptorStatic AutosarProjectFileRefs { get; set; }
+        /// <summary>
+        /// Reference to the active split carrier.
+        /// </summary>
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef { get; set; }
+        /// <summary>
+        /// Reference to the main split carrier.
+        /// </summary>
+        public static IPropertyDescriptorStatic MainSplitCarrierRef { get; set; }
+        /// <summary>
+        /// Readable split key.
+        /// </summary>
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey { get; set; }
+        /// <summary>
+        /// Unique project file assignment.
+        /// </summary>
+        public static IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignment { get; set; }
+    }
+}

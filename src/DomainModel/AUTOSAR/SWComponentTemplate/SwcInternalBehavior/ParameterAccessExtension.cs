@@ -1,0 +1,70 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.PartialEcuTemplate.GenericStructure.ImplementationDataTypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ParameterData;
+using System.Linq;
+
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
+
+/// <summary>
+/// Extension class with extension methods for the AUTOSAR object <see cref="IParameterAccess"/>.
+/// </summary>
+public static class ParameterAccessExtension
+{
+    public static bool TrySetGeneratedShortName(this IParameterAccess parameterAccess)
+    {
+        return TryGenerateShortName(parameterAccess, out var generatedShortName) && parameterAccess.ShortName.TrySet(generatedShortName);
+    }
+
+    /// <summary>
+    /// A local parameter reference takes precedence over an instance reference. The prefix depends
+    /// on which list of the owning behaviour holds the parameter.
+    /// </summary>
+    public static bool TryGenerateShortName(this IParameterAccess parameterAccess, out string shortName)
+    {
+        shortName = null;
+        // This assumes the access is owned by a runnable entity whose owner is an
+        // ISwcInternalBehavior. Any other owner makes these casts throw InvalidCastException.
+        IRunnableEntity owner = (IRunnableEntity)parameterAccess.Owner;
+        var autosarParameterRef = parameterAccess.AccessedParameter.Value;
+
+        if (autosarParameterRef == null)
+        {
+            return false;
+        }
+
+        var localParameterRef = autosarParameterRef.LocalParameterRef.Value;
+        if (localParameterRef != null)
+        {
+            var swcInternalBehavior = (ISwcInternalBehavior)owner.Owner;
+            string pref = null;
+
+            // Per-instance parameters are checked first, so a parameter in both lists gets
+            // "PICPVA". A parameter in neither list yields false.
+            if (swcInternalBehavior.PerInstanceParameters.Contains(localParameterRef))
+            {
+                pref = "PICPVA";
+            }
+            else if (swcInternalBehavior.SharedParameters.Contains(localParameterRef))
+            {
+                pref = "SCPVA";
+            }
+            else
+            {
+                return false;
+            }
+            // For example, a shared parameter named "Gain" gives "SCPVA_Gain".
+            shortName = $"{pref}_{localParameterRef.ShortName.Value}";
+            return true;
+        }
+
+        var AutosarParameterIref = autosarParameterRef.AutosarParameterIref.Value;
+        if (AutosarParameterIref != null)
+        {
+            var PortPrototypeRef = AutosarParameterIref.PortPrototypeRef.Value;
+            var TargetDataPrototypeRef = AutosarParameterIref.TargetDataPrototypeRef.Value;
+            return VariableAccessExtension.GenerateForPortElement(out shortName, "CPA", PortPrototypeRef, TargetDataPrototypeRef);
+        }
+        return false;
+    }
+}

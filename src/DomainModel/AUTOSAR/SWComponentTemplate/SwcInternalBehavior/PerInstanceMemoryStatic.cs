@@ -1,0 +1,84 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
+{
+    using torneTec.SystemDesk.DomainModel.EntityFoundation;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+
+    public static class PerInstanceMemoryStatic
+    {
+        #region Properties
+
+        /// <summary>
+        /// Static descriptor for primitive property [TypeBlueprintValue].<br/>
+        /// Type: String.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public static IPrimitiveDescriptorStatic TypeBlueprintValue { get; set; }
+        /// <summary>
+        /// Static descriptor for primitive property [TypeNamePattern].<br/>
+        /// Type: DefIdentifier.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public static IPrimitiveDescriptorStatic TypeNamePattern { get; set; }
+        /// <summary>
+        /// Static descriptor for primitive property [InitValue].<br/>
+        /// Type: String.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public static IPrimitiveDescriptorStatic InitValue { get; set; }
+        /// <summary>
+        /// Static descriptor for property [SwDataDefProps] in class [PerInstanceMemory].<br/>
+        /// List: False; SingleChoice: True.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public static IPropertyDescriptorStatic SwDataDefProps { get; set; }
+        /// <summary>
+        /// Static descriptor for primitive property [Type].<br/>
+        /// Type: PerInstanceMemoryTypeEnum.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public static IPrimitiveDescriptorStatic Type { get; set; }
+        /// <summary>
+        /// Static descriptor for primitive property [TypeDefinition].<br/>
+        /// Type: String.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public static IPrimitiveDescriptorStatic TypeDefinition { get; set; }
+        /// <summary>
+        /// Static descriptor for property [VariationPoint] in class [PerInstanceMemory].<br/>
+        /// Type: [VariationPointProxy].
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public static IPropertyDescriptorStatic VariationPoint { get; set; }
+        #endregion
+
+        #region Traversing properties
+
+        /// <summary>
+        /// Static descriptor for traversing property [AutosarProjectFileRefs].
+        /// </summary>
+        public static IListDescriptorStatic AutosarProjectFileRefs { get; set; }
+
+        /// <summary>
+        /// Static descriptor for traversing property [ActiveSplitCarrierRef].
+        /// </summary>
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef { get; set; }
+
+        /// <summary>
+        /// Static descriptor for traversing property [MainSplitCarrierRef].
+        /// </summary>
+        public static IPropertyDescriptorStatic MainSplitCarrierRef { get; set; }
+
+        /// <summary>
+        /// Static descriptor for traversing read-only property [ReadableSplitKey].
+        /// </summary>
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey { get; set; }
+
+        /// <summary>
+        /// Static descriptor for traversing read-only property [UniqueAutosarProjectFileAssignment].
+        /// </summary>
+        public static IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignment { get; set; }
+        #endregion
+    }
+}

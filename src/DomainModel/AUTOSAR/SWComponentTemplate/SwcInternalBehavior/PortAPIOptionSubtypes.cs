@@ -1,0 +1,17 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
+{
+    using torneTec.SystemDesk.DomainModel.EntityFoundation;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
+
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public class PortAPIOptionSubtypes
+    {
+        
+        public PortAPIOptionSubtypes()
+        {
+        }
+    }
+}

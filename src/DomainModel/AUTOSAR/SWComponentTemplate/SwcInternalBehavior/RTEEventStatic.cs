@@ -1,0 +1,19 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ModeDeclarationGroupSet;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Multiplicity;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
+
+public static class RTEEventStatic
+{
+	[GeneratedCode("AR", "")]
+	public static IListDescriptorStatic DisabledModeIrefs { get; set; }
+
+	[GeneratedCode("AR", "")]
+	public static IPropertyDescriptorStatic StartOnEventRef { get; set; }
+
+	[GeneratedCode("AR", "")]
+	public static IPropertyDescriptorStatic VariationPoint { get; set; }
+}

@@ -1,0 +1,92 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.XmlStructure.UnsupportedAttribute;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Identifiable;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifier;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARPackage;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARElement;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.InstanceDescriptionRef;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.XmlStructureCheck;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
+{
+    /// <summary>
+    /// Provide all subtypes of the abstract type<br />
+    /// <see cref="VariationPointProxy" /><br />
+    /// </summary>
+    [GeneratedCodeAttribute("AR", "")]
+    public class VariationPointProxySubtypes
+    {
+    }
+
+    public static class VariationPointProxyStatic
+    {
+        /// <summary>
+        /// Get the static descriptor for the Condition Access<br />
+        /// Defined in class <see cref="VariationPointProxy"/>
+        /// </summary>
+        [GeneratedCodeAttribute("AR", "")]
+        public static IPropertyDescriptorStatic ConditionAccess { get; set; }
+
+        /// <summary>
+        /// Get the static descriptor for the Implementation Data Type Ref<br />
+        /// Defined in class <see cref="VariationPointProxy"/>
+        /// </summary>
+        [GeneratedCodeAttribute("AR", "")]
+        public static IPropertyDescriptorStatic ImplementationDataTypeRef { get; set; }
+
+        /// <summary>
+        /// Get the static descriptor for the Post Build Value Access Ref<br />
+        /// Defined in class <see cref="VariationPointProxy"/>
+        /// </summary>
+        [GeneratedCodeAttribute("AR", "")]
+        public static IPropertyDescriptorStatic PostBuildValueAccessRef { get; set; }
+
+        /// <summary>
+        /// Get the static descriptor for the Post Build Variant Conditions List<br />
+        /// Defined in class <see cref="VariationPointProxy"/>
+        /// </summary>
+        [GeneratedCodeAttribute("AR", "")]
+        public static IListDescriptorStatic PostBuildVariantConditions { get; set; }
+
+        /// <summary>
+        /// Get the static descriptor for the Value Access<br />
+        /// Defined in class <see cref="VariationPointProxy"/>
+        /// </summary>
+        [GeneratedCodeAttribute("AR", "")]
+        public static IPropertyDescriptorStatic ValueAccess { get; set; }
+
+        /// <summary>
+        /// Get the static descriptor for the Autosar Project File Refs List<br />
+        /// Defined in class <see cref="Identifiable"/>
+        /// </summary>
+        public static IListDescriptorStatic AutosarProjectFileRefs { get; set; }
+
+        /// <summary>
+        /// Get the static descriptor for the Active Split Carrier Reference<br />
+        /// Defined in class <see cref="Identifiable"/>
+        /// </summary>
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef { get; set; }
+
+        /// <summary>
+        /// Get the static descriptor for the Main Split Carrier Reference<br />
+        /// Defined in class <see cref="Identifiable"/>
+        /// </summary>
+        public static IPropertyDescriptorStatic MainSplitCarrierRef { get; set; }
+
+        /// <summary>
+        /// Get the static descriptor for the Readable Split Key<br />
+        /// Defined in class <see cref="Identifiable"/>
+        /// </summary>
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey { get; set; }
+
+        /// <summary>
+        /// Get the static descriptor for the Unique Autosar Project File Assignment<br />
+        /// Defined in class <see cref="Identifiable"/>
+        /// </summary>
+        public static IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignment { get; set; }
+    }
+}

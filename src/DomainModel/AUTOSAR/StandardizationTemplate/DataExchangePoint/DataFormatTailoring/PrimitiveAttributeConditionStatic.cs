@@ -1,0 +1,38 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring
+{
+    public static class PrimitiveAttributeConditionStatic
+    {
+        /// <summary>
+        /// Property descriptors for class PrimitiveAttributeCondition
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic AttributeRef { get; set; }
+        /// <summary>
+        /// Primitive descriptors for class PrimitiveAttributeCondition
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic LowerMultiplicity { get; set; }
+        [GeneratedCode("AR", "")]
+        public static global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic UpperMultiplicity { get; set; }
+        [GeneratedCode("AR", "")]
+        public static global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic UpperMultiplicityInfinite { get; set; }
+        [GeneratedCode("AR", "")]
+        public static global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic MaxIntervalType { get; set; }
+        [GeneratedCode("AR", "")]
+        public static global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic MinIntervalType { get; set; }
+        [GeneratedCode("AR", "")]
+        public static global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic Max { get; set; }
+        [GeneratedCode("AR", "")]
+        public static global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic MaxLength { get; set; }
+        [GeneratedCode("AR", "")]
+        public static global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic Min { get; set; }
+        [GeneratedCode("AR", "")]
+        public static global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic MinLength { get; set; }
+        [GeneratedCode("AR", "")]
+        public static global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic Pattern { get; set; }
+    }
+}

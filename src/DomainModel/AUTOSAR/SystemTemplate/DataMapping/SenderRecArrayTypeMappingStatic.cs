@@ -1,0 +1,19 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
+{
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+    public static class SenderRecArrayTypeMappingStatic
+    {
+        #region [-- Static fields --]
+
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static IListDescriptorStatic ArrayElementMappings {get ; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic SenderToSignalTextTableMapping {get ; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic SignalToReceiverTextTableMapping {get ; set; }
+        #endregion
+    }
+}

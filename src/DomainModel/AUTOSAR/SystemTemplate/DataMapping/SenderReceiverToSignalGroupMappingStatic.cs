@@ -1,0 +1,19 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
+{
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+    public static class SenderReceiverToSignalGroupMappingStatic
+    {
+        #region [-- Static fields --]
+
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic DataElementIref {get ; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic SignalGroupRef {get ; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic TypeMapping {get ; set; }
+        #endregion
+    }
+}

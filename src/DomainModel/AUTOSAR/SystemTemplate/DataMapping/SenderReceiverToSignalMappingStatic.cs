@@ -1,0 +1,22 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
+{
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+    public static class SenderReceiverToSignalMappingStatic
+    {
+        #region [-- Static fields --]
+
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic DataElementIref {get ; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic SenderToSignalTextTableMapping {get ; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic SignalToReceiverTextTableMapping {get ; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic SystemSignalRef {get ; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,28 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.EndToEndProtection
+{
+    public static class EndToEndProtectionISignalIPduStatic
+    {
+        [System.CodeDom.Compiler.GeneratedCode(@"AR", @"")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic DataOffset { get; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode(@"AR", @"")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic ISignalGroupRef { get; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode(@"AR", @"")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic ISignalIPduRef { get; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode(@"AR", @"")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic VariationPoint { get; set; }
+
+
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptorStatic AutosarProjectFileRefs { get; set; }
+
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic ActiveSplitCarrierRef { get; set; }
+
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic MainSplitCarrierRef { get; set; }
+
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IReadOnlyPropertyDescriptorStatic ReadableSplitKey { get; set; }
+
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignment { get; set; }
+    }
+}

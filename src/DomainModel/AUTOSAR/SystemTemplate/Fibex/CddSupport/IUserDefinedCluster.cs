@@ -1,0 +1,22 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.CddSupport
+{
+  using System.CodeDom.Compiler;
+
+  using torneTec.SystemDesk.DomainModel;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
+  using torneTec.SystemDesk.DomainModel.EntityFoundation;
+  using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+  [GeneratedCode("AR", "")]
+  public interface IUserDefinedCluster : torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.ICommunicationCluster
+  {
+    #region Aggregations
+
+    [GeneratedCode("AR", "")]
+    torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateableListDescriptor<IUserDefinedClusterConditional> UserDefinedClusterVariants { get; }
+
+    #endregion
+  }
+}

@@ -1,0 +1,47 @@
+using torneTec.SystemDesk.DomainModel;
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.Models.Common;
+using torneTec.SystemDesk.DomainModel.Versions;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can;
+
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
+{
+	public interface ICanControllerFdConfigurationRequirements : IARObject
+	{
+		[GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<int?> MaxNumberOfTimeQuantaPerBit { get; }
+		
+		[GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<double?> MaxSamplePoint { get; }
+		
+		[GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<double?> MaxSyncJumpWidth { get; }
+		
+		[GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<double?> MaxTrcvDelayCompensationOffset { get; }
+		
+		[GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<int?> MinNumberOfTimeQuantaPerBit { get; }
+		
+		[GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<double?> MinSamplePoint { get; }
+		
+		[GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<double?> MinSyncJumpWidth { get; }
+		
+		[GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<double?> MinTrcvDelayCompensationOffset { get; }
+		
+		[GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<uint?> PaddingValue { get; }
+		
+		[GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<bool?> TxBitRateSwitch { get; }
+		
+	}
+}

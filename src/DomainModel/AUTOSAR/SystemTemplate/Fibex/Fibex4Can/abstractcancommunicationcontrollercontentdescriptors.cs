@@ -1,0 +1,38 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityCore;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using System.Diagnostics.CodeAnalysis;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Meta;
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.Automation.Descriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
+{
+    [GeneratedCode("AR", "")]
+    public class AbstractCanCommunicationControllerContentDescriptors
+    {
+
+        [GeneratedCode("AR", "")]
+        public interface ICanControllerAttributesDescriptor : IPropertyDescriptor<IAbstractCanCommunicationControllerAttributes>
+        {
+            [GeneratedCode("AR", "")]
+            ElementCheckResult CheckSetNewCanControllerConfiguration();
+
+            [GeneratedCode("AR", "")]
+            ICanControllerConfiguration SetNewCanControllerConfiguration(bool configure = false);
+
+            [GeneratedCode("AR", "")]
+            ElementCheckResult TrySetNewCanControllerConfiguration(out ICanControllerConfiguration element, bool configure = false);
+
+            [GeneratedCode("AR", "")]
+            ElementCheckResult CheckSetNewCanControllerConfigurationRequirements();
+
+            [GeneratedCode("AR", "")]
+            ICanControllerConfigurationRequirements SetNewCanControllerConfigurationRequirements(bool configure = false);
+
+            [GeneratedCode("AR", "")]
+            ElementCheckResult TrySetNewCanControllerConfigurationRequirements(out ICanControllerConfigurationRequirements element, bool configure = false);
+        }
+
+    }
+}

@@ -1,0 +1,27 @@
+using torneTec.SystemDesk.DomainModel.Automation.Descriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityCore;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Meta;
+using System.Diagnostics.CodeAnalysis;
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
+{
+    ///<summary>
+    ///Using this element a Variation Point can be applied to any physical number related to the CanCluster.
+    ///Static interface for <see cref="CanClusterConditional"/>
+    ///</summary>
+    ///
+    public static class CanClusterConditionalStatic
+    {
+        /// <summary>
+        /// Static equivalent to <see cref="CanClusterConditional.VariationPoint"/>
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic VariationPoint
+        {
+            get;
+            set;
+        }
+    }
+}

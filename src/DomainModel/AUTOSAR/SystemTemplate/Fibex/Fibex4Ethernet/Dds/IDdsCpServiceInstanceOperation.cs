@@ -1,0 +1,70 @@
+#pragma warning disable 1591
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.Dds
+{
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+    /// <summary>
+    /// This element describes the configuration of a DDS service instance operation.
+    /// 
+    /// Supertype: ARObject
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    public interface IDdsCpServiceInstanceOperation : IARObject, ISplitCarrier
+    {
+        /// <summary>
+        /// Represents the &quot;ddsOperationRequestTriggeringRef&quot; property.
+        /// 
+        /// This reference points to the request PDU and the channel of this operation.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        IARPropertyDescriptor<IPduTriggering> DdsOperationRequestTriggeringRef
+        {
+            get;
+        }
+
+        /// <summary>
+        /// Represents the &quot;ddsOperationResponseTriggeringRef&quot; property.
+        /// 
+        /// This reference points to the response PDU and the channel of this operation.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        IARPropertyDescriptor<IPduTriggering> DdsOperationResponseTriggeringRef
+        {
+            get;
+        }
+
+        /// <summary>
+        /// Represents the &quot;variationPoint&quot; property.
+        /// 
+        /// A variation point to vary the binding of the messageTriggeringRef reference.
+        ///  
+        /// If a variation point of this description element is configured, then the contained messageTriggeringRef reference is considered static binding and
+        ///  
+        /// shall not be included in the VariationPointProxy.
+        /// 
+        /// Splitkey: variationPoint.shortLabel
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint
+        {
+            get;
+        }
+    }
+}
+#pragma warning restore 1591

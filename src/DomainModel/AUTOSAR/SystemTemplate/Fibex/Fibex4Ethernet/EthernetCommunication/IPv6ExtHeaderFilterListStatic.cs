@@ -1,0 +1,11 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetCommunication
+{
+    using System.Runtime.CompilerServices;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+    public static class IPv6ExtHeaderFilterListStatic
+    {
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public static IPrimitiveListDescriptorStatic AllowedIPv6ExtHeaders { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology
+{
+    using System.Runtime.CompilerServices;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+    public static class SwitchStreamGateEntryStatic
+    {
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public static IPrimitiveDescriptorStatic InternalPriorityValue { get; set; }
+    }
+}

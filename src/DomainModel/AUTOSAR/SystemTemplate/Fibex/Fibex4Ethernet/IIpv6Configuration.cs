@@ -1,0 +1,64 @@
+using System.CodeDom.Compiler;
+using System.Reflection.Emit;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization.Formatters.Binary;
+
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SystemDesign;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constraints;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.Validators;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.Validators;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes.Validators;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetCommunication;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetCommunication.Validators;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Validators;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
+{
+	/// <summary>
+	/// Generated entity interface
+	/// </summary>
+	public interface IIpv6Configuration : INetworkEndpointAddress
+    {
+		#region properties
+		[GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<uint?> AssignmentPriority { get; }
+        [GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<string> DefaultRouter { get; }
+        [GeneratedCode("AR", "")]
+		IPrimitiveListDescriptor<string> DnsServerAddresses { get; }
+        [GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<bool?> EnableAnycast { get; }
+        [GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<uint?> HopCount { get; }
+        [GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<IpAddressKeepEnum> IpAddressKeepBehavior { get; }
+        [GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<uint?> IpAddressPrefixLength { get; }
+		/// <summary>
+		/// Specifies the IPv6 address in the long form described
+		/// </summary>
+		[GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<string> Ipv6Address { get; }
+        [GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<Ipv6AddressSourceEnum> Ipv6AddressSource { get; }
+
+		#endregion
+	}
+}

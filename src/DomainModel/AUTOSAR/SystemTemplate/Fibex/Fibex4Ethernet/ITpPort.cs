@@ -1,0 +1,50 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
+{
+    using System.CodeDom.Compiler;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.genericstructure.GeneralTemplateClasses.PredefinedVariant;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetCommunication;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.SoAd;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.SocketConnections;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.TimeSync;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreTopology;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.InstanceRefs;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.InterfaceLayerBase;
+    
+    #region Element ITpPort
+    /// <summary>
+    /// Interface for immutable entity ITpPort.
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    public partial interface ITpPort : IARObject, IEntityInRootAutosar, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId
+    {
+        /// <summary>
+        /// Descriptor for Fibex 4 Ethernet property DynamicallyAssigned.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        IPrimitiveDescriptor<bool?> DynamicallyAssigned 
+        { get; }
+    
+        /// <summary>
+        /// Descriptor for Fibex 4 Ethernet property PortNumber.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        IPrimitiveDescriptor<uint?> PortNumber 
+        { get; }
+    }
+    #endregion
+}

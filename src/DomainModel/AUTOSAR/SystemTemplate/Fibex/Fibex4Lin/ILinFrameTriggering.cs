@@ -1,0 +1,15 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin {
+    public interface ILinFrameTriggering : IFrameTriggering {
+        [GeneratedCode("AR", "")]
+        IPrimitiveDescriptor<int?> Identifier { get; }
+
+        [GeneratedCode("AR", "")]
+        IPrimitiveDescriptor<LinChecksumTypeEnum> LinChecksum { get; }
+
+    }
+}

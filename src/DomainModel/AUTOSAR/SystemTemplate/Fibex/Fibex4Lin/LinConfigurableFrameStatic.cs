@@ -1,0 +1,37 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
+{
+    [GeneratedCode("AR", "")]
+    public class LinConfigurableFrameSubtypes
+    {
+        /// <summary>
+        /// Initializes new instance of <see cref="LinConfigurableFrameSubtypes"/> class.
+        /// </summary>
+        public LinConfigurableFrameSubtypes()
+        {
+        }
+
+    }
+
+    /// <summary>
+    /// Provides static descriptors for
+    /// <see cref="ILinConfigurableFrame">
+    /// ILinConfigurableFrame</see>
+    /// </summary>
+    public static class LinConfigurableFrameStatic
+    {
+        /// <summary>
+        /// The descriptor for the FrameRef property.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic FrameRef { get; set; }
+        /// <summary>
+        /// The descriptor for the MessageId property.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic MessageId { get; set; }
+    }
+}

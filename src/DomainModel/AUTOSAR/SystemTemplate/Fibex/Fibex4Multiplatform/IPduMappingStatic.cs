@@ -1,0 +1,68 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Multiplatform
+{
+    /// <summary>
+    /// Provides static descriptors for
+    /// <see cref="IIPduMapping">
+    /// IIPduMapping</see>
+    /// </summary>
+    public static class IPduMappingStatic
+    {
+        /// <summary>
+        /// The descriptor for the Introduction property.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic Introduction { get; set; }
+        /// <summary>
+        /// The descriptor for the PduMaxLength property.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic PduMaxLength { get; set; }
+        /// <summary>
+        /// The descriptor for the PdurTpChunkSize property.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic PdurTpChunkSize { get; set; }
+        /// <summary>
+        /// The descriptor for the SourceIPduRef property.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic SourceIPduRef { get; set; }
+        /// <summary>
+        /// The descriptor for the TargetIPdu property.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic TargetIPdu { get; set; }
+        /// <summary>
+        /// The descriptor for the VariationPoint property.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic VariationPoint { get; set; }
+        #region Inherited Descriptors
+        /// <summary>
+        /// The descriptor for the AutosarProjectFileRefs list.
+        /// </summary>
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptorStatic AutosarProjectFileRefs { get; set; }
+        /// <summary>
+        /// The descriptor for the ActiveSplitCarrierRef property.
+        /// </summary>
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic ActiveSplitCarrierRef { get; set; }
+        /// <summary>
+        /// The descriptor for the MainSplitCarrierRef property.
+        /// </summary>
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic MainSplitCarrierRef { get; set; }
+        /// <summary>
+        /// The descriptor for the ReadableSplitKey property.
+        /// </summary>
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IReadOnlyPropertyDescriptorStatic ReadableSplitKey { get; set; }
+        /// <summary>
+        /// The descriptor for the UniqueAutosarProjectFileAssignment property.
+        /// </summary>
+        public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignment { get; set; }
+        #endregion
+
+    }
+}

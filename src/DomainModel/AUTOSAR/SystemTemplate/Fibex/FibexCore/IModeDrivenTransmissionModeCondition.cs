@@ -1,0 +1,42 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
+{
+    using System.CodeDom.Compiler;
+
+    /// <summary>
+    /// Represents an AUTOSAR meta-model interface.
+    /// </summary>
+    /// <remarks>
+    /// <note>
+    /// This document is generated from a UML model. The model and this document may
+    /// not be complete and correct. The model is maintained by the AUTOSAR Consortium.
+    /// Please use this document for reference only. In case of any questions or bug
+    /// reports, please contact <see href="https://www.autosar.org/about/support"/>.
+    /// </note>
+    /// </remarks>
+    /// <sdx:catalogItem id="IModeDrivenTransmissionModeCondition">
+    /// <sdx:attribute name="courtesy" value="AUTOSAR"/>
+    /// <sdx:attribute name="group" value="asamMetaModelAutosar"/>
+    /// <sdx:attribute name="impl" value="interface in C#"/>
+    /// <sdx:attribute name="order" value="999826096"/>
+    /// <sdx:attribute name="schema" value="manual"/>
+    /// <sdx:attribute name="status" value="final"/>
+    /// <sdx:attribute name="use" value="conceptual"/>
+    /// </sdx:catalogItem>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IModeDrivenTransmissionModeCondition : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
+    {
+        #region Singular Property Definitions
+
+        /// <sdx:catalogItem id="IModeDrivenTransmissionModeCondition.ModeDeclarationRefs">
+        /// <sdx:attribute name="forceTrace" value="true"/>
+        /// <sdx:attribute name="group" value="asamMetaModelAutosar"/>
+        /// <sdx:attribute name="impl" value="method stub"/>
+        /// <sdx:attribute name="order" value="999826155"/>
+        /// <sdx:attribute name="schema" value="automatic"/>
+        /// <sdx:attribute name="status" value="final"/>
+        /// </sdx:catalogItem>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARListDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration.IModeDeclaration> ModeDeclarationRefs { get; }
+        #endregion
+    }
+}

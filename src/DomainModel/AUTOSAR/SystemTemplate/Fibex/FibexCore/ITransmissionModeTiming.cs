@@ -1,0 +1,29 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
+{
+  /// <summary>
+  /// Base interface: IARObject
+  /// </summary>
+  public interface ITransmissionModeTiming :
+    torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject,
+    torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IEntityInRootAutosar,
+    torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement,
+    torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ICloneableEntity,
+    torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IContainsIcons,
+    torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEntityId
+  {
+    /// <summary>
+    /// <para>Multiplicity: 0..1</para>
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    ICreateablePropertyDescriptor<global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.ICyclicTiming> CyclicTiming{ get;  }
+
+    /// <summary>
+    /// <para>Multiplicity: 0..1</para>
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    ICreateablePropertyDescriptor<global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.IEventControlledTiming> EventControlledTiming{ get;  }
+  }
+}

@@ -1,0 +1,15 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
+{
+  /// <summary>
+  /// This class gathers the definitions of type codes of element <see cref="IPduToFrameMapping"/> which are needed for typesafe access.
+  /// </summary>
+  [GeneratedCode("AR", "23.04.0")]
+  public class PduToFrameMappingSubtypes
+  {
+  } // of class PduToFrameMappingSubtypes
+}

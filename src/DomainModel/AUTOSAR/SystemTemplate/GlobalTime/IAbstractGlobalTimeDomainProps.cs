@@ -1,0 +1,60 @@
+using System.CodeDom.Compiler;
+using torneTec.EntityFoundation.GenericXml;
+using torneTec.EntityFoundation.ModelStore.Core;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.FibexElementRefConditionalSubtypes;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.InternalObjectModelSupportSet.MultilanguageSet;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.XmlSupportSet;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using System.ComponentModel;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.DocumentationSet;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.IDomainAttributes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Fundamentals;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.SystemdeskUICommonMetadata;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.SystemUI;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime
+{
+	/// <summary>
+	/// <para>Applies to: R20-11, R21-11, R22-11, R23-11, R24-11.</para>
+	/// </summary>
+	public interface IAbstractGlobalTimeDomainProps: IARObject, IEntityInRootAutosar, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, ISplitCarrier, ISplittable
+	{
+
+		/// <summary>
+		///  Variation point for this time domain property. If this domain property is not to be 
+		/// created 
+		/// in a given situation based on parameter values 
+		/// evaluation then this will be represented by a ‘false’ value of the variation point's constraint
+		/// . 
+		/// <para>Default kind: aggregated (0 instance(s) when published by System Description).</para>
+		/// </summary>
+		[GeneratedCode("AR", "")]
+		ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+
+	}
+
+}

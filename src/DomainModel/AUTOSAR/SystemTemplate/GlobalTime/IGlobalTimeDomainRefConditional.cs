@@ -1,0 +1,60 @@
+using System.CodeDom.Compiler;
+using torneTec.EntityFoundation.GenericXml;
+using torneTec.EntityFoundation.ModelStore.Core;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SyntaxSet;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.FibexElementGenLinkConditionalSubtypes;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.ExtensionPoints;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.InternalObjectModelSupportSet.MultilanguageSet;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.XmlSupportSet;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using System.ComponentModel;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.DocumentationSet;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.IDomainAttributes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime
+{
+	/// <summary>
+	/// <para>Applies to: R20-11, R21-11, R22-11, R23-11, R24-11.</para>
+	/// </summary>
+	public interface IGlobalTimeDomainRefConditional: IARObject, IEntityInRootAutosar, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, ISplitCarrier, ISplittable
+	{
+
+		/// <summary>
+		///  Pointer to the global time domain that will be used to enable the nested time domain
+		/// </summary>
+		[GeneratedCode("AR", "")]
+		IARPropertyDescriptor<IGlobalTimeDomain> GlobalTimeDomainRef { get; }
+
+		/// <summary>
+		///  The attribute can be used to introduce a variation point for this global time Domain.
+		/// If this global time domain is not to be created 
+		/// in a given situation based on parameter values 
+		/// evaluation then this will be represented by an ‘false’ value of the variation
+		/// point's constraint. 
+		/// <para>Default kind: aggregated (0 instance(s) when published by System Description).</para>
+		/// </summary>
+		[GeneratedCode("AR", "")]
+		ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+
+	}
+
+}

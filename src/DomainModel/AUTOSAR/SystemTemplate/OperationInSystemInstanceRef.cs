@@ -1,0 +1,36 @@
+using System.Linq;
+using System.CodeDom.Compiler;
+
+using torneTec.SystemDesk.Core;
+using torneTec.SystemDesk.ApplicationInterfaceLayer.SharedServices.Helpers;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.PackageMember;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityFoundationFramework;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
+{
+    /// <summary>
+    /// This class holds the subtypes for the OperationInSystemInstanceRef (no usage as
+    /// this is an insulated if framework) in order to make the correct inheritance
+    /// table generatable.
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    public class OperationInSystemInstanceRefSubtypes
+    {}
+
+	public static class OperationInSystemInstanceRefStatic
+	{
+        #region expanded properties (from referenced types)
+        [GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic ContextCompositionRef { get; set; } 
+        [GeneratedCode("AR", "")]
+        public static IListDescriptorStatic ContextComponentRef { get; set; } 
+        [GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic ContextPortRef { get; set; } 
+        [GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic TargetOperationRef { get; set; }
+        #endregion
+		#region expanded navigable properties (from referenced types)
+		#endregion
+	}
+}

@@ -1,0 +1,23 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.RteEventToOsTaskMapping
+{
+	/// <summary>
+	/// This is the read-write interface for changing the content of <c>RteEventInCompositionSeparation</c>.
+	/// </summary>
+	public interface IRteEventInCompositionSeparation : IIdentifiable
+	{
+		/// <summary>
+		/// Gets the read-write property descriptor for <c>RteEventIrefs</c>.
+		/// </summary>
+		/// <remarks>
+		/// This property can be read and written.<br/>
+		/// Reference to one or more RTEEvents appearing inside a CompositionSwComponentType (possibly nested inside subcomponents) 
+		/// that are to be separated from each other
+		/// </remarks>
+		[GeneratedCode("AR", "")]
+		ICreateableListDescriptor<InstanceRefs.IRteEventInCompositionInstanceRef> RteEventIrefs { get; }
+	}
+}

@@ -1,0 +1,49 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AbstractionLayer;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.TimingConstraints;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUResourceTemplate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ModeDeclarationTemplate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.IOStructureTemplate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.DataTypeSemantics;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Foundation;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcImplementation;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManagement;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SWmapping;
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SWmapping
+{
+    public interface IJ1939ControllerApplicationToJ1939NmNodeMapping : IARObject
+    {
+        [GeneratedCode("AR", "")]
+        IARPropertyDescriptor<IJ1939ControllerApplication> J1939ControllerApplicationRef
+        {
+            get;
+        }
+        
+        [GeneratedCode("AR", "")]
+        IARPropertyDescriptor<IJ1939NmNode> J1939NmNodeRef
+        {
+            get;
+        }
+    }
+}
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SWmapping.J1939ControllerApplicationToJ1939NmNodeMappingSubtypes
+{
+}

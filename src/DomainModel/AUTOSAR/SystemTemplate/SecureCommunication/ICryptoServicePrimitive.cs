@@ -1,0 +1,64 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityProperties;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityAttributes;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityMetaData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using System.CodeDom.Compiler;
+
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunication
+{
+    /// <summary>
+    /// Interface for ICryptoServicePrimitive entities.
+    /// /// </summary>
+    public interface ICryptoServicePrimitive : IUploadableDesignElement, IUploadablePackageElement, IARElement, IPackageableElement, ICollectableElement,
+        IIdentifiable, IAmANamespace, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, IHasAdminData,
+        IMultilanguageReferrable, IReferrable, System.IComparable<IReferrable>, IAmNamedUniquely, IARObject, IEntityInRootAutosar,
+        GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef,
+        GenericStructure.RolesAndRights.AclObjectSetSubtypes.IObjectRefs,
+        GenericStructure.LifeCycles.LifeCycleInfoSubtypes.ILcObjectRef,
+        GenericStructure.LifeCycles.LifeCycleInfoSubtypes.IUseInsteadRefs,
+        GenericStructure.ViewMapSet.ViewMapSubtypes.IFirstElementRefs,
+        GenericStructure.ViewMapSet.ViewMapSubtypes.ISecondElementRefs,
+        AsamHdo.SpecialData.SdgContentsSubtypes.ISdxRef,
+        Documentation.TextModel.XrefSubtypes.IReferrableRef,
+        ECUCDescriptionTemplate.EcucReferenceValueSubtypes.IValueRef,
+        ISplitCarrier, ISplittable,
+        GenericStructure.GeneralTemplateClasses.CollectionSubtypes.IElementRefs,
+        GenericStructure.GeneralTemplateClasses.CollectionSubtypes.ISourceElementRefs,
+        GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef,
+        CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef,
+        AdaptivePlatform.General.ArtifactLocatorSubtypes.IRepresentedModelElementRef,
+        GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes.IEvaluatedElementRefs,
+        AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes.IRequiredArElementRefs,
+        AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes.IContainedArElementRefs,
+        AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes.IContainedPackageElementRefs,
+        AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes.IRequiredDesignElementRefs
+    {
+        #region Properties
+
+		/// <summary>
+        /// Property AlgorithmFamily of the ICryptoServicePrimitive entity type.
+        /// </summary>
+		[GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<string> AlgorithmFamily { get; }
+
+		/// <summary>
+        /// Property AlgorithmMode of the ICryptoServicePrimitive entity type.
+        /// </summary>
+		[GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<string> AlgorithmMode { get; }
+
+		/// <summary>
+        /// Property AlgorithmSecondaryFamily of the ICryptoServicePrimitive entity type.
+        /// </summary>
+		[GeneratedCode("AR", "")]
+		IPrimitiveDescriptor<string> AlgorithmSecondaryFamily { get; }
+		#endregion
+    }
+}

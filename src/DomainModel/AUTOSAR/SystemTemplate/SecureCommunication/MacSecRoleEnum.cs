@@ -1,0 +1,25 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunication
+{
+
+  /// <summary>
+  ///  Enumeration type for MacSec.
+  /// </summary>
+  [System.CodeDom.Compiler.GeneratedCode("AR", "6.2.1")]
+  public enum MacSecRoleEnum
+  {
+    /// <summary>
+    ///  undefined
+    /// </summary>
+    undefined = 0,
+
+    /// <summary>
+    ///  KeyServer
+    /// </summary>
+    KeyServer,
+
+    /// <summary>
+    ///  Peer
+    /// </summary>
+    Peer
+  }
+}

@@ -1,0 +1,35 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareCluster.BinaryManifest
+{
+	using System;
+	using System.CodeDom.Compiler;
+	using System.Resources;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
+	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+
+	[GeneratedCode("AR", "")]
+	public interface IBinaryManifestProvideResource : IBinaryManifestResource
+	{
+
+		#region Properties
+
+		[GeneratedCode("AR", "")]
+		torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<Nullable<uint>> NumberOfNotifierSets{ get; }
+		[GeneratedCode("AR", "")]
+		torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<Nullable<bool>> SupportsMultipleNotifierSets{ get; }
+		#endregion
+	}
+}

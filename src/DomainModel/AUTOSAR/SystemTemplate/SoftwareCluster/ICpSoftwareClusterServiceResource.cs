@@ -1,0 +1,54 @@
+#region C#
+
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+
+using System;
+using System.Xml.Serialization;
+
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+using AliasNameAssignmentSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
+using TDCpSoftwareClusterResourceMappingSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingCpSoftwareCluster.TDCpSoftwareClusterResourceMappingSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation;
+using XrefSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
+using CpSwClusterResourceToDiagDataElemMappingSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DiagnosticMapping.CpSoftwareCluster.CpSwClusterResourceToDiagDataElemMappingSubtypes;
+using CpSwClusterResourceToDiagFunctionIdMappingSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DiagnosticMapping.CpSoftwareCluster.CpSwClusterResourceToDiagFunctionIdMappingSubtypes;
+using CpSwClusterToDiagEventMappingSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DiagnosticMapping.CpSoftwareCluster.CpSwClusterToDiagEventMappingSubtypes;
+using CpSwClusterToDiagRoutineSubfunctionMappingSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DiagnosticMapping.CpSoftwareCluster.CpSwClusterToDiagRoutineSubfunctionMappingSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+using DocumentationContextSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+using ReferrableRefConditionalSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+using BinaryManifestResourceSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareCluster.BinaryManifest.BinaryManifestResourceSubtypes;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+#endregion
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareCluster
+{
+   /// <summary>
+   /// .NET interface for the M1 definition for class CpSoftwareClusterServiceResource
+   /// </summary>
+   [GeneratedCode("AR", "")]
+   public partial interface ICpSoftwareClusterServiceResource : ICpSoftwareClusterResource, IIdentifiable, IAmANamespace, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, IHasAdminData, IMultilanguageReferrable, IReferrable, IComparable<IReferrable>, IAmNamedUniquely, IARObject, IEntityInRootAutosar, ReferrableRefConditionalSubtypes.IReferrableRef, IObjectRefs, ILcObjectRef, IUseInsteadRefs, IFirstElementRefs, ISecondElementRefs, ISdxRef, XrefSubtypes.IReferrableRef, IValueRef, ISplitCarrier, ISplittable, IElementRefs, ISourceElementRefs, DocumentationContextSubtypes.IIdentifiableRef, AliasNameAssignmentSubtypes.IIdentifiableRef, IRepresentedModelElementRef, TDCpSoftwareClusterResourceMappingSubtypes.IResourceRef, BinaryManifestResourceSubtypes.IResourceRef, RoleBasedResourceDependencySubtypes.IResourceRef, CpSoftwareClusterResourceToApplicationPartitionMappingSubtypes.IResourceRef, CpSwClusterResourceToDiagDataElemMappingSubtypes.ICpSoftwareClusterResourceRef, CpSwClusterResourceToDiagFunctionIdMappingSubtypes.ICpSoftwareClusterResourceRef, CpSwClusterToDiagEventMappingSubtypes.ICpSoftwareClusterResourceRef, CpSwClusterToDiagRoutineSubfunctionMappingSubtypes.ICpSoftwareClusterResourceRef
+   {
+      #region Methods and Properties
+
+      /// <summary>
+      /// Property for meta-model attribute ResourceNeedsRef.
+      /// </summary>
+      [GeneratedCode("AR", "")]
+      IARListDescriptor<IEcucContainerValue> ResourceNeedsRefs { get; }
+         #endregion
+   }
+}

@@ -1,0 +1,16 @@
+using torneTec.SystemDesk.DomainModel.DomainFacility;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareCluster {
+
+    /// <summary>
+    /// Empty subtype holder; the constructor does nothing.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("AR", "")]
+    public class RoleBasedResourceDependencySubtypes {
+
+        public RoleBasedResourceDependencySubtypes() {
+        }
+
+    }
+} // AUTOSAR.SystemTemplate.SoftwareCluster

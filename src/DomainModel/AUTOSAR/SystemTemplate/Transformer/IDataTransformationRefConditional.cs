@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer
+{
+	public interface IDataTransformationRefConditional : IARObject, IEntityInRootAutosar, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, ISplitCarrier, ISplittable
+	{
+		[GeneratedCode("AR", "")]
+		IARPropertyDescriptor<IDataTransformation> DataTransformationRef { get; }
+		[GeneratedCode("AR", "")]
+		ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+	}
+}

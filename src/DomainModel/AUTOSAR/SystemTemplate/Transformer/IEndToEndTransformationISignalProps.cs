@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer
+{
+	public interface IEndToEndTransformationISignalProps : ITransformationISignalProps, IDescribable, IARObject, IEntityInRootAutosar, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, ISplitCarrier, ISplittable
+	{
+		[GeneratedCode("AR", "")]
+		ICreateableListDescriptor<IEndToEndTransformationISignalPropsConditional> EndToEndTransformationISignalPropsVariants { get; }
+	}
+}

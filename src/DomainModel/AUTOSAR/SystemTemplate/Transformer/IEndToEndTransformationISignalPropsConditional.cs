@@ -1,0 +1,27 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using torneTec.Runtime.InterfaceDiscovery;
+using torneTec.Runtime.Utility;
+using torneTec.Runtime.Diagnostics;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AdminData;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer
+{
+	/// <summary>
+	/// AR interface IEndToEndTransformationISignalPropsConditional
+	/// </summary>
+	public interface IEndToEndTransformationISignalPropsConditional: IEndToEndTransformationISignalPropsContent, ITransformationISignalPropsContent, IARObject, IEntityInRootAutosar, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, ISplitCarrier, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ISplittable
+	{
+
+		/// <summary>
+		/// Gets the element containing <see cref="VariationPoint"/> links in this EndToEndTransformationISignalPropsConditional.
+		/// </summary>
+		/// <value> <see cref="IVariationPoint"/> if any, <c>null</c> otherwise.</value>
+		[GeneratedCode("AR", "")]
+		ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+	}
+}

@@ -1,0 +1,39 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp.IEEE1722TpAcf
+{
+  using torneTec.SystemDesk.DomainModel;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+  using torneTec.SystemDesk.DomainModel.EntityFoundation;
+  using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+  using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+  using System.CodeDom.Compiler;
+
+
+  [GeneratedCode("AR", "")]
+  [BaseTypeForImplementationPart(new object[] {
+    "torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp.IEEE1722TpAcf.IEEE1722TpAcfLin"})]
+  [EcucReferrablePart]
+  public interface IIEEE1722TpAcfLin : IIEEE1722TpAcfBus, IIdentifiable, IAmANamespace, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, IHasAdminData, IMultilanguageReferrable, IReferrable, System.IComparable<IReferrable>, IAmNamedUniquely, IARObject, IEntityInRootAutosar, IReferrableRef, IObjectRefs, ILcObjectRef, IUseInsteadRefs, IFirstElementRefs, ISecondElementRefs, ISdxRef, torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes.IReferrableRef, IValueRef, ISplitCarrier, ISplittable, IElementRefs, ISourceElementRefs, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef, torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef, IRepresentedModelElementRef
+  {
+    [GeneratedCode("AR", "")]
+    IPrimitiveDescriptor<uint?> BaseFrequency { get; }
+
+    [GeneratedCode("AR", "")]
+    IPrimitiveDescriptor<bool?> FrameSyncEnabled { get; }
+
+    [GeneratedCode("AR", "")]
+    IPrimitiveDescriptor<uint?> TimestampInterval { get; }
+  }
+}

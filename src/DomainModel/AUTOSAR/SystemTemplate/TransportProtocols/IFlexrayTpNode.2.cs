@@ -1,0 +1,24 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityWrappers.CodeDom;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols
+{
+	#region IFlexrayTpNode - Interface
+	public interface IFlexrayTpNode : IIdentifiable, IAmANamespace
+	{
+		[GeneratedCode("AR", "")]
+		new IARListDescriptor<FlexrayTpNodeSubtypes.IConnectorRefs> ConnectorRefs { get; }
+		[GeneratedCode("AR", "")]
+		new IARPropertyDescriptor<ITpAddress> TpAddressRef { get; }
+		[GeneratedCode("AR", "")]
+		new ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+	}
+	#endregion // IFlexrayTpNode
+}

@@ -1,0 +1,17 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols;
+
+public static class J1939TpConfigStatic
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptorStatic TpAddresss
+    { get; set; }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptorStatic TpConnections
+    { get; set; }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptorStatic TpNodes
+    { get; set; }
+
+}

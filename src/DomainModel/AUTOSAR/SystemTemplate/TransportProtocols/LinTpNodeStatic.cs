@@ -1,0 +1,43 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols;
+
+public static class LinTpNodeStatic
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic ConnectorRef
+    { get; set; }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic DropNotRequestedNad
+    { get; set; }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic MaxNumberOfRespPendingFrames
+    { get; set; }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic P2Max
+    { get; set; }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic P2Timing
+    { get; set; }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic TpAddressRef
+    { get; set; }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic VariationPoint
+    { get; set; }
+    public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptorStatic AutosarProjectFileRefs
+    { get; set; }
+    public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic ActiveSplitCarrierRef
+    { get; set; }
+    public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic MainSplitCarrierRef
+    { get; set; }
+    public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IReadOnlyPropertyDescriptorStatic ReadableSplitKey
+    { get; set; }
+    public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignment
+    { get; set; }
+
+}

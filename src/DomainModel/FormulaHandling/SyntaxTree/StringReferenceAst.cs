@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using torneTec.SystemDesk.Core;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages;
+
+namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
+{
+  /// <summary>
+  ///   Syntax class for a name reference of type string.
+  /// </summary>
+  /// <seealso cref="ReferenceBaseAst" />
+  internal class StringReferenceAst : ReferenceBaseAst
+  {
+
+    internal StringReferenceAst(ObjectReferenceState c, FormulaParser parser) : base(c, parser) { }
+
+    /// <summary>
+    /// A string reference has no numeric value; both numeric overloads fail without an error.
+    /// </summary>
+    internal override bool Calculate(out decimal value, IList<RawMessage> errorReport, ISwSystemconstDependentFormula parser)
+    {
+      value = default(decimal);
+      return false;
+    }
+
+    internal override bool Calculate(out double value, IList<RawMessage> errorReport, ISwSystemconstDependentFormula parser)
+    {
+      value = double.NaN;
+      return false;
+    }
+
+    /// <summary>
+    /// This follows the same lookup, cache, nested-parse and cycle-check sequence as the numeric
+    /// reference, but formats the result as text.
+    /// </summary>
+    internal override bool CalculateString(out string result, IList<RawMessage> errorReport, ISwSystemconstDependentFormula parser)
+    {
+      if (Parser.BindingData == null)
+      {
+        result = null;
+        errorReport.Add(InterfaceLayerMessages.UnboundFormulaFoundMessage(parser));
+        return false;
+      }
+      if (Constant.Target != null)
+      {
+        var t = Parser.BindingData.GetMappedFormula((ISwSystemconst)Constant.Target);
+        if (t != null)
+        {
+          if (!Parser.VisitedFormulas.Contains(t))
+          {
+            var value = Parser.BindingData.GetValueForConstant((ISwSystemconst)Constant.Target);
+            if (value.HasValue)
+            {
+              // Invariant formatting makes the text independent of locale, so 1.5 is always "1.5"
+              // and string comparisons are stable.
+              result = value.Value.ToString(NumberFormatInfo.InvariantInfo);
+              return true;
+            }
+
+            FormulaParser subParser = new FormulaParser(t, Parser.BindingData, Parser.VisitedFormulas);
+            if (subParser.Parse(errorReport))
+            {
+              double result2;
+              bool calculate = subParser.Calculate(out result2, errorReport);
+
+              // The numeric result is cached even when calculation failed, as in the numeric
+              // reference.
+              Parser.BindingData.AddCalculatedValue((ISwSystemconst)Constant.Target, result2);
+
+              result = result2.ToString(NumberFormatInfo.InvariantInfo);
+              return calculate;
+            }
+            else
+            {
+              errorReport.Add(InterfaceLayerMessages.UnboundSwSystemconstMessage(parser, (ISwSystemconst)Constant.Target));
+            }
+          }
+          else
+          {
+            // Both parser.Owner and parser.Owner.Owner are used, so neither may be null when a
+            // cycle is found.
+            errorReport.Add(InterfaceLayerMessages.CircularFormulaMessage(parser.Owner.Owner, parser.Owner));
+          }
+        }
+      }
+      else
+      {
+        // An unresolved reference is reported by its original path.
+        errorReport.Add(InterfaceLayerMessages.UnboundSwSystemconstMessage(parser, Constant.OriginalAUTOSARPath));
+      }
+      result = null;
+      return false;
+    }
+
+    internal override AstTypeEnum AstType() => AstTypeEnum.String;
+  }
+}

@@ -1,0 +1,28 @@
+using System;
+using torneTec.SystemDesk.Core;
+using torneTec.SystemDesk.Core.Exceptions;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages;
+
+namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Exceptions
+{
+    /// <summary>
+    /// Exception that indicates that a method was called on a faulty element.
+    /// </summary>
+    public sealed class ElementIsFaultyException : BaseEntityException
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        /// <param name="typeName">Source type name.</param>
+        public ElementIsFaultyException(string typeName)
+            : base(InterfaceLayerMessages.ElementIsFaultyMessage(typeName))
+        {
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Linq;
+
+using torneTec.SystemDesk.Entities.AUTOSAR403;
+using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.TextModel;
+using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.AtpStructure;
+using torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.ServiceNeeds;
+using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.System;
+using torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.Generator;
+using torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure;
+
+using torneTec.SystemDesk.Entities;
+using torneTec.SystemDesk.Entities.EntityFoundation;
+using torneTec.SystemDesk.Entities.EntityFoundation.Core;
+using torneTec.SystemDesk.Entities.EntityFoundation.MetaInfo;
+using torneTec.SystemDesk.Entities.EntityFoundation.MetaTypeSystem;
+using torneTec.SystemDesk.Entities.EntityFoundation.Collections;
+using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
+using torneTec.SystemDesk.Entities.EntityFoundation.MetaObjects;
+using torneTec.SystemDesk.Entities.EntityFoundation.Resources;
+using torneTec.SystemDesk.Entities.EntityFoundation.Validation;
+using torneTec.SystemDesk.Entities.EntityFoundation.Change;
+using torneTec.SystemDesk.Entities.EntityFoundation.ResourceProviders;
+using torneTec.SystemDesk.Entities.EntityFoundation.StandardImplementation;
+
+namespace torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.ServiceNeeds
+{ 
+    #region DeclarationPart
+
+    #region from M1 model files
+
+    /// <summary>
+    /// Control service needs for OBD service $05. TestId is a nullable uint, so null marks an
+    /// absent Test ID. A Test ID of 0 is a real value and must not be treated as absent.
+    /// </summary>
+    public interface IObdControlServiceNeeds : IDiagnosticCapabilityElement
+    {
+        /// <summary>
+        /// Specifies Test ID (OBD service $05).
+        /// </summary>
+        [UncheckedGetter]
+        IPrimitiveDescriptor<System.Nullable<uint>> TestId { get; }
+    }
+
+    #endregion
+
+    #endregion // DeclarationPart
+
+    #region ExtentAndNamespaceClasses
+
+    #endregion // ExtentAndNamespaceClasses
+
+} // namespace

@@ -1,0 +1,15 @@
+namespace torneTec.SystemDesk.Entities.AUTOSAR403.DataDictionary
+{
+    /// <remarks>
+    /// This enum type was derived from the AUTOSAR MSR Software Component TPS (release 4.0.3).
+    /// </remarks>
+    public enum MemoryAllocationKeywordPolicyTypeEnum
+    {
+        /// <summary>
+        /// undefined is the default value and selects neither policy.
+        /// </summary>
+        undefined,
+        AddrMethodShortName,
+        AddrMethodShortNameAndAlignment,
+    }
+}

@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+using torneTec.SystemDesk.Entities.EntityFoundation;
+using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
+using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.TextModel;
+using torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.BlockElements;
+
+namespace torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.Chapters
+{
+  /// <summary>
+  /// This entity is used to specify the content of a help topic or of a topic chapter.
+  /// </summary>
+  public interface ITopicContent : IARObject
+  {
+    /// <summary>
+    /// Holds the interleaving order of the blocks listed below. This type has no query members, so
+    /// it is the form used where a query result must not itself contain queries, as in
+    /// IMsrQueryP1.MsrQueryResultP1.
+    /// </summary>
+    [UncheckedGetter]
+    IMixedContentDescriptor MixedContent { get;}
+
+    /// <summary>
+    /// Plain text.
+    /// </summary>
+    ICreateableListDescriptor<IMultiLanguageParagraph> P { get;}
+
+    /// <summary>
+    /// Verbatim text (e.g. for code examples).
+    /// </summary>
+    ICreateableListDescriptor<IMultiLanguageVerbatim> Verbatim { get;}
+
+    /// <summary>
+    /// List without labels.
+    /// </summary>
+    ICreateableListDescriptor<IList> List { get;}
+
+    /// <summary>
+    /// List of definitions (like 'attribute definition')
+    /// </summary>
+    ICreateableListDescriptor<IDefList> DefList { get;}
+
+    /// <summary>
+    /// List with labels and (complex) sublists.
+    /// </summary>
+    ICreateableListDescriptor<ILabeledList> LabeledList { get;}
+
+    /// <summary>
+    /// Formula.
+    /// </summary>
+    ICreateableListDescriptor<IMlFormula> Formula { get;}
+
+    /// <summary>
+    /// Figure.
+    /// </summary>
+    ICreateableListDescriptor<IMlFigure> Figure { get;}
+
+    /// <summary>
+    /// Note (something for the editor's attention)
+    /// </summary>
+    ICreateableListDescriptor<INote> Note { get;}
+
+    /// <summary>
+    /// Tracable (requirable) text.
+    /// </summary>
+    ICreateableListDescriptor<ITraceableText> Trace { get;}
+
+    /// <summary>
+    /// Structured Requirement (e.g. according to L2 template).
+    /// </summary>
+    ICreateableListDescriptor<IStructuredReq> StructuredReq { get;}
+
+    /// <summary>
+    /// Table.
+    /// </summary>
+    ICreateableListDescriptor<ITable> Table { get;}
+  }
+}

@@ -1,0 +1,76 @@
+using System;
+using torneTec.SystemDesk.Entities.EntityFoundation.Core;
+using torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
+using torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.FormulaLanguage;
+using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
+#pragma warning disable 1591
+
+namespace torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling
+{
+  /// <summary>
+  /// Type of a variation point: integer constant (with being- / otherwise -being fixed)
+  /// </summary>
+  /// <remarks>
+  /// IntegerValueVariationPoint (14,24 ASAM e.V.)
+  /// 
+  /// <p>
+  /// This meta-class represents the ability to describe the values of attributes
+  /// belonging to any the meta-classes. These values can bind to fixed values at
+  /// pre-compile, link- or post-build time.
+  /// This binding is expressed by the meta-class SwSystemconstDependentFormula,
+  /// which is abstract. This in turn introduces 7 different attribute value variation
+  /// points for different representations of the value inside the ECU at run-time.
+  /// The binding to SW-SYSTEMCONST values is established by using the meta-attribute
+  /// sysc-ref.
+  /// </p>
+  /// <p>
+  /// If you want to define a formula you have several options:
+  /// </p>
+  /// <ul>
+  ///   <li>
+  ///   Using a string (in contrast to the TaggedValue FORMULA in AUTOSAR 2.1), when
+  ///   referencing a SW-SYSTEMCONST value, you can use the metaclass
+  ///   SwSystemConstDependentFormula. If you do this, you
+  ///   have to use the "root" of ARElements representing the formula (to avoid
+  ///   ambiguousness in the case you may use different representations).
+  ///   </li>
+  ///   <li>
+  ///   Using an object which describes the formula.
+  ///   This gives you the chance to describe a syntax      
+  ///   tree of a formula instead of using a rather constricted       
+  ///   string      
+  ///   <p>      
+  ///   If you use the formula notation, you should implement several constraints (that are not supported by the     
+  ///   stucture of the formula):     
+  ///   </p>     
+  ///   <ul>     
+  ///     <li>     
+  ///     <img src="svg/val4-2.svg" alt="" style="vertical-align:-2px" />.     
+  ///     Ensure that the formula itself is complete, i.e. that every other value     
+  ///     resolves to a number. This constraint e.g. is used to guarantee that others     
+  ///     can evaluate your formula.     
+  ///     </li>     
+  ///   </ul>     
+  ///   </li>
+  /// </ul>
+  /// </remarks>
+  public interface IIntegerValueVariationPoint : IAttributeValueVariationPoint
+  {
+    /// <summary>
+    /// Returns the calculated value 
+    /// </summary>
+    int? CalculatedValue();
+
+    /// <summary>
+    /// Sets a new value and reports the outcome as an ElementCheckResult instead of throwing, so
+    /// callers must inspect the result to know whether the value was accepted. The value is a
+    /// signed 32-bit int, which matches the int? returned by CalculatedValue; a null from
+    /// CalculatedValue means no value could be calculated, which is distinct from a calculated
+    /// zero. Values outside the int range cannot be passed here at all, so wider formulas belong on
+    /// the unlimited variant.
+    /// </summary>
+    ElementCheckResult TrySetValue(int value);
+  }
+}

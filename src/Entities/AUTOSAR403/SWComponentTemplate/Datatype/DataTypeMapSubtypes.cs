@@ -1,0 +1,9 @@
+namespace torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.Datatype
+{
+    /// <summary>
+    /// Used internally to hold enum values for DataTypeMap's 'Subtype' attribute.
+    /// </summary>
+    public class DataTypeMapSubtypes
+    {
+    }
+}

@@ -1,0 +1,25 @@
+namespace torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
+{
+    /// <summary>
+    /// Interface for encapsulating the functionality of the torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.PortInterface.TextTableValuePair class.
+    /// </summary>
+    /// <remarks>
+    /// Common instance members: Uri
+    /// </remarks>
+    public interface ITextTableValuePair
+        :
+            torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject
+    {
+        /// <summary>
+        /// Returns a descriptor for the FirstValue property.
+        /// </summary>
+        [global::torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes.UncheckedGetter()]
+        torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling.INumericalValueVariationPoint> FirstValue { get; }
+
+        /// <summary>
+        /// Returns a descriptor for the SecondValue property.
+        /// </summary>
+        [global::torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes.UncheckedGetter()]
+        torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling.INumericalValueVariationPoint> SecondValue { get; }
+    }
+}

@@ -1,0 +1,48 @@
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.Entities.AUTOSAR403.AsamHdo.SpecialData.SdgContentsSubtypes;
+using torneTec.SystemDesk.Entities.AUTOSAR403.Documentation.TextModel.XrefSubtypes;
+using torneTec.SystemDesk.Entities.AUTOSAR403.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore;
+using torneTec.SystemDesk.Entities.EntityFoundation.Core;
+using EntityFoundation = torneTec.SystemDesk.Entities.EntityFoundation;
+using FoundationAttributes = torneTec.SystemDesk.Entities.EntityFoundation.FoundationAttributes;
+using EntityDescriptors = torneTec.SystemDesk.Entities.EntityFoundation.EntityDescriptors;
+using ModelValidation = torneTec.SystemDesk.Entities.EntityFoundation.ModelValidation;
+using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling;
+
+namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtocols
+{ 
+    /// Auto-generated interface for ILinTpNode
+    public interface ILinTpNode : IIdentifiable, IMultilanguageReferrable, GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef, ISdxRef, IReferrableRef, CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef, IValueRef
+    {
+        /// Auto-generated accessor interface for ConnectorRef
+        /// See, TransportLayerConnector.
+        [FoundationAttributes.UncheckedGetter]
+        EntityDescriptors.IORPropertyDescriptor<LinTpNodeSubtypes.IConnectorRef> ConnectorRef { get; }
+
+        /// Auto-generated accessor interface for MaxNumberOfRespPendingFrames
+        /// ASAM MCD-2 MC lin_transportlayer_tp_maxNumberOfRespPendingFrames
+        [FoundationAttributes.UncheckedGetter]
+        EntityDescriptors.IPrimitiveDescriptor<int?> MaxNumberOfRespPendingFrames { get; }
+
+        /// Auto-generated accessor interface for P2Max
+        /// See, LinTp.
+        [FoundationAttributes.UncheckedGetter]
+        EntityDescriptors.IPrimitiveDescriptor<double?> P2Max { get; }
+
+        /// Auto-generated accessor interface for P2Timing
+        /// See, LinTp.
+        [FoundationAttributes.UncheckedGetter]
+        EntityDescriptors.IPrimitiveDescriptor<double?> P2Timing { get; }
+
+        /// Auto-generated accessor interface for TpAddressRef
+        /// See, TpAddress.
+        [FoundationAttributes.UncheckedGetter]
+        EntityDescriptors.IORPropertyDescriptor<ITpAddress> TpAddressRef { get; }
+
+        /// Auto-generated accessor interface for VariationPoint
+        [FoundationAttributes.UncheckedGetter]
+        EntityDescriptors.ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+    }
+}

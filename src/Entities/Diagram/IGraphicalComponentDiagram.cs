@@ -1,0 +1,16 @@
+namespace torneTec.SystemDesk.Entities.Diagram
+{
+    using torneTec.SystemDesk.Entities.Diagrams;
+    using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.Components;
+
+
+    /// <summary>
+    /// Diagram bound to one software component type, which it exposes as a plain property with no
+    /// descriptor.
+    /// </summary>
+    public interface IGraphicalComponentDiagram : IGraphicalDiagram
+    {
+        ISwComponentType SoftwareComponent {get;}
+        
+    }
+}

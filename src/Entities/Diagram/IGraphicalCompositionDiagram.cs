@@ -1,0 +1,16 @@
+namespace torneTec.SystemDesk.Entities.Diagram
+{
+    using torneTec.SystemDesk.Entities.Diagrams;
+    using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.Composition;
+
+
+    /// <summary>
+    /// Diagram bound to one composition software component type, exposed read-only as a plain
+    /// property.
+    /// </summary>
+    public interface IGraphicalCompositionDiagram : IGraphicalDiagram
+    {
+        ICompositionSwComponentType Composition {get;}
+        
+    }
+}

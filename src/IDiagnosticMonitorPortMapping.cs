@@ -1,0 +1,41 @@
+using System.CodeDom.Compiler;
+
+using torneTec.SystemDesk
+      .DomainModel.EntityFoundation
+      .EntityDescriptors;
+
+
+namespace torneTec.SystemDesk
+      .DomainModel.AUTOSAR
+      .AdaptivePlatform.DiagnosticDesign
+      .DiagnosticMapping
+{
+   public interface IDiagnosticMonitorPortMapping: torneTec.SystemDesk
+         .DomainModel.AUTOSAR.DiagnosticExtract
+         .ServiceMapping.IDiagnosticSwMapping,
+      torneTec.SystemDesk
+         .DomainModel.AUTOSAR.DiagnosticExtract.Dem
+         .DiagnosticMapping.IDiagnosticMapping
+   {
+      /// <summary>Symbolic name: DiagnosticEventRef</summary>
+      [GeneratedCode("AR","")]
+      torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticEvent.IDiagnosticEvent> DiagnosticEventRef
+      {
+         get;
+      }
+
+      /// <summary>Symbolic name: ProcessRef</summary>
+      [GeneratedCode("AR","")]
+      torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARSplittablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ProcessDesign.IProcessDesign> ProcessRef
+      {
+         get;
+      }
+
+      /// <summary>Symbolic name: RPortPrototypeInExecutableIref</summary>
+      [GeneratedCode("AR","")]
+      torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.PlatformHealthManagement.IRPortPrototypeInExecutableInstanceRef> RPortPrototypeInExecutableIref
+      {
+         get;
+      }
+   }
+}
