@@ -5,7 +5,7 @@ using System.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Machine;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SystemDesign;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition.SwComponentPrototypeSubtypes;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition.SwComponentPrototypeSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SWmapping;
 

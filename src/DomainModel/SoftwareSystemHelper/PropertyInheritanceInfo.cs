@@ -1,5 +1,4 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Auxiliaries.Objectify;
 
 namespace torneTec.SystemDesk.DomainModel.SoftwareSystemHelper
 {

@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Role;
 
 namespace torneTec.SystemDesk.DomainModel.SoftwareSystemHelper
 {

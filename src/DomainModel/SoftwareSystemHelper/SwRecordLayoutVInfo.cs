@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.RecordLayout;
 
 namespace torneTec.SystemDesk.DomainModel.SoftwareSystemHelper
 {

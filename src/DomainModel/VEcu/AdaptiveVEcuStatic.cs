@@ -1,8 +1,4 @@
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityInterfaces;
-using torneTec.SystemDesk.DomainModel.SystemDomain.AdaptivePlatform;
-using torneTec.SystemDesk.DomainModel.SystemDomain.SystemLayer;
-using torneTec.SystemDesk.DomainModel.VEcu.AdaptiveVEcuImpl;
 using torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl;
 
 namespace torneTec.SystemDesk.DomainModel.VEcu

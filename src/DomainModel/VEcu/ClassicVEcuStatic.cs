@@ -1,17 +1,8 @@
 using System.Resources;
 
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.Core.Logging;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityInterfaces;
-using torneTec.SystemDesk.DomainModel.SharedInterfaces.ExportInfoAccess;
-using torneTec.SystemDesk.DomainModel.SystemDomain.AutosarModel;
-using torneTec.SystemDesk.DomainModel.SystemDomain.ModelEntities;
-using torneTec.SystemDesk.DomainModel.SystemDomain.SystemLayer;
-using torneTec.SystemDesk.DomainModel.VEcu.FmiShadowTreeImpl;
 using torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl;
-using torneTec.SystemDesk.DomainModel.Workspace.SystemDesk;
-using torneTec.SystemDesk.DomainModel.Workspace.WorkspaceEntities;
 
 
 namespace torneTec.SystemDesk.DomainModel.VEcu

@@ -1,6 +1,5 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.EcuConfiguration;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 using torneTec.SystemDesk.DomainModel.EcuConfigurationHelper;

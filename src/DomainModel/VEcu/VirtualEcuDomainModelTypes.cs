@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.SystemDomain.SystemLayer;
-using torneTec.SystemDesk.DomainModel.Workspace.SystemDesk;
 
 namespace torneTec.SystemDesk.DomainModel.VEcu
 {

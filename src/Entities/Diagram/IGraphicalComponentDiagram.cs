@@ -1,7 +1,7 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 namespace torneTec.SystemDesk.Entities.Diagram
 {
     using torneTec.SystemDesk.Entities.Diagrams;
-    using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.Components;
 
 
     /// <summary>

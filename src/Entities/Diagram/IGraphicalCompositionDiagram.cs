@@ -1,7 +1,7 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 namespace torneTec.SystemDesk.Entities.Diagram
 {
     using torneTec.SystemDesk.Entities.Diagrams;
-    using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.Composition;
 
 
     /// <summary>

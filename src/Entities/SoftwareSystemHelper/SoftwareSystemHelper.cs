@@ -1,11 +1,9 @@
 using System.Collections.Generic;
-using torneTec.SystemDesk.Entities.AUTOSAR403.AsamHdo.Constraints;
-using torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.Constants;
-using torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.ImplementationDataTypes;
-using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.Datatype;
-using torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.PortInterface;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 
 namespace torneTec.SystemDesk.Entities.SoftwareSystemHelper
 {

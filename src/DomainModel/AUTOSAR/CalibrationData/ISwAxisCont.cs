@@ -3,7 +3,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using Version = torneTec.SystemDesk.Core.Version;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CalibrationData
 {
@@ -11,16 +10,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CalibrationData
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
   using torneTec.SystemDesk.Core;
   using System.CodeDom.Compiler;
-  using torneTec.SystemDesk.Core.UserInterface;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.Serialization;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.Serialization.Xml;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.UserInterface;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.UserInterface.Controls;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.UserInterface.Entities;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.UserInterface.Menus;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.UserInterface.Wizards;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.Validation;
-  using torneTec.SystemDesk.Core.Search;
 
 
     public interface ISwAxisCont

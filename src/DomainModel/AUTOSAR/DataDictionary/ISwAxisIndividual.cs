@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using torneTec.SystemDesk.DomainModel.Annotations;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Constraints;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Units;

@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using torneTec.SystemDesk.DomainModel.Annotations;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using System;

@@ -1,14 +1,10 @@
 using System.CodeDom.Compiler;
-using torneTec.SystemDesk.DomainModel.Annotations;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Constraints;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Units;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary.SwCalprmAxisDescriptors;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.FibexCore.CoreCommunication;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary.SwCalprmAxisDescriptors;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariantHandlingDescriptors;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ModeDeclarationTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;

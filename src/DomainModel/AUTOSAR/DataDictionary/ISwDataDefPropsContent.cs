@@ -11,7 +11,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Units;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary.DataDefPropertiesContainers;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary.DataDefProperties;
 	using EntityDescriptors = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 	

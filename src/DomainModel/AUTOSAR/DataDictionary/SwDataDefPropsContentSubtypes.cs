@@ -16,5 +16,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
         public SwDataDefPropsContentSubtypes()
         {
         }
+        /// <summary>
+        /// Marker of the elements that the reference IImplementationDataTypeRef of SwDataDefPropsContent may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IImplementationDataTypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 }

@@ -1,5 +1,4 @@
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.DDF;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
 

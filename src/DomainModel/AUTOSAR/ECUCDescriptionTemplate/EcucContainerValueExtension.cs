@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Commons;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;

@@ -1,7 +1,7 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 {
     using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.Annotation;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucAbstractReferenceValueSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucAbstractReferenceValueSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using System.CodeDom.Compiler;

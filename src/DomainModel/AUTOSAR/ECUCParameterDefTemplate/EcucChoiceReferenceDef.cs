@@ -108,6 +108,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
         public EcucDefinitionElementSubtypes()
         {
         }
+        /// <summary>
+        /// Marker of the elements that the reference IRelatedTraceItemRef of EcucDefinitionElement may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IRelatedTraceItemRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     #endregion EcucDefinitionElementSubtypes
 

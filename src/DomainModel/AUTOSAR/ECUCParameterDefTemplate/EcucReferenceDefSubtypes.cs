@@ -8,4 +8,11 @@ using System.CodeDom.Compiler;
 [GeneratedCode("AR", "")]
 public class EcucReferenceDefSubtypes
 {
+    /// <summary>
+    /// Marker of the elements that the reference IDestinationRef of EcucReferenceDef may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IDestinationRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
 }

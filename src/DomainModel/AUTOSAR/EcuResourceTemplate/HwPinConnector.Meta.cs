@@ -1,7 +1,6 @@
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
-using Utils = torneTec.SystemDesk.DomainModel.EntityFoundation.Metamodel.Utils;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.EcuResourceTemplate
 {

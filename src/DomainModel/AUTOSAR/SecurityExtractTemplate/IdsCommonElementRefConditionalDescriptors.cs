@@ -41,5 +41,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SecurityExtractTemplate
         public IdsCommonElementRefConditionalSubtypes()
         {
         }
+        /// <summary>
+        /// Marker of the elements that the reference IIdsCommonElementRef of IdsCommonElementRefConditional may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IIdsCommonElementRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IdsCommonElement of IdsCommonElementRefConditional may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IdsCommonElement : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 }

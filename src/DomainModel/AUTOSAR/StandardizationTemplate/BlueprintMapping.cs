@@ -2,14 +2,10 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.AutosarPrimitives;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Inputs;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Outputs;
 
 using torneTec.SystemDesk.DomainModel.AUTOSAR;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.SupportClasses;
 using EF = torneTec.SystemDesk.DomainModel.EntityFoundation;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate
@@ -22,6 +18,20 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate
     [GeneratedCode("AR", "")]
     public class BlueprintMappingSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IBlueprintRef of BlueprintMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IBlueprintRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IDerivedObjectRef of BlueprintMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IDerivedObjectRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     #endregion
 

@@ -2,14 +2,10 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.AutosarPrimitives;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Inputs;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Outputs;
 
 using torneTec.SystemDesk.DomainModel.AUTOSAR;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.SupportClasses;
 using EF = torneTec.SystemDesk.DomainModel.EntityFoundation;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate

@@ -4,14 +4,10 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.AutosarPrimitives;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Inputs;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Outputs;
 
 using torneTec.SystemDesk.DomainModel.AUTOSAR;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.SupportClasses;
 using EF = torneTec.SystemDesk.DomainModel.EntityFoundation;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate
@@ -307,6 +303,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate
     [GeneratedCode("AR", "")]
     public class PortPrototypeBlueprintSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IInterfaceRef of PortPrototypeBlueprint may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IInterfaceRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     #endregion
 

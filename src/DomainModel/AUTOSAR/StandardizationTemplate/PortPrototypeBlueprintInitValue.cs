@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.CustomArIdentifiable;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.CustomArIdentifiable.Administrative;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.CommonPatterns;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring;
@@ -11,7 +9,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchan
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Constraint;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate
 {
   /// <summary>Provides access to the descriptors of element <see cref="IPortPrototypeBlueprintInitValue"/>.</summary>
@@ -208,7 +205,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate
   /// <summary>Provides access to special subtypes of element <see cref="IPortPrototypeBlueprintInitValue"/>.</summary>
   [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", "*", Justification = "auto-generated")]
   [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-  public class PortPrototypeBlueprintInitValueSubtypes {}
+  public class PortPrototypeBlueprintInitValueSubtypes {
+      /// <summary>
+      /// Marker of the elements that the reference IDataPrototypeRef of PortPrototypeBlueprintInitValue may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IDataPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
+  }
   /// <summary>Provides access to the static descriptors of element <see cref="IPortPrototypeBlueprintInitValue"/>.</summary>
   public static class PortPrototypeBlueprintInitValueStatic
   {

@@ -13,7 +13,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
     /// </summary>
     [GeneratedCode("AR", "")]
     public class ComManagementMappingSubtypes
-    {}
+    {
+        /// <summary>
+        /// Marker of the elements that the reference IPhysicalChannelRefs of ComManagementMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IPhysicalChannelRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+    }
 
 	public static class ComManagementMappingStatic
 	{

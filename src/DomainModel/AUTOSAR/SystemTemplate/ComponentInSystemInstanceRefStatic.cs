@@ -3,10 +3,7 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.ApplicationInterfaceLayer.SharedServices.Helpers;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.PackageMember;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityFoundationFramework;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
 {

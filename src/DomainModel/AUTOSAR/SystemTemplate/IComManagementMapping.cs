@@ -10,7 +10,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
     
     using AdminData = torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;  
     
-    using AbstractStructure = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;  
     
     using VariantHandling = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;    
     

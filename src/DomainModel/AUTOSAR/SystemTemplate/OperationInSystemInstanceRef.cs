@@ -2,10 +2,7 @@ using System.Linq;
 using System.CodeDom.Compiler;
 
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.ApplicationInterfaceLayer.SharedServices.Helpers;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.PackageMember;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityFoundationFramework;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
 {
@@ -16,7 +13,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
     /// </summary>
     [GeneratedCode("AR", "")]
     public class OperationInSystemInstanceRefSubtypes
-    {}
+    {
+        /// <summary>
+        /// Marker of the elements that the reference IContextPortRef of OperationInSystemInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IContextPortRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+    }
 
 	public static class OperationInSystemInstanceRefStatic
 	{

@@ -2,10 +2,7 @@ using System.Linq;
 using System.CodeDom.Compiler;
 
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.ApplicationInterfaceLayer.SharedServices.Helpers;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.PackageMember;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityFoundationFramework;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
 {
@@ -16,7 +13,29 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
     /// </summary>
     [GeneratedCode("AR", "")]
     public class PncMappingSubtypes
-    {}
+    {
+        /// <summary>
+        /// Marker of the elements that the reference IPhysicalChannelRefs of PncMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IPhysicalChannelRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IServiceInstanceRefs of PncMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IServiceInstanceRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IWakeupFrameRefs of PncMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IWakeupFrameRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+    }
 
 	public static class PncMappingStatic
 	{

@@ -2,10 +2,7 @@ using System.Linq;
 using System.CodeDom.Compiler;
 
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.ApplicationInterfaceLayer.SharedServices.Helpers;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.PackageMember;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityFoundationFramework;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
 {

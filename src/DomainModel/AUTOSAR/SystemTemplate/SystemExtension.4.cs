@@ -5,7 +5,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.Exceptions;
-using torneTec.SystemDesk.DomainModel.Exceptions.Core;
 using torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages;
 using System;
 using System.Collections.Generic;

@@ -9,11 +9,9 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.Exceptions;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SWmapping;
-using torneTec.SystemDesk.DomainModel.Extensions.SoftwareSystems.AUTOSAR.SystemTemplate;
 using torneTec.SystemDesk.DomainModel.Extensions.SoftwareSystems.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.RTE;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 

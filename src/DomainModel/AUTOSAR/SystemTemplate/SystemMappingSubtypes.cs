@@ -8,6 +8,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
    public class TriggerInSystemInstanceRefSubtypes
    {
+       /// <summary>
+       /// Marker of the elements that the reference IContextPortRef of TriggerInSystemInstanceRef may point to.
+       /// </summary>
+       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+       public partial interface IContextPortRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+       {
+       }
    }
    #endregion
 
@@ -19,6 +26,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
    public class VariableDataPrototypeInSystemInstanceRefSubtypes
    {
+       /// <summary>
+       /// Marker of the elements that the reference IContextPortRef of VariableDataPrototypeInSystemInstanceRef may point to.
+       /// </summary>
+       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+       public partial interface IContextPortRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+       {
+       }
    }
    #endregion
 

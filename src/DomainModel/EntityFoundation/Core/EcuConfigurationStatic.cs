@@ -1,6 +1,4 @@
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.PropertyFoundation.PropertyFoundations;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ClassFoundation;
 
 
 namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core

@@ -1,7 +1,6 @@
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages;
 using torneTec.SystemDesk.DomainModel.InterfaceLayer.Exceptions;
-using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.AbstractStructure;
 
 namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Exceptions
 {

@@ -1,12 +1,7 @@
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Core.Enumerations;
 using torneTec.SystemDesk.Core.Messages;
-using torneTec.SystemDesk.DomainModel.AbstractLayer;
-using torneTec.SystemDesk.DomainModel.CoreLayer;
-using torneTec.SystemDesk.DomainModel.CoreLayer.Generic;
-using torneTec.SystemDesk.DomainModel.CoreLayer.ValidationResult;
-using torneTec.SystemDesk.DomainModel.Update;
-using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 
 namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 {

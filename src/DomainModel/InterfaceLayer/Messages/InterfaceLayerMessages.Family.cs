@@ -3,7 +3,6 @@
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Core.Enumerations;
 using torneTec.SystemDesk.Core.MessageHelper;
-using torneTec.SystemDesk.Core.Properties;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using System;
 

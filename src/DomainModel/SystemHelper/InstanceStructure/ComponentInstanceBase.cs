@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.DomainModel.SWC;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
 

@@ -1,10 +1,7 @@
 using System;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.GenericCommandHooks;
 using torneTec.SystemDesk.DomainModel.Diagrams;
-using torneTec.SystemDesk.DomainModel.SystemHelper.PersistenceSerializerBase;
-using torneTec.Basics;
 using System.Collections.Generic;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
@@ -22,17 +19,11 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcImplementat
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SoftwareComponentDocumentation;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Units;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Variants;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehaviorVariant;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.EcuResourceTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.EcuResourceTemplate.HwElementCategory;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockComponent;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
-using torneTec.SystemDesk.DomainModel.RootEntity;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.XmlValidation;
-using torneTec.SystemDesk.DomainModel.UnitsOfMeasure;
-using torneTec.SystemDesk.Collections;
 namespace torneTec.SystemDesk.DomainModel.SystemHelper.ModificationChecker
 {
     /// <summary>

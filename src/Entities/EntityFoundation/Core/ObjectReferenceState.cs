@@ -1,11 +1,10 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 namespace torneTec.SystemDesk.Entities.EntityFoundation.Core
 {
   using System;
   using torneTec.SystemDesk.Core;
   using torneTec.SystemDesk.DomainModel.InterfaceLayer.Exceptions;
   using torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages;
-  using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.AbstractStructure;
-  using torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.Entities.Exceptions;
 
   /// <summary>

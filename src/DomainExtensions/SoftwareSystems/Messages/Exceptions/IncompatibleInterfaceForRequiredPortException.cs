@@ -1,6 +1,5 @@
 using System;
 using torneTec.SystemDesk.Core.Exceptions;
-using torneTec.SystemDesk.DomainModel.SoftwareSystems.Connections;
 using torneTec.SystemDesk.DomainModel.InterfaceLayer;
 
 

@@ -144,6 +144,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.DiagnosticDes
   [GeneratedCode("AR", "")]
   public class DiagnosticSovdConfigurationPortMappingSubtypes
   {
+      /// <summary>
+      /// Marker of the elements that the reference IServiceInstanceRef of DiagnosticSovdConfigurationPortMapping may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IServiceInstanceRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
 
   public static class DiagnosticSovdConfigurationPortMappingStatic
@@ -212,6 +219,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.DiagnosticDes
   [GeneratedCode("AR", "")]
   public class DiagnosticAuthenticationPortMappingSubtypes
   {
+      /// <summary>
+      /// Marker of the elements that the reference IDiagnosticAuthenticationRef of DiagnosticAuthenticationPortMapping may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IDiagnosticAuthenticationRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
 
   public static class DiagnosticAuthenticationPortMappingStatic
@@ -327,6 +341,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.DiagnosticDes
   [GeneratedCode("AR", "")]
   public class DiagnosticMemoryDestinationPortMappingSubtypes
   {
+      /// <summary>
+      /// Marker of the elements that the reference IMemoryDestinationRef of DiagnosticMemoryDestinationPortMapping may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IMemoryDestinationRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
 
   public static class DiagnosticMemoryDestinationPortMappingStatic
@@ -376,6 +397,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.DiagnosticDes
   [GeneratedCode("AR", "")]
   public class DiagnosticMultipleConditionPortMappingSubtypes
   {
+      /// <summary>
+      /// Marker of the elements that the reference IDiagnosticConditionRef of DiagnosticMultipleConditionPortMapping may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IDiagnosticConditionRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
 
   public static class DiagnosticMultipleConditionPortMappingStatic

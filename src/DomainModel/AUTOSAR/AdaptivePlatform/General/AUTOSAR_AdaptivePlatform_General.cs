@@ -7,6 +7,34 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General
   [GeneratedCode("AR", "")]
   public class PortInterfaceElementInImplementationDatatypeRefSubtypes
   {
+      /// <summary>
+      /// Marker of the elements that the reference IContextDataPrototypeRefs of PortInterfaceElementInImplementationDatatypeRef may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IContextDataPrototypeRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
+      /// <summary>
+      /// Marker of the elements that the reference IPortInterfaceRef of PortInterfaceElementInImplementationDatatypeRef may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IPortInterfaceRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
+      /// <summary>
+      /// Marker of the elements that the reference IRootDataPrototypeRef of PortInterfaceElementInImplementationDatatypeRef may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IRootDataPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
+      /// <summary>
+      /// Marker of the elements that the reference ITargetDataPrototypeRef of PortInterfaceElementInImplementationDatatypeRef may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface ITargetDataPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
 
   public static class PortInterfaceElementInImplementationDatatypeRefStatic
@@ -90,6 +118,27 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.Somet
   [GeneratedCode("AR", "")]
   public class DataPrototypeInServiceInterfaceInstanceRefSubtypes
   {
+      /// <summary>
+      /// Marker of the elements that the reference IContextDataPrototypeRef of DataPrototypeInServiceInterfaceInstanceRef may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IContextDataPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
+      /// <summary>
+      /// Marker of the elements that the reference IRootDataPrototypeRef of DataPrototypeInServiceInterfaceInstanceRef may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IRootDataPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
+      /// <summary>
+      /// Marker of the elements that the reference ITargetDataPrototypeRef of DataPrototypeInServiceInterfaceInstanceRef may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface ITargetDataPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
 
   public static class DataPrototypeInServiceInterfaceInstanceRefStatic

@@ -6,6 +6,13 @@ public class ArtifactLocatorSubtypes
     public ArtifactLocatorSubtypes()
     {
     }
+    /// <summary>
+    /// Marker of the elements that the reference IRepresentedModelElementRef of ArtifactLocator may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IRepresentedModelElementRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
 }
 
 public static class ArtifactLocatorStatic

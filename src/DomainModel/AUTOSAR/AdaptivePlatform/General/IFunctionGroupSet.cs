@@ -6,22 +6,12 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwar
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.NvData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Rte;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ServiceNeeds;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Signal;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ExecutionUnit;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwComponentType;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.RuntimeEnvironment;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Variant;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.AdaptiveRuntime;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ManifestDesign;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General

@@ -4,24 +4,13 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.AdaptiveRuntime;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ManifestDesign;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaration;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.VariableData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.NvData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Rte;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ServiceNeeds;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Signal;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ExecutionUnit;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwComponentType;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.RuntimeEnvironment;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Variant;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 

@@ -8,6 +8,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.RawDataStream
 	[GeneratedCode("AR", "")]
 	public partial class RawDataStreamDeploymentSubtypes
 	{
+		/// <summary>
+		/// Marker of the elements that the reference IRawDataStreamInterfaceRef of RawDataStreamDeployment may point to.
+		/// </summary>
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+		public partial interface IRawDataStreamInterfaceRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+		{
+		}
 	}
 	#endregion
 	[GeneratedCode("AR", "")]

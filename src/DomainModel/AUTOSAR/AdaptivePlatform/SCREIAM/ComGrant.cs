@@ -8,6 +8,20 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SCREIAM
 	[GeneratedCode("AR", "")]
 	public partial class ComGrantSubtypes
 	{
+		/// <summary>
+		/// Marker of the elements that the reference IRemoteSubjectRefs of ComGrant may point to.
+		/// </summary>
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+		public partial interface IRemoteSubjectRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+		{
+		}
+		/// <summary>
+		/// Marker of the elements that the reference IServiceInstanceRef of ComGrant may point to.
+		/// </summary>
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+		public partial interface IServiceInstanceRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+		{
+		}
 	}
 	#endregion
 	[GeneratedCode("AR", "")]

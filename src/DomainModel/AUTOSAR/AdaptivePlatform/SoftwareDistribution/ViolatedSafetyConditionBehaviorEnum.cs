@@ -1,8 +1,3 @@
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Attributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Metadata;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Repository;
-using torneTec.SystemDesk.DomainModel.System;
-using torneTec.SystemDesk.DomainModel.System.Repository;
 using System.CodeDom.Compiler;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareDistribution

@@ -3,7 +3,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSof
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Globalization;
     using System.CodeDom.Compiler;
     
     

@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSof
   using System.CodeDom.Compiler;
   using System.Diagnostics;
   using System.Diagnostics.CodeAnalysis;
-  using torneTec.SystemDesk.Core.Domain;
   using torneTec.SystemDesk.DomainModel;
   using torneTec.SystemDesk.DomainModel.AUTOSAR;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;

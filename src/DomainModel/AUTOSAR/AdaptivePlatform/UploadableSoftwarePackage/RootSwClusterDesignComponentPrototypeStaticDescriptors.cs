@@ -1,14 +1,9 @@
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.Core.Presentation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ServiceInterface;
 using torneTec.SystemDesk.DomainModel.Exceptions;
-using torneTec.SystemDesk.DomainModel.Presentation.PropertyDisplayProviders;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.EntityFoundation.PropertySelectionEditor;
-using torneTec.SystemDesk.DomainModel.PresentationServices.PropertyServices;
 using System.CodeDom.Compiler;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage
 {
@@ -23,5 +18,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSof
   [GeneratedCode("AR", "")] 
   public class RootSwClusterDesignComponentPrototypeSubtypes
   {
+      /// <summary>
+      /// Marker of the elements that the reference IApplicationTypeTref of RootSwClusterDesignComponentPrototype may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IApplicationTypeTref : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
 }

@@ -60,6 +60,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSof
     [GeneratedCode("AR", "")]
     public class UcmDescriptionSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IUcmModuleInstantiationRef of UcmDescription may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IUcmModuleInstantiationRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     public static class UcmDescriptionStatic

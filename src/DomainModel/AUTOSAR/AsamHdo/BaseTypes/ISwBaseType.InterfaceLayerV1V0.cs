@@ -2,7 +2,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.BaseTypes
 {
   using System.CodeDom.Compiler;
   using System.Diagnostics.CodeAnalysis;
-  using torneTec.SystemDesk.Core.Domain;
   using torneTec.SystemDesk.DomainModel;
   using torneTec.SystemDesk.DomainModel.AUTOSAR;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;

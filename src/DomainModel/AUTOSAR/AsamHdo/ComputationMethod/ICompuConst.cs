@@ -2,7 +2,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
 {
     using torneTec.SystemDesk.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ContentTypes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;

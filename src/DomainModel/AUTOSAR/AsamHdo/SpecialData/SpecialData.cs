@@ -50,6 +50,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData
         public SdgContentsSubtypes()
         {
         }
+        /// <summary>
+        /// Marker of the elements that the reference ISdxRef of SdgContents may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ISdxRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     public static class SdgContentsStatic
     {

@@ -115,6 +115,13 @@ public static class BswDistinguishedPartitionStatic
 [System.CodeDom.Compiler.GeneratedCode("AR", "")]
 public class BswEventSubtypes
 {
+    /// <summary>
+    /// Marker of the elements that the reference IStartsOnEventRef of BswEvent may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IStartsOnEventRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
 }
 
 public static class BswEventStatic

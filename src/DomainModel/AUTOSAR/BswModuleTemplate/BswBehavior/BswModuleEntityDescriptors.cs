@@ -1,8 +1,6 @@
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWCModuleTemplate.SWCBehavior;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Entities;
 using torneTec.SystemDesk.DomainModel.InterfaceLayer.AUTOSAR;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior

@@ -1,11 +1,7 @@
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Converters;
 using System.ComponentModel.DataAnnotations;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Constraints;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.VariationPoints;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Converters.Versioning;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {

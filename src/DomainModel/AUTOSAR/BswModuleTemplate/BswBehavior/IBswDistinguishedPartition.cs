@@ -1,10 +1,8 @@
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Configurations;
 using torneTec.SystemDesk.DomainModel.AUTOSAR;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.EcucParameterDef;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform;
 #pragma warning disable
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior

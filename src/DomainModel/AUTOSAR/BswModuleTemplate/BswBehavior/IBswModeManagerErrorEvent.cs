@@ -1,7 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.SIDL;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
     /// <summary>

@@ -6,7 +6,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
   using System.CodeDom.Compiler;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.UserInterface;
 
 
     public interface IBswModuleDescriptionRefConditional

@@ -7,7 +7,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
   using System.CodeDom.Compiler;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.UserInterface;
 
 
     public interface IModeInBswModuleDescriptionInstanceRef

@@ -2,8 +2,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants
 {
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CustomDescriptors.StaticMetadata;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Filters;
     using System.Xml.Serialization;
     public static class ConstantReferenceStatic
     {

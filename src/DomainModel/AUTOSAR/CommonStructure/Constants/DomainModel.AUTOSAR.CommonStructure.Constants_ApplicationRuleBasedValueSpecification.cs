@@ -1,16 +1,8 @@
-using torneTec.SystemDesk.DomainModel.ClassRepository;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Globalization;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.PersistenceSupport;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Utility;
 using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes;
-using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.AdaptivePlatform.ApplicationDesign.DataTypes;
-using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.AUTOSAR.AUTOSAR.CommonStructure.Constants;
-using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.AUTOSAR.AUTOSAR.CommonStructure.ImplementationDataTypes;
 using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.Constants;
-using static torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ModelElementHelper;
 
 #region ConstantsHelpers
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants

@@ -1,6 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants
 {
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CalibrationData;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using System.CodeDom.Compiler;

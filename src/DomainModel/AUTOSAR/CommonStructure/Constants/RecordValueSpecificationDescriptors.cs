@@ -4,8 +4,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CustomDescriptors.StaticMetadata;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Filters;
     using System;
     using System.Collections;
     using System.Collections.Generic;

@@ -9,6 +9,13 @@ public class ReferenceValueSpecificationSubtypes
     public ReferenceValueSpecificationSubtypes()
     {
     }
+    /// <summary>
+    /// Marker of the elements that the reference IReferenceValueRef of ReferenceValueSpecification may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IReferenceValueRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
 }
 public static class ReferenceValueSpecificationStatic
 {

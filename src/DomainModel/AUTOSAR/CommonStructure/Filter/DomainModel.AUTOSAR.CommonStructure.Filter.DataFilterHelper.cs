@@ -1,10 +1,6 @@
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Globalization;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.PersistenceSupport;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Utility;
 using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.Constants;
-using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.SoftwareSystemRTETimingClarActReq;
 
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Filter

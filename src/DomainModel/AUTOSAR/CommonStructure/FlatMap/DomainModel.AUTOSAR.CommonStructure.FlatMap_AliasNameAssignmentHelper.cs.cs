@@ -1,15 +1,18 @@
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Globalization;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.PersistenceSupport;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Utility;
-using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.FlatMap;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap
 {
     [System.CodeDom.Compiler.GeneratedCode("AR", "")]
     public class AliasNameAssignmentSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IIdentifiableRef of AliasNameAssignment may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IIdentifiableRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     public static class AliasNameAssignmentStatic

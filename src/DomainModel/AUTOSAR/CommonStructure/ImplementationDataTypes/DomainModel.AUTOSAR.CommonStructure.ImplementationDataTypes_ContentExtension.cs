@@ -1,18 +1,10 @@
-using torneTec.SystemDesk.DomainModel.ClassRepository;
 using System;
 using System.Text.RegularExpressions;
-using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.DataType;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Globalization;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.PersistenceSupport;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Utility;
 using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper;
-using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.AdaptivePlatform.PlatformDesign.ServiceInterface;
-using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.AUTOSAR.AUTOSAR.CommonStructure.ImplementationDataTypes;
 using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
 using System.Linq;
-using static torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ModelElementHelper;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes
 {
     public static class ImplementationDataTypeStatic

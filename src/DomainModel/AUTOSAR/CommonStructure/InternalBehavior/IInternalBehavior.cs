@@ -5,39 +5,25 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationData
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ClassAndInterfaceFactory;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AUTOSARVersions;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData.AdminDataSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Identification;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.Blocks;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.Blocks.BlockElementSubtypes;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.LinebreakSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ModelRelatedChecksumSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.EcucValues;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.EcucValues.A2lSpecificSubtypes;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation.InternalBehaviorSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariableRefSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariantConditionSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariantConstraintSubtypes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
 {
     [System.CodeDom.Compiler.GeneratedCode("AR", "")]

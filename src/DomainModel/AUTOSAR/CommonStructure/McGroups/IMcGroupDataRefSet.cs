@@ -1,15 +1,9 @@
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ClassAndInterfaceFactory;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AUTOSARVersions;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Identification;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariableRefSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariantConditionSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariantConstraintSubtypes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.McGroups
 {
     [System.CodeDom.Compiler.GeneratedCode("AR", "")]

@@ -3,7 +3,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.MeasurementCal
 	using System.CodeDom.Compiler;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+	using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;

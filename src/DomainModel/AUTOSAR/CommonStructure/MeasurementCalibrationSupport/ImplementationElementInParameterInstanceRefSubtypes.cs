@@ -1,11 +1,7 @@
 #nullable enable
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Conversion;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityConverters;
-using FoConv = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityConverters.FoundationConvert;
 
-using FC = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.FoundationDetails;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport
 {
@@ -14,5 +10,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.MeasurementCal
     {
         public ImplementationElementInParameterInstanceRefSubtypes()
         {}
+        /// <summary>
+        /// Marker of the elements that the reference ITargetRef of ImplementationElementInParameterInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ITargetRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 }

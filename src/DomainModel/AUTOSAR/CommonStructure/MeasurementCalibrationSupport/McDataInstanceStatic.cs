@@ -1,9 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport {
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.MCD;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.MCD.Dependencies;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.VariationPoint;
     
     
     /// <summary>

@@ -1,9 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport {
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.MCD;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.MCD.Dependencies;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.VariationPoint;
     
     
     /// <summary>
@@ -13,6 +10,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.MeasurementCal
     public class RteEventInEcuInstanceRefSubtypes {
         
         public RteEventInEcuInstanceRefSubtypes() {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference ITargetRteEventRef of RteEventInEcuInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ITargetRteEventRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
         }
     }
     

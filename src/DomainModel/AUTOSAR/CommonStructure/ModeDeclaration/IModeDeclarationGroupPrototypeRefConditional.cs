@@ -4,11 +4,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.EnvelopeSupport;
-using torneTec.SystemDesk.SoftwareSystem.Xml.CodeDom;
-using Autosar40 = torneTec.SystemDesk.DomainModel.SchemaProxy.Autosar40;
-using AR3_20Instance = torneTec.SystemDesk.SoftwareSystem.Xml.AR3_20Instance;
-using AR4Instance = torneTec.SystemDesk.SoftwareSystem.Xml.AR4Instance;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
 {
     /// <summary>

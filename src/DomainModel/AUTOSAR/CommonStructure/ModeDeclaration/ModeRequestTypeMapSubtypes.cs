@@ -1,11 +1,7 @@
 #nullable enable
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Conversion;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityConverters;
-using FoConv = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityConverters.FoundationConvert;
 
-using FC = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.FoundationDetails;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
 {
@@ -14,5 +10,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaratio
     {
         public ModeRequestTypeMapSubtypes()
         {}
+        /// <summary>
+        /// Marker of the elements that the reference IImplementationDataTypeRef of ModeRequestTypeMap may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IImplementationDataTypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 }

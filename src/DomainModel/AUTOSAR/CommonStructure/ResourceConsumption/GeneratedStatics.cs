@@ -14,6 +14,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ResourceConsum
         public ExecutionTimeSubtypes()
         {
         }
+        /// <summary>
+        /// Marker of the elements that the reference IExecutableEntityRef of ExecutionTime may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IExecutableEntityRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     public static class ExecutionTimeStatic
@@ -253,6 +260,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ResourceConsum
     public class MemorySectionSubtypes
     {
         public MemorySectionSubtypes()
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IExecutableEntityRefs of MemorySection may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IExecutableEntityRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
         {
         }
     }

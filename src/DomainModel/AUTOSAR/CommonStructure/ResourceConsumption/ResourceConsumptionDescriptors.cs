@@ -1,7 +1,6 @@
 #nullable enable
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using FoConv = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityConverters.FoundationConvert;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
 {

@@ -1,11 +1,7 @@
 #nullable enable
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Conversion;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityConverters;
-using FoConv = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityConverters.FoundationConvert;
 
-using FC = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.FoundationDetails;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
 {
@@ -14,5 +10,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ResourceConsum
     {
         public StackUsageSubtypes()
         {}
+        /// <summary>
+        /// Marker of the elements that the reference IExecutableEntityRef of StackUsage may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IExecutableEntityRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 }

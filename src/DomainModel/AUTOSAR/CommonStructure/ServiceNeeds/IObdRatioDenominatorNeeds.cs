@@ -5,7 +5,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     
     
     
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Attributes;
     
     
     
@@ -13,25 +12,17 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     
     
     
-    using torneTec.SystemDesk.CoreServices.LanguageExtensions;
     
     
-    using torneTec.SystemDesk.PortAutomation;
     
     
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdRatioDenominatorNeedsSubtypes;
     
     
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.IndicatorStatusNeedsSubtypes;
     
     
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.NvBlockNeedsSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdMonitorServiceNeedsSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdRatioDenominatorNeedsSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdRatioServiceNeedsSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.PossibleErrorReactionSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdMonitorServiceNeedsSubtypes;
     
     
     // This service need is used to specify the condition which denominator to be used.

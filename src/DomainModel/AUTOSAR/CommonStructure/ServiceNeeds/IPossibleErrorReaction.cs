@@ -5,7 +5,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     
     
     
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Attributes;
     
     
     
@@ -13,33 +12,25 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     
     
     
-    using torneTec.SystemDesk.CoreServices.LanguageExtensions;
     
     
-    using torneTec.SystemDesk.PortAutomation;
     
     
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.PossibleErrorReactionSubtypes;
     
     
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
     
     
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation.CodeSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation.CodeSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds;
     
     
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.IndicatorStatusNeedsSubtypes;
     
     
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.NvBlockNeedsSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdMonitorServiceNeedsSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdRatioDenominatorNeedsSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdRatioServiceNeedsSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.PossibleErrorReactionSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdMonitorServiceNeedsSubtypes;
     
     
     // This class describes the reaction in case an error occurs in the related activity.

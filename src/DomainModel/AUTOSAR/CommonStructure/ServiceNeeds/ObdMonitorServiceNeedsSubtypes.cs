@@ -11,5 +11,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 	[GeneratedCode("AR", "")]
 	public class ObdMonitorServiceNeedsSubtypes
 	{
+		/// <summary>
+		/// Marker of the elements that the reference IApplicationDataTypeRef of ObdMonitorServiceNeeds may point to.
+		/// </summary>
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+		public partial interface IApplicationDataTypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+		{
+		}
 	}
 }

@@ -7,7 +7,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SwcBswMapping
 {
 	using torneTec.SystemDesk.DomainModel.EntityFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Trigger;
 
 
 	/// <summary>

@@ -61,6 +61,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing {
         /// </summary>
         public VfbTimingSubtypes() {
         }
+        /// <summary>
+        /// Marker of the elements that the reference IComponentRef of VfbTiming may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IComponentRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     
     /// <summary>

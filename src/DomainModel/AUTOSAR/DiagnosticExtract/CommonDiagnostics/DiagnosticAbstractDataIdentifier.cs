@@ -37,6 +37,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagno
     [GeneratedCode("AR", "1.0.0.0")]
     public class DiagnosticCommonElementRefConditionalSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IDiagnosticCommonElementRef of DiagnosticCommonElementRefConditional may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IDiagnosticCommonElementRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
 

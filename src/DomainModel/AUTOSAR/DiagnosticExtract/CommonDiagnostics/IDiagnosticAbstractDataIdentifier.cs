@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.EcuConfigDescription.Dcm;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 

@@ -1,14 +1,9 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm
 {
     using torneTec.SystemDesk.DomainModel;
-    using torneTec.SystemDesk.DomainModel.Common;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Helper;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.MultiLanguageSupport;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.XMLTransmission;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.XMLTransmission.XMLDisplay;
     using System.CodeDom.Compiler;
 
     /// <summary>

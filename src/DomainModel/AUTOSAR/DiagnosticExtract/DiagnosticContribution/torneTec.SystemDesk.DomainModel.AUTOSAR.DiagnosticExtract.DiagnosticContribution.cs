@@ -2,32 +2,7 @@ using System.CodeDom.Compiler;
 using System.IO.Compression;
 using System.Reflection.Emit;
 using System.Windows;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.AdaptivePlatformBasics;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationPackages;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.AtpAppPlatform;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ConsistencyAdministration;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.EcuInstanceExtensions;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.LifeCycleManagement;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ProcessArraysAndPools;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ProcessDesign;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ProcessExecutionErrorReactions;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Services.Describable;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CaExtensions;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Classic.ClassicPlatformBasics;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Classic.ConstraintSupport;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Classic.EcuBase;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Classic.EcuFlash;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Classic.EcuTest;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Classic.Modelling;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Classic.NetworkCommunication.DiagnosticOverIp;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Classic.NetworkTopology;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Classic.Rte;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Classic.Safety;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Classic.Security;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Classic.SignalPath;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DataExchangeExtensions;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DataModel;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DiagnosticContribution;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DiagnosticMapping;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DiagnosticMapping.CpSoftwareCluster;
@@ -35,10 +10,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DiagnosticCommon
 using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Fim;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.InstanceRefs;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.ServiceMapping;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Engineering.BaseTypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Engineering.PortInterface;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Engineering.SystemTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Topic.ASAM.GeneralConstraintSupport.Validation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
@@ -125,6 +96,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DiagnosticCo
         /// Initializes a new instance of the class DiagnosticServiceTableSubtypes.
         /// </summary>
         public DiagnosticServiceTableSubtypes()
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IServiceInstanceRefs of DiagnosticServiceTable may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IServiceInstanceRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
         {
         }
     }

@@ -4,11 +4,7 @@ using System.CodeDom.Compiler;
 
 using torneTec.SystemDesk.DomainModel;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Common;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.CoreLookups;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.StandardEntityList;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.StandardEntityList.Generic;
 using torneTec.SystemDesk.Core;
 
 
@@ -41,7 +37,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DiagnosticMa
         ///	<para xml:lang="en-US">The IUMPR to be mapped.</para>
         /// </summary>
         [GeneratedCode("AR", "")]
-        IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticEvent.IDiagnosticIumpr> IumprRef
+        IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticMapping.IDiagnosticIumpr> IumprRef
         {
             get;
         }

@@ -1,9 +1,9 @@
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.InstanceRefs.DataPrototypeInSystemInstanceRefSubtypes;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.InstanceRefs.DataPrototypeInSystemInstanceRefSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;

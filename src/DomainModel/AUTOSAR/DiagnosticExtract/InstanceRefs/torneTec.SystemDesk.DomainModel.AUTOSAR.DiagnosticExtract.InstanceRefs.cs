@@ -2,22 +2,7 @@ using System.CodeDom.Compiler;
 using System.IO.Compression;
 using System.Reflection.Emit;
 using System.Windows;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.AdaptivePlatformBasics;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.AtpAppPlatform;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.EcuInstanceExtensions;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ProcessArraysAndPools;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CaExtensions;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Classic.ClassicPlatformBasics;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Classic.ConstraintSupport;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Classic.EcuTest;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Classic.Modelling;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Classic.Rte;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Classic.NetworkCommunication.DiagnosticOverIp;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.InstanceRefs.ValueSpecs;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Engineering.BaseTypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Engineering.SystemTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Topic.ASAM.GeneralConstraintSupport.Validation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
@@ -33,6 +18,27 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.InstanceRefs
         /// Initializes a new instance of the class DataPrototypeInSystemInstanceRefSubtypes.
         /// </summary>
         public DataPrototypeInSystemInstanceRefSubtypes()
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IContextPortRef of DataPrototypeInSystemInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IContextPortRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IRootDataPrototypeRef of DataPrototypeInSystemInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IRootDataPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference ITargetDataPrototypeRef of DataPrototypeInSystemInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ITargetDataPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
         {
         }
     }
@@ -84,6 +90,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.InstanceRefs
         /// Initializes a new instance of the class PModeInSystemInstanceRefSubtypes.
         /// </summary>
         public PModeInSystemInstanceRefSubtypes()
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IContextPPortRef of PModeInSystemInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IContextPPortRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
         {
         }
     }

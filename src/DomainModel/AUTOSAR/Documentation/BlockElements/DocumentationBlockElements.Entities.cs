@@ -269,6 +269,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements
     [GeneratedCode("AR", "")]
     public class StructuredReqSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference ITestedItemRefs of StructuredReq may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ITestedItemRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     
     /// <summary>
@@ -428,6 +435,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements
     [GeneratedCode("AR", "")]
     public class TraceableSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference ITraceRefs of Traceable may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ITraceRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     
     /// <summary>

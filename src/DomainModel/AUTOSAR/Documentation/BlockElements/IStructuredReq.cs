@@ -2,9 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using DomainHelper = torneTec.SystemDesk.DomainModel.EntityFoundation.ModelIntegration.StaticTypeHelper;
-using EntityIdBase = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityId;
-using ModelStepBase = torneTec.SystemDesk.DomainModel.EntityFoundation.ModelStep;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements
 {

@@ -7,11 +7,8 @@
 // </auto-generated>
 //------------------------------------------------------------------------------
 using System.CodeDom.Compiler;
-using torneTec.SystemDesk.DomainModel.Collections;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.SimpleXmlSerialization;
-using torneTec.SystemDesk.Model.ML_SystemDesk_Core;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements
 {

@@ -1,8 +1,5 @@
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
-using DomainHelper = torneTec.SystemDesk.DomainModel.EntityFoundation.ModelIntegration.StaticTypeHelper;
-using EntityIdBase = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityId;
-using ModelStepBase = torneTec.SystemDesk.DomainModel.EntityFoundation.ModelStep;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements
 {

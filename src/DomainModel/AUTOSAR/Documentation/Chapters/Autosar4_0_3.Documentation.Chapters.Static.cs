@@ -21,12 +21,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.Chapters {
   using System.Collections.Generic;
   using torneTec.SystemDesk.DomainModel.EntityFoundation;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.StorageToEntityMapping;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.Q3DomAccess;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.UndoFoundation;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.CheckLayer;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.ValidationDispatcher;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.ValuesAndUnits;
   using torneTec.SystemDesk.DomainModel.AUTOSAR;
 
   public static class ChapterStatic {

@@ -20,12 +20,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel {
   using System.CodeDom.Compiler;
   using torneTec.SystemDesk.DomainModel.EntityFoundation;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.StorageToEntityMapping;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.Q3DomAccess;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.UndoFoundation;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.CheckLayer;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.ValidationDispatcher;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.ValuesAndUnits;
   using torneTec.SystemDesk.DomainModel.AUTOSAR;
 
   public static class XrefStatic {

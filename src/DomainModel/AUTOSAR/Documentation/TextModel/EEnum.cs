@@ -2,7 +2,6 @@ using System.Data.Common;
 using System.CodeDom.Compiler;
 
 
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Meta;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel

@@ -1,7 +1,6 @@
 using System.Data.Common;
 using System.CodeDom.Compiler;
 
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Meta;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel

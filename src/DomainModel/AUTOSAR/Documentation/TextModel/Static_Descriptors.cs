@@ -283,6 +283,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel
 	[GeneratedCode("AR", "")]
 	public class MixedContentForOverviewParagraphSubtypes
 	{
+		/// <summary>
+		/// Marker of the elements that the reference ITraceRef of MixedContentForOverviewParagraph may point to.
+		/// </summary>
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+		public partial interface ITraceRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+		{
+		}
 	}
 
 	public static class MixedContentForOverviewParagraphStatic
@@ -372,6 +379,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel
 	[GeneratedCode("AR", "")]
 	public class MixedContentForParagraphSubtypes
 	{
+		/// <summary>
+		/// Marker of the elements that the reference ITraceRef of MixedContentForParagraph may point to.
+		/// </summary>
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+		public partial interface ITraceRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+		{
+		}
 	}
 
 	public static class MixedContentForParagraphStatic
@@ -884,6 +898,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel
 	[GeneratedCode("AR", "")]
 	public class XrefSubtypes
 	{
+		/// <summary>
+		/// Marker of the elements that the reference IReferrableRef of Xref may point to.
+		/// </summary>
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+		public partial interface IReferrableRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+		{
+		}
 	}
 
  #endregion

@@ -14,6 +14,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionMa
         public BuildActionIoElementSubtypes()
         {
         }
+        /// <summary>
+        /// Marker of the elements that the reference IEcucDefinitionRef of BuildActionIoElement may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IEcucDefinitionRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     /// <summary>

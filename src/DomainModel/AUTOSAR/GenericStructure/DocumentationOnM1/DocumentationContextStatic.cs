@@ -14,6 +14,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.Documentation
         public DocumentationContextSubtypes()
         {
         }
+        /// <summary>
+        /// Marker of the elements that the reference IIdentifiableRef of DocumentationContext may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IIdentifiableRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     /// <summary>

@@ -7,4 +7,18 @@ using System.CodeDom.Compiler;
 /// <ShortLabel>AnyInstanceRef (pkg)</ShortLabel>
 [GeneratedCode("AR", "")]
 public class AnyInstanceRefSubtypes {
+    /// <summary>
+    /// Marker of the elements that the reference IContextElementRef of AnyInstanceRef may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IContextElementRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
+    /// <summary>
+    /// Marker of the elements that the reference ITargetRef of AnyInstanceRef may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface ITargetRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
 }

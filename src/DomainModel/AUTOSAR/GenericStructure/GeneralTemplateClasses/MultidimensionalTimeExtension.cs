@@ -1,11 +1,5 @@
 using System;
-using torneTec.AutosarValidation.Attributes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ExplicitInterfaces;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.TimingExtension;
-using Measurement = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.EXTERNALREFERENCEDATA;
-using prim = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.PrimitiveTypes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using edve = torneTec.SystemDesk.DomainModel.Entities;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {

@@ -1,6 +1,4 @@
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.AutosarValidation.Attributes;
-using edve = torneTec.SystemDesk.DomainModel.Entities;
 using System.CodeDom.Compiler;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
@@ -19,6 +17,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         }
 
 
+        /// <summary>
+        /// Marker of the elements that the reference IReferrableRef of ReferrableRefConditional may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IReferrableRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
 

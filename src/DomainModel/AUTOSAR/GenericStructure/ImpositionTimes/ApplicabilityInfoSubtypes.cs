@@ -7,4 +7,11 @@ using System.CodeDom.Compiler;
 /// <ShortLabel>ApplicabilityInfo (pkg)</ShortLabel>
 [GeneratedCode("AR", "")]
 public class ApplicabilityInfoSubtypes {
+    /// <summary>
+    /// Marker of the elements that the reference ITraceRef of ApplicabilityInfo may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface ITraceRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
 }

@@ -26,7 +26,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ImpositionTim
     {
         #region IARPropertyDescriptors
         [GeneratedCode("AR", "")]
-        IARPropertyDescriptor<GenericStructure.GeneralTemplateClasses.IImpositionTimeDefinitionGroup> UsedImpositionTimeDefinitionGroupRef { get; }
+        IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes.IImpositionTimeDefinitionGroup> UsedImpositionTimeDefinitionGroupRef { get; }
         #endregion
         #region ICreateableListDescriptors
         [GeneratedCode("AR", "")]

@@ -2,7 +2,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles
 {
     using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using System.CodeDom.Compiler;
     

@@ -7,4 +7,18 @@ using System.CodeDom.Compiler;
 /// <ShortLabel>LifeCycleInfo (pkg)</ShortLabel>
 [GeneratedCode("AR", "")]
 public class LifeCycleInfoSubtypes {
+    /// <summary>
+    /// Marker of the elements that the reference ILcObjectRef of LifeCycleInfo may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface ILcObjectRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
+    /// <summary>
+    /// Marker of the elements that the reference IUseInsteadRefs of LifeCycleInfo may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IUseInsteadRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
 }

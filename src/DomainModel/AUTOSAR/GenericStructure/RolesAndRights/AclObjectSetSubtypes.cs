@@ -7,4 +7,25 @@ using System.CodeDom.Compiler;
 /// <ShortLabel>AclObjectSet (pkg)</ShortLabel>
 [GeneratedCode("AR", "")]
 public class AclObjectSetSubtypes {
+    /// <summary>
+    /// Marker of the elements that the reference IDerivedFromBlueprintRefs of AclObjectSet may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IDerivedFromBlueprintRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
+    /// <summary>
+    /// Marker of the elements that the reference IObjectDefinitionRefs of AclObjectSet may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IObjectDefinitionRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
+    /// <summary>
+    /// Marker of the elements that the reference IObjectRefs of AclObjectSet may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IObjectRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
 }

@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.DomainModel.AdapterFramework;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;

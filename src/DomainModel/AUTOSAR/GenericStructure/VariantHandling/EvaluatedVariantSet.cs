@@ -9,6 +9,13 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 [GeneratedCode( "AR", "")]
 public class EvaluatedVariantSetSubtypes
 {
+    /// <summary>
+    /// Marker of the elements that the reference IEvaluatedElementRefs of EvaluatedVariantSet may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IEvaluatedElementRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
 }
 
 /// <summary>

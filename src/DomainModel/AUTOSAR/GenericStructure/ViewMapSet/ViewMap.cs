@@ -9,6 +9,20 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 [GeneratedCode( "AR", "")]
 public class ViewMapSubtypes
 {
+    /// <summary>
+    /// Marker of the elements that the reference IFirstElementRefs of ViewMap may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IFirstElementRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
+    /// <summary>
+    /// Marker of the elements that the reference ISecondElementRefs of ViewMap may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface ISecondElementRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
 }
 
 /// <summary>

@@ -4,8 +4,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.RuntimeErrors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.RuntimeInfrastructure;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes {
     public static class IoHwAbstractionServerAnnotationStatic {
         
@@ -62,6 +60,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Applicatio
     public class IoHwAbstractionServerAnnotationSubtypes {
         
         public IoHwAbstractionServerAnnotationSubtypes() {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IFailureMonitoringRef of IoHwAbstractionServerAnnotation may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IFailureMonitoringRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
         }
     }
 }

@@ -3,14 +3,10 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.AutosarPrimitives;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Inputs;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Outputs;
 
 using torneTec.SystemDesk.DomainModel.AUTOSAR;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes.SupportClasses;
 using EF = torneTec.SystemDesk.DomainModel.EntityFoundation;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes

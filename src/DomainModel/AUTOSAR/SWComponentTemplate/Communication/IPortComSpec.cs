@@ -1,28 +1,19 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 {
     using System.Collections.Generic;
-    using torneTec.SystemDesk.DomainModel.AdapterImplementations;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Identification;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.ISignalPath;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Sweets.CommonStructure.Timing.ISignalPath;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationSoftwareComponentSpecifics;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.TransformerHw.HwElement;
-    using torneTec.SystemDesk.DomainModel.ConflictPreventionSupport;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.DlMetadata;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ConstantSpecification;
     using torneTec.SystemDesk.Core;
 
     /// <summary>

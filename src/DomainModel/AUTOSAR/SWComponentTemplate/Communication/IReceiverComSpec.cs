@@ -2,34 +2,21 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communicat
 {
     using System.CodeDom.Compiler;
     using System.Collections.Generic;
-    using torneTec.SystemDesk.DomainModel.AdapterImplementations;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Identification;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.ISignalPath;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Sweets.CommonStructure.Timing.ISignalPath;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationSoftwareComponentSpecifics;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Port.IPort;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.TransformerHw.HwElement;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISignalIPduGroup;
-    using torneTec.SystemDesk.DomainModel.ConflictPreventionSupport;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.DlMetadata;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.Factories;
-    using torneTec.SystemDesk.DomainModel.InterfaceLayer.EntityDescriptors.AccessDescriptors;
     using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper;
-    using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ConstantSpecification;
 
     /// <summary>
     /// Represents the model and all related behavior for the Autosar entity, 'IReceiverComSpec'

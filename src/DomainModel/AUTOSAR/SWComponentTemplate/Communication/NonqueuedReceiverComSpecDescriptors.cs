@@ -1,10 +1,8 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 {
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.UserDefinedExtensionInfrastructure;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Repository;
     using global::System.CodeDom.Compiler;
 
 #pragma warning disable CS8669 //disable message 'Annotation for nullable reference type is missing'

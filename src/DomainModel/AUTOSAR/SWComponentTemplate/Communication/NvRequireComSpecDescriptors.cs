@@ -1,17 +1,8 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication {
     using System.CodeDom.Compiler;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.AttributeDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.CommonTypes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.EntityServices;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.EntityServices.EntityFactory;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.EntityServices.EntityFactoryService;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.EntityServices.FixedListProperty;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.EntityServices.GenericEntityService;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.EntityServices.ListPropertyService;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Interfaces;
     using System.ComponentModel;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes;

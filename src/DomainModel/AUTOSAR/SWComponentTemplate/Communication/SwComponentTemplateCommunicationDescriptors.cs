@@ -4,14 +4,11 @@ using System.Collections.Specialized;
 using System.ComponentModel;
 using torneTec.SystemDesk.DomainModel.AUTOSAR;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.TransformerClass;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.RuntimeErrors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.RuntimeInfrastructure;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication {
     [GeneratedCode("AR", "")]
     public class ParameterRequireComSpecDescriptors {
@@ -166,12 +163,26 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communicat
         
         public SenderComSpecSubtypes() {
         }
+        /// <summary>
+        /// Marker of the elements that the reference IDataElementRef of SenderComSpec may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IDataElementRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     [GeneratedCode("AR", "")]
     public class ReceiverComSpecSubtypes {
         
         public ReceiverComSpecSubtypes() {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IDataElementRef of ReceiverComSpec may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IDataElementRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
         }
     }
 

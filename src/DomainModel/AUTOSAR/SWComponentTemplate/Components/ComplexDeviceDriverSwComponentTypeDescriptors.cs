@@ -10,6 +10,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
   [System.CodeDom.Compiler.GeneratedCode("AR", "")]
   public class ComplexDeviceDriverSwComponentTypeSubtypes
   {
+      /// <summary>
+      /// Marker of the elements that the reference IHardwareElementRefs of ComplexDeviceDriverSwComponentType may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IHardwareElementRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
 
   /// <summary>

@@ -10,6 +10,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
   [System.CodeDom.Compiler.GeneratedCode("AR", "")]
   public class EcuAbstractionSwComponentTypeSubtypes
   {
+      /// <summary>
+      /// Marker of the elements that the reference IHardwareElementRefs of EcuAbstractionSwComponentType may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IHardwareElementRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
 
   /// <summary>

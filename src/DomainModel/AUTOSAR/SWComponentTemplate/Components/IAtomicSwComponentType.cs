@@ -3,7 +3,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
     using System.CodeDom.Compiler;
     using System.Linq;
     using System.ComponentModel.Design;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Utils.TypeConversion;
     using EntityDescriptors = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
     /// <summary>

@@ -1,33 +1,8 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
 	using torneTec.SystemDesk.DomainModel;
-	using torneTec.SystemDesk.DomainModel.CodeDom;
 	using torneTec.SystemDesk.DomainModel.Diagrams;
 	using torneTec.SystemDesk.DomainModel.Diagram;
-	using torneTec.SystemDesk.DomainModel.Diagram.ActivityDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagram.AutomatonDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagram.CommonDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagram.CompositeStructureDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagram.ComponentDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagram.DataFlowDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagram.DeploymentDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagram.InteractionDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagram.PortbasedSoftwareCompositionDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagram.UseCaseDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagram.StateDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagram.SwComponentDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagrams.ActivityDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagrams.AutomatonDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagrams.CommonDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagrams.CompositeStructureDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagrams.ComponentDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagrams.DataFlowDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagrams.DeploymentDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagrams.InteractionDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagrams.PortbasedSoftwareCompositionDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagrams.UseCaseDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagrams.StateDiagram;
-	using torneTec.SystemDesk.DomainModel.Diagrams.SwComponentDiagram;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityTypes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.LibraryDataTypes;
 using torneTec.SystemDesk.DomainModel.Diagrams;
 using torneTec.SystemDesk.DomainModel.Diagram;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;

@@ -10,6 +10,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
   [System.CodeDom.Compiler.GeneratedCode("AR", "")]
   public class POperationInAtomicSwcInstanceRefSubtypes
   {
+      /// <summary>
+      /// Marker of the elements that the reference IContextPPortRef of POperationInAtomicSwcInstanceRef may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IContextPPortRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
 
   /// <summary>

@@ -10,6 +10,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
   [System.CodeDom.Compiler.GeneratedCode("AR", "")]
   public class PortPrototypeRefConditionalSubtypes
   {
+      /// <summary>
+      /// Marker of the elements that the reference IPortPrototypeRef of PortPrototypeRefConditional may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IPortPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
 
   /// <summary>

@@ -1,16 +1,21 @@
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.DomainModel.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.DataPrototype;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     [GeneratedCode("AR", "")]
     public class PTriggerInAtomicSwcTypeInstanceRefSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IContextPPortRef of PTriggerInAtomicSwcTypeInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IContextPPortRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     /// <summary>

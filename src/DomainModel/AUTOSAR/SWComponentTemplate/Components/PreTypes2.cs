@@ -1,17 +1,22 @@
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.DomainModel.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.RtePlugins;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     [GeneratedCode("AR", "")]
     public class RModeInAtomicSwcInstanceRefSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IContextPortRef of RModeInAtomicSwcInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IContextPortRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     /// <summary>

@@ -1,7 +1,6 @@
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.DomainModel.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
@@ -10,6 +9,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
     [GeneratedCode("AR", "")]
     public class SensorActuatorSwComponentTypeSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference ISensorActuatorRef of SensorActuatorSwComponentType may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ISensorActuatorRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     /// <summary>

@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.DomainModel.DefaultFramework;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using System.CodeDom.Compiler;
 

@@ -4,13 +4,8 @@ using torneTec.SystemDesk.DomainExtensions.SoftwareSystems.Messages.Exceptions;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
-using torneTec.SystemDesk.DomainModel.BaseEntityFoundation;
-using torneTec.SystemDesk.DomainModel.CommonUtilities;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ElementReferenceContainer;
 using torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages;
-using torneTec.SystemDesk.DomainModel.Tree.TreeBase.DataItems;
-using torneTec.SystemDesk.DomainModel.Tree.TreeBase.Elements;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 

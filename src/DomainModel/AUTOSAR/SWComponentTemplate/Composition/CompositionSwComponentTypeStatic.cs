@@ -1,12 +1,5 @@
-using torneTec.SystemDesk.DomainModel.EntityFoundation.CommonStructure;
-using torneTec.SystemDesk.DomainModel.DefaultFramework;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ComponentPort;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.DataMapping;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Units;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SoftwareComponent;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Blueprint;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 {

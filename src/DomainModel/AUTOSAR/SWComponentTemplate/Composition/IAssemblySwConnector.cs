@@ -1,8 +1,6 @@
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityTypes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.LibraryDataTypes;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 {

@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.DomainModel.Diverse;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -23,7 +22,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
         #region Child element accessor methods
         /// <summary>Important: Access this descriptor via descriptor object InstanceEventInCompositionInstanceRef.Descriptors.ContextComponentPrototypeRef. </summary>
         [GeneratedCode("AR", "")]
-        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARListDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.ISwComponentPrototype> ContextComponentPrototypeRef { get ;}
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARListDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition.ISwComponentPrototype> ContextComponentPrototypeRef { get ;}
         /// <summary>Important: Access this descriptor via descriptor object InstanceEventInCompositionInstanceRef.Descriptors.TargetEventRef. </summary>
         [GeneratedCode("AR", "")]
         torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition.InstanceEventInCompositionInstanceRefSubtypes.ITargetEventRef> TargetEventRef { get ;}

@@ -16,7 +16,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
         #region Child element accessor methods
         /// <summary>Important: Access this descriptor via descriptor object PPortInCompositionInstanceRef.Descriptors.ContextComponentRef. </summary>
         [GeneratedCode("AR", "")]
-        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.ISwComponentPrototype> ContextComponentRef { get ;}
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition.ISwComponentPrototype> ContextComponentRef { get ;}
         /// <summary>Important: Access this descriptor via descriptor object PPortInCompositionInstanceRef.Descriptors.TargetPPortRef. </summary>
         [GeneratedCode("AR", "")]
         torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition.PPortInCompositionInstanceRefSubtypes.ITargetPPortRef> TargetPPortRef { get ;}

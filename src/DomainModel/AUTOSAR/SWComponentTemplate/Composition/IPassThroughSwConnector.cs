@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.DomainModel.Diverse;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;

@@ -5,5 +5,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
   [GeneratedCode("AR", "")]
   public class RPortInCompositionInstanceRefSubtypes
   {
+      /// <summary>
+      /// Marker of the elements that the reference ITargetRPortRef of RPortInCompositionInstanceRef may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface ITargetRPortRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
 }

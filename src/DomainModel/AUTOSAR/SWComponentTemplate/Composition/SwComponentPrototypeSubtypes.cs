@@ -5,5 +5,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
   [GeneratedCode("AR", "")]
   public class SwComponentPrototypeSubtypes
   {
+      /// <summary>
+      /// Marker of the elements that the reference ITypeTref of SwComponentPrototype may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface ITypeTref : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
 }

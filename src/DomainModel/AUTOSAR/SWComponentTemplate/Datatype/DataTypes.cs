@@ -36,6 +36,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
 
     [GeneratedCode("AR", "")]
     public class ApplicationCompositeElementDataPrototypeSubtypes {
+        /// <summary>
+        /// Marker of the elements that the reference ITypeTref of ApplicationCompositeElementDataPrototype may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ITypeTref : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     /// <summary>
@@ -84,6 +91,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
 
     [GeneratedCode("AR", "")]
     public class AutosarDataPrototypeSubtypes {
+        /// <summary>
+        /// Marker of the elements that the reference ITypeTref of AutosarDataPrototype may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ITypeTref : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     /// <summary>

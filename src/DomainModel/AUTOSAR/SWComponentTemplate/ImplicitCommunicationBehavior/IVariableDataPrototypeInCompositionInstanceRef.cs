@@ -1,7 +1,5 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure.AtpTypeIntegration;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure.MultiPurpose;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;

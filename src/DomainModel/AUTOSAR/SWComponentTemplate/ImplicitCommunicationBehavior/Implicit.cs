@@ -124,6 +124,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ImplicitCo
 
     [GeneratedCode("AR", "")]
     public class VariableDataPrototypeInCompositionInstanceRefSubtypes {
+        /// <summary>
+        /// Marker of the elements that the reference IContextPortPrototypeRef of VariableDataPrototypeInCompositionInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IContextPortPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     /// <summary>

@@ -1,6 +1,4 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure.AtpTypeIntegration;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure.MultiPurpose;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;

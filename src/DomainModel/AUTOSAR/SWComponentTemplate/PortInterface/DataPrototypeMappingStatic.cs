@@ -6,6 +6,20 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterf
   [System.CodeDom.Compiler.GeneratedCode("AR", "")]
   public class DataPrototypeMappingSubtypes
   {
+      /// <summary>
+      /// Marker of the elements that the reference IFirstDataPrototypeRef of DataPrototypeMapping may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IFirstDataPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
+      /// <summary>
+      /// Marker of the elements that the reference ISecondDataPrototypeRef of DataPrototypeMapping may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface ISecondDataPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
 
   public static class DataPrototypeMappingStatic

@@ -1,8 +1,6 @@
 #pragma warning disable
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.CommonTypes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.InterfaceLayerDescriptors;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 {
     public static class ApplicationCompositeElementInPortInterfaceInstanceRefStatic
@@ -30,6 +28,27 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterf
     public class ApplicationCompositeElementInPortInterfaceInstanceRefSubtypes
     {
         public ApplicationCompositeElementInPortInterfaceInstanceRefSubtypes()
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IContextDataPrototypeRef of ApplicationCompositeElementInPortInterfaceInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IContextDataPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IRootDataPrototypeRef of ApplicationCompositeElementInPortInterfaceInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IRootDataPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference ITargetDataPrototypeRef of ApplicationCompositeElementInPortInterfaceInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ITargetDataPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
         {
         }
     }

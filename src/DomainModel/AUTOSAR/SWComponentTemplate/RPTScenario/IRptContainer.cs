@@ -13,7 +13,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.RPTScenari
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwComponent;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using System.CodeDom.Compiler;

@@ -3,6 +3,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.SystemDesk.DomainModel.Properties;
 using System.Linq;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
 
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.RTE;

@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.CalibSupport;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
 {

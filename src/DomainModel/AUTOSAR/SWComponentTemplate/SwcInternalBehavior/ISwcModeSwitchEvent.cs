@@ -1,10 +1,7 @@
 using System.CodeDom.Compiler;
 using System.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.TaskMapping;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.BudgetSpecifications;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BaseStructure.Calculations;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;

@@ -15,6 +15,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
         public IncludedDataTypeSetSubtypes() 
         {
         }
+        /// <summary>
+        /// Marker of the elements that the reference IDataTypeRefs of IncludedDataTypeSet may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IDataTypeRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     /// <summary>

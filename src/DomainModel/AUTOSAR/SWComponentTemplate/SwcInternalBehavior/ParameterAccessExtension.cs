@@ -1,6 +1,4 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.PartialEcuTemplate.GenericStructure.ImplementationDataTypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ParameterData;
 using System.Linq;
 
 

@@ -1,6 +1,4 @@
 using System.CodeDom.Compiler;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ModeDeclarationGroupSet;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Multiplicity;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;

@@ -1,6 +1,6 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.ROperationInAtomicSwcInstanceRefSubtypes;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.ROperationInAtomicSwcInstanceRefSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 

@@ -1,7 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.CustomArIdentifiable;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.CustomArIdentifiable.Administrative;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.CommonPatterns;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring;
@@ -9,8 +7,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchan
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Constraint;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.RangeDescriptors;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint
 {
   /// <summary>

@@ -1,13 +1,10 @@
 using System.Diagnostics.CodeAnalysis;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.CustomArIdentifiable;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.CustomArIdentifiable.Administrative;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.CommonPatterns;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SpecificationScope;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.RangeDescriptors;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint
 {
   /// <summary>Provides access to the static descriptors of a data exchange point.</summary>
@@ -29,7 +26,22 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
   /// <summary>Provides access to special subtypes of a document element scope.</summary>
   [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", "*", Justification = "auto-generated")]
   [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-  public class DocumentElementScopeSubtypes {}
+  public class DocumentElementScopeSubtypes {
+      /// <summary>
+      /// Marker of the elements that the reference ICustomDocumentElementRef of DocumentElementScope may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface ICustomDocumentElementRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
+      /// <summary>
+      /// Marker of the elements that the reference ITailoringRefs of DocumentElementScope may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface ITailoringRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
+  }
   /// <summary>Provides access to the static descriptors of a document element scope.</summary>
   [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", "*", Justification = "auto-generated")]
   public static class DocumentElementScopeStatic

@@ -10,9 +10,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.Internal.EntityHandling.Recognition;
-    using torneTec.SystemDesk.DomainModel.Internal.EntityHandling.Serialization;
-    using torneTec.SystemDesk.DomainModel.Internal.EntityHandling.ServiceEntities;
 
     /// <summary>
     /// </summary>

@@ -5,9 +5,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.Internal.EntityHandling.Recognition;
-    using torneTec.SystemDesk.DomainModel.Internal.EntityHandling.Serialization;
-    using torneTec.SystemDesk.DomainModel.Internal.EntityHandling.ServiceEntities;
 
     /// <summary>
     /// </summary>

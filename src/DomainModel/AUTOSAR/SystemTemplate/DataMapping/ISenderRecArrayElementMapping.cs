@@ -4,8 +4,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
     using torneTec.SystemDesk.DomainModel.SystemHelper.SystemTemplate.DataMapping;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.Internal.EntityHandling.Recognition;
-    using torneTec.SystemDesk.DomainModel.Internal.EntityHandling.ServiceEntities;
 
     /// <summary>
     /// </summary>

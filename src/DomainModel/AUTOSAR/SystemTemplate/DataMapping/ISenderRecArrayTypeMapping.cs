@@ -3,8 +3,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
     using System.CodeDom.Compiler;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.Internal.EntityHandling.Recognition;
-    using torneTec.SystemDesk.DomainModel.Internal.EntityHandling.ServiceEntities;
 
     /// <summary>
     /// </summary>

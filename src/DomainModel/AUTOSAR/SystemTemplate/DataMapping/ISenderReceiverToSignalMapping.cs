@@ -5,9 +5,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.Internal.EntityHandling.Recognition;
-    using torneTec.SystemDesk.DomainModel.Internal.EntityHandling.Serialization;
-    using torneTec.SystemDesk.DomainModel.Internal.EntityHandling.ServiceEntities;
 
     /// <summary>
     /// </summary>
@@ -19,9 +16,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
         ///Multiplicity: 0..1
         ///Type:  VariableDataPrototypeInSystemInstanceRef
         /// </summary>
-        [ElementDescriptorOfType(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping.IVariableDataPrototypeInSystemInstanceRef), Combination = CombinationFlag.NoCombination)]
+        [ElementDescriptorOfType(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.IVariableDataPrototypeInSystemInstanceRef), Combination = CombinationFlag.NoCombination)]
         [GeneratedCode("AR", "")]
-        ICreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping.IVariableDataPrototypeInSystemInstanceRef> DataElementIref { get; }
+        ICreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.IVariableDataPrototypeInSystemInstanceRef> DataElementIref { get; }
 
         /// <summary>
         /// Description: 

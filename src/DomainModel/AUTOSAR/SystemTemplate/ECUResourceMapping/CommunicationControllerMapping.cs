@@ -6,6 +6,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ECUResourceMapp
         public CommunicationControllerMappingSubtypes()
         {
         }
+        /// <summary>
+        /// Marker of the elements that the reference ICommunicationControllerRef of CommunicationControllerMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ICommunicationControllerRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     public static class CommunicationControllerMappingStatic

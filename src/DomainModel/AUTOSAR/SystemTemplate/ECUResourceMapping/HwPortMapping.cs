@@ -6,6 +6,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ECUResourceMapp
         public HwPortMappingSubtypes()
         {
         }
+        /// <summary>
+        /// Marker of the elements that the reference ICommunicationConnectorRef of HwPortMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ICommunicationConnectorRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     public static class HwPortMappingStatic

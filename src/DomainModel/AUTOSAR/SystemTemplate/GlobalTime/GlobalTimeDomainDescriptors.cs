@@ -6,7 +6,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime.CAN;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime.ETH;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime.FR;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime.UserDefined;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 

@@ -14,6 +14,20 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime
         Justification = "Reviewed. Suppression is OK here, because of preformatted list content.")]
     public class GlobalTimeGatewaySubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IMasterRef of GlobalTimeGateway may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IMasterRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference ISlaveRef of GlobalTimeGateway may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ISlaveRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     /// <summary>

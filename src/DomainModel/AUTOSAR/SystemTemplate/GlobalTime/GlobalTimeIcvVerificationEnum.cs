@@ -1,7 +1,4 @@
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Fundamentals;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.SystemdeskUICommonMetadata;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.SystemUI;
 
 using System.CodeDom.Compiler;
 

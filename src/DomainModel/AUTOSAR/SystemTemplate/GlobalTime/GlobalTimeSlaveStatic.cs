@@ -14,6 +14,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime
         Justification = "Reviewed. Suppression is OK here, because of preformatted list content.")]
     public class GlobalTimeSlaveSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference ICommunicationConnectorRef of GlobalTimeSlave may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ICommunicationConnectorRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     /// <summary>

@@ -8,6 +8,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.InstanceRefs
         public ModeDeclarationGroupPrototypeInSystemInstanceRefSubtypes()
         {
         }
+        /// <summary>
+        /// Marker of the elements that the reference IContextPortRef of ModeDeclarationGroupPrototypeInSystemInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IContextPortRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     public static class ModeDeclarationGroupPrototypeInSystemInstanceRefStatic
     {[GeneratedCodeAttribute("AR", "")]
@@ -23,6 +30,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.InstanceRefs
     public class ParameterDataPrototypeInSystemInstanceRefSubtypes
     {
         public ParameterDataPrototypeInSystemInstanceRefSubtypes()
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IContextPortRef of ParameterDataPrototypeInSystemInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IContextPortRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
         {
         }
     }

@@ -79,6 +79,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManageme
         public NmCoordinatorSubtypes()
         {
         }
+        /// <summary>
+        /// Marker of the elements that the reference INmNodeRefs of NmCoordinator may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface INmNodeRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     public static class NmCoordinatorStatic
     {
@@ -162,6 +169,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManageme
     public class NmNodeSubtypes
     {
         public NmNodeSubtypes()
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IControllerRef of NmNode may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IControllerRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
         {
         }
     }

@@ -15,6 +15,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManageme
     [GeneratedCode("AR", "")]
     public class NmClusterSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference ICommunicationClusterRef of NmCluster may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ICommunicationClusterRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     
     /// <summary>Defines constants describing properties of the NmCluster M2 metaclass.</summary>

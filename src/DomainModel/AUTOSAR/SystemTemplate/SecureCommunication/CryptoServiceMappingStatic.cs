@@ -3,9 +3,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
 	#region Usings
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.UndoRedo;
-	using torneTec.SystemDesk.DomainModel.Helper;
-	using torneTec.SystemDesk.DomainModel.UINotifyer;
 	#endregion
 
 	#region CryptoServiceMappingDescriptors class implementation

@@ -1,7 +1,4 @@
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityProperties;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityMetaData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using System.CodeDom.Compiler;
 

@@ -10,14 +10,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SignalPaths
   // ------------------------------------------------------------------------------
 
   #region Which Namespaces Shall Be Used
-  using torneTec.Runtime.InteropServices;
   using torneTec.SystemDesk.DomainModel;
-  using torneTec.SystemDesk.DomainModel.Autosar;
-  using torneTec.SystemDesk.DomainModel.Core;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.ElementPropertyGuiEditorLookup;
   using torneTec.SystemDesk.DomainModel.InterfaceLayer;
-  using torneTec.SystemDesk.DomainModel.PortRestrictions;
   #endregion
 
   /// <summary>
@@ -59,6 +54,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SignalPaths
     public ForbiddenSignalPathSubtypes()
     {
     }
+      /// <summary>
+      /// Marker of the elements that the reference IPhysicalChannelRefs of ForbiddenSignalPath may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IPhysicalChannelRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
   /// <summary>
   /// Static class that holds the element specific descriptors for the type
@@ -104,6 +106,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SignalPaths
     public PermissibleSignalPathSubtypes()
     {
     }
+      /// <summary>
+      /// Marker of the elements that the reference IPhysicalChannelRefs of PermissibleSignalPath may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IPhysicalChannelRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
   /// <summary>
   /// Static class that holds the element specific descriptors for the type

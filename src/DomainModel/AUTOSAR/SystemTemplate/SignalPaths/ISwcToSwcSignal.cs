@@ -36,7 +36,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SignalPaths
         /// corresponding signal path.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateableListDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SignalPaths.IVariableDataPrototypeInSystemInstanceRef> DataElementIrefs { get; }
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateableListDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.IVariableDataPrototypeInSystemInstanceRef> DataElementIrefs { get; }
     }
 }
 

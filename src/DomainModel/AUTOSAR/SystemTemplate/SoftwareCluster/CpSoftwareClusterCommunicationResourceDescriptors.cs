@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using torneTec.SystemDesk.DomainModel.DomainFacility;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareCluster {

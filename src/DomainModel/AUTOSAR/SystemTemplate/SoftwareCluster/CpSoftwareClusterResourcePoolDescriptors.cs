@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using torneTec.SystemDesk.DomainModel.DomainFacility;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareCluster {

@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.DomainModel.DomainFacility;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareCluster {

@@ -1,9 +1,5 @@
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.DomainModel.DomainFacility;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.TypeAssistance;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BaseTypes;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareCluster
 {

@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.DomainModel.DomainFacility;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareCluster {
@@ -12,5 +11,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareCluster
         public RoleBasedResourceDependencySubtypes() {
         }
 
+        /// <summary>
+        /// Marker of the elements that the reference IResourceRef of RoleBasedResourceDependency may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IResourceRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 } // AUTOSAR.SystemTemplate.SoftwareCluster

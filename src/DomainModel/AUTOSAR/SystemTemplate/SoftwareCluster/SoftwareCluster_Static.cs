@@ -10,14 +10,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareCluster
   // ------------------------------------------------------------------------------
 
   #region Which Namespaces Shall Be Used
-  using torneTec.Runtime.InteropServices;
   using torneTec.SystemDesk.DomainModel;
-  using torneTec.SystemDesk.DomainModel.Autosar;
-  using torneTec.SystemDesk.DomainModel.Core;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.ElementPropertyGuiEditorLookup;
   using torneTec.SystemDesk.DomainModel.InterfaceLayer;
-  using torneTec.SystemDesk.DomainModel.PortRestrictions;
   #endregion
 
   /// <summary>

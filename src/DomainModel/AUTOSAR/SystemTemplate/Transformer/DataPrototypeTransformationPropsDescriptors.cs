@@ -1,7 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer {
     using System.Runtime.CompilerServices;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.AutomationHelpers;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer.InstanceRef;
 
@@ -41,6 +40,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer {
     public class DataPrototypeTransformationPropsSubtypes {
 
         public DataPrototypeTransformationPropsSubtypes() {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference ITransformationPropsRef of DataPrototypeTransformationProps may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ITransformationPropsRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
         }
     }
 

@@ -17,8 +17,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
 	using torneTec .SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-	using DataPrototypeTransformationPropsDescriptors;
-	using DataPrototypeTransformationPropsSubtypes;
+	using static DataPrototypeTransformationPropsDescriptors;
+	using static DataPrototypeTransformationPropsSubtypes;
 
 
 	[GeneratedCode("AR", "")]

@@ -1,10 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
-using torneTec.Runtime.InterfaceDiscovery;
-using torneTec.Runtime.Utility;
-using torneTec.Runtime.Diagnostics;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AdminData;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;

@@ -1,9 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
-using torneTec.Runtime.InterfaceDiscovery;
-using torneTec.Runtime.Utility;
-using torneTec.SystemDesk.Core.Utilities;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.SerializationProperties;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
@@ -13,18 +10,13 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AdminData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Serialization;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Serialization.XmlSerializerCore;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.Runtime.Diagnostics;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Services;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer
 {
 	/// <summary>

@@ -1,11 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
-using torneTec.Runtime.InterfaceDiscovery;
-using torneTec.Runtime.Utility;
-using torneTec.Runtime.Diagnostics;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AdminData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;

@@ -2,7 +2,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer
 {
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using System.CodeDom.Compiler;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataExchangePoint;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
     
     

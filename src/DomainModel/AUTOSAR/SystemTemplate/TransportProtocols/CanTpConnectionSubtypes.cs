@@ -3,14 +3,7 @@ using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.Extensions.SoftwareSystems.DomainSpecific.TransportProtocols;
 using torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Services;
-using torneTec.SystemDesk.DomainModel.ServiceLayer.DataModel.ServiceLayer.Messages;
-using torneTec.SystemDesk.DomainModel.ServiceLayer;
-using torneTec.SystemDesk.DomainModel.ServiceLayer.Services;
-using torneTec.SystemDesk.DomainModel.ServiceLayer.Services.Contexts;
-using torneTec.SystemDesk.DomainModel.ServiceLayer.Services.Validators;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols
 {
   /// <summary>
@@ -19,5 +12,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
   public class CanTpConnectionSubtypes
   {
+      /// <summary>
+      /// Marker of the elements that the reference ITpSduRef of CanTpConnection may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface ITpSduRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
 }

@@ -10,6 +10,13 @@ using System.CodeDom.Compiler;
 public class CanTpNodeSubtypes
 {
 
+    /// <summary>
+    /// Marker of the elements that the reference IConnectorRef of CanTpNode may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IConnectorRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
 }
 
 /// <summary>

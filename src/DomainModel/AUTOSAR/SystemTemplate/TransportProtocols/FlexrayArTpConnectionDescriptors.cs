@@ -10,6 +10,20 @@ using System.CodeDom.Compiler;
 public class FlexrayArTpConnectionSubtypes
 {
 
+    /// <summary>
+    /// Marker of the elements that the reference IDirectTpSduRef of FlexrayArTpConnection may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IDirectTpSduRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
+    /// <summary>
+    /// Marker of the elements that the reference IReversedTpSduRef of FlexrayArTpConnection may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IReversedTpSduRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
 }
 
 /// <summary>

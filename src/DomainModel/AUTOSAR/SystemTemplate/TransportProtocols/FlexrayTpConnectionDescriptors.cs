@@ -10,6 +10,20 @@ using System.CodeDom.Compiler;
 public class FlexrayTpConnectionSubtypes
 {
 
+    /// <summary>
+    /// Marker of the elements that the reference IDirectTpSduRef of FlexrayTpConnection may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IDirectTpSduRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
+    /// <summary>
+    /// Marker of the elements that the reference IReversedTpSduRef of FlexrayTpConnection may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IReversedTpSduRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
 }
 
 /// <summary>

@@ -1,8 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols
 {
   using System;
-  using torneTec.Runtime.InterfaceDefinitionLanguage;
-  using torneTec.Runtime.InterfaceDefinitionLanguage.Annotations;
   using System.Runtime.CompilerServices;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;

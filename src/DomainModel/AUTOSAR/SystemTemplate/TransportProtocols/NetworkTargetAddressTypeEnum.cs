@@ -1,7 +1,5 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols
 {
-  using torneTec.Runtime.InterfaceDefinitionLanguage;
-  using torneTec.Runtime.InterfaceDefinitionLanguage.Annotations;
   using System.Runtime.CompilerServices;
   
   public enum NetworkTargetAddressTypeEnum

@@ -1,13 +1,19 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure
 {
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ElementDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure;
     [System.CodeDom.Compiler.GeneratedCode("AR", "")]
     public class RootSwComponentPrototypeSubtypes
     {
         public RootSwComponentPrototypeSubtypes()
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IApplicationTypeTref of RootSwComponentPrototype may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IApplicationTypeTref : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
         {
         }
     }

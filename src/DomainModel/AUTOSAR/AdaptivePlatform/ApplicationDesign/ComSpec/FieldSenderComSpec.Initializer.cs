@@ -1,6 +1,4 @@
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Initialization;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.VariantManagement;
 
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper;

@@ -3,17 +3,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDe
     using System.CodeDom.Compiler;
     using System.Runtime.CompilerServices;
     using System.Xml.Serialization;
-    using torneTec.Runtime.InterfaceExposer;
     using torneTec.SystemDesk.DomainModel.AUTOSAR;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.CryptoDesign;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformDesign.PpAcmDesign;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformDesign.PpComDesign;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Attributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Collections;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Exceptions;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     
     
@@ -21,6 +15,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDe
     public class CppImplementationDataTypeSubtypes
     {
         public CppImplementationDataTypeSubtypes()
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference ITypeReferenceRef of CppImplementationDataType may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ITypeReferenceRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
         {
         }
     }

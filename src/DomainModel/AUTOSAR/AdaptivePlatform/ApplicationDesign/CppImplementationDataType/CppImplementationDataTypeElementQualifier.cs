@@ -3,13 +3,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDe
     using System.CodeDom.Compiler;
     using System.Runtime.CompilerServices;
     using System.Xml.Serialization;
-    using torneTec.Runtime.InterfaceExposer;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Attributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Collections;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Exceptions;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     
     
@@ -17,6 +13,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDe
     public class CppImplementationDataTypeElementQualifierSubtypes
     {
         public CppImplementationDataTypeElementQualifierSubtypes()
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference ITypeReferenceRef of CppImplementationDataTypeElementQualifier may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ITypeReferenceRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
         {
         }
     }

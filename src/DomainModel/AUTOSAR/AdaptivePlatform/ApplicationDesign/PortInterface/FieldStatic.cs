@@ -1,18 +1,8 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Common.ApPrimitiveTypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Common.CommonProperties;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Common.DecoratedTypes.TimeData;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Foundation.BasicStructure.VariantHandling;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Foundation.BehaviorModel.ConsistencyConstraints;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Foundation.BehaviorModel.TimingEvents;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Foundation.BehaviorModel.VariableAccess;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Extensibility;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Serialization;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Versioning;
 
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface

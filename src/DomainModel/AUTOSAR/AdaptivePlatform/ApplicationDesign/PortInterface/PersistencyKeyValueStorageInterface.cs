@@ -1,12 +1,8 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Foundation.SoftwareComponentTemplate.BlueprintConcept;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Extensibility;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Serialization;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Versioning;
 
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface
@@ -17,6 +13,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDe
     [GeneratedCode("AR", "")]
     public class PersistencyKeyValueStorageInterfaceSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IDataTypeForSerializationRefs of PersistencyKeyValueStorageInterface may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IDataTypeForSerializationRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     public static class PersistencyKeyValueStorageInterfaceStatic
     {

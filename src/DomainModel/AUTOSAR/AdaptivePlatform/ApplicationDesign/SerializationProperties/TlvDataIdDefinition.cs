@@ -1,13 +1,8 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Common.ApDataTypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Common.CommonProperties;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Extensibility;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Serialization;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Versioning;
 
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.SerializationProperties
@@ -18,6 +13,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDe
     [GeneratedCode("AR", "")]
     public class TlvDataIdDefinitionSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference ITlvImplementationDataTypeElementRef of TlvDataIdDefinition may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ITlvImplementationDataTypeElementRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     public static class TlvDataIdDefinitionStatic
     {

@@ -6,10 +6,6 @@ using System.CodeDom.Compiler;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ChangeTracking;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityLifetimes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.DataStorage;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Serialization;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.SecureCommunication;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.SecureCommunication

@@ -5,8 +5,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
     using torneTec.SystemDesk.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Common.AutosarDataTypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Common.Communication.General;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.SecureCommunication;
     
     

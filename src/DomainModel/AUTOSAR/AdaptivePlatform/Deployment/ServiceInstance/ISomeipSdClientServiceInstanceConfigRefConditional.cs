@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
 	
 	using torneTec.SystemDesk.DomainModel.EntityFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntitySets;
 	
 	using torneTec.SystemDesk.DomainModel.AUTOSAR;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;

@@ -5,9 +5,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
     using torneTec.SystemDesk.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Common.AutosarDataTypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.SecureCommunication;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.SOMEIPProtocol;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.ServiceInstance;
     
     
@@ -18,6 +16,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
     [GeneratedCode("AR", "")]
     public class AdaptivePlatformServiceInstanceSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IServiceInterfaceDeploymentRef of AdaptivePlatformServiceInstance may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IServiceInterfaceDeploymentRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     
     /// <summary>

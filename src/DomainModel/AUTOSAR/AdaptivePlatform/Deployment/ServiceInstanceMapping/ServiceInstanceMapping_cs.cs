@@ -5,9 +5,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
     using torneTec.SystemDesk.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Common.AutosarDataTypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Common.Communication.Tcp;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Common.System;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.ServiceInstance;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.ServiceInstanceMapping;
     
@@ -19,6 +16,34 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
     [GeneratedCode("AR", "")]
     public class ServiceInstanceToMachineMappingSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference ICommunicationConnectorRef of ServiceInstanceToMachineMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ICommunicationConnectorRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference ISecureComPropsForTcpRef of ServiceInstanceToMachineMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ISecureComPropsForTcpRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference ISecureComPropsForUdpRef of ServiceInstanceToMachineMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ISecureComPropsForUdpRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IServiceInstanceRefs of ServiceInstanceToMachineMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IServiceInstanceRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     
     /// <summary>
@@ -46,6 +71,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
     [GeneratedCode("AR", "")]
     public class ServiceInstanceToPortPrototypeMappingSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IServiceInstanceRef of ServiceInstanceToPortPrototypeMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IServiceInstanceRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     
     /// <summary>

@@ -5,7 +5,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
     using torneTec.SystemDesk.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Common.AutosarDataTypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.SecureCommunication;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.ServiceInterfaceDeployment;
     
@@ -46,6 +45,20 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
     [GeneratedCode("AR", "")]
     public class SomeipServiceDiscoverySubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IMulticastSecureComPropsRef of SomeipServiceDiscovery may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IMulticastSecureComPropsRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IUnicastSecureComPropsRefs of SomeipServiceDiscovery may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IUnicastSecureComPropsRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     
     /// <summary>

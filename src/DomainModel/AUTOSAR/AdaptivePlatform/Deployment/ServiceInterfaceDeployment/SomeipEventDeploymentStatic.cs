@@ -1,22 +1,13 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.ServiceInterfaceDeployment
 {
-	using torneTec.Runtime;
 	using torneTec.SystemDesk.DomainModel;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.ModelVerification;
-	using torneTec.SystemDesk.Synchronization.Core;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ArchitectureInfrastructure.AutosarProjectFileStructure;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.ServiceInterfaceDeployment;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SynchronizationStructure;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.DataTypes;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.DataTypes.SwBaseType;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.MultilanguageSupport;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes.Automation;
 	using System.CodeDom.Compiler;
 
 	/// <summary>

@@ -1,13 +1,9 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.DiagnosticDesign.DiagnosticMapping
 {
-	using torneTec.Runtime;
 	using torneTec.SystemDesk.DomainModel;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.ModelVerification;
-	using torneTec.SystemDesk.Synchronization.Core;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SynchronizationStructure;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR;
 	using System.CodeDom.Compiler;
 

@@ -12,5 +12,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.DiagnosticDes
 	[GeneratedCode("AR", "")]
 	public class DiagnosticServiceGenericMappingSubtypes
 	{
+		/// <summary>
+		/// Marker of the elements that the reference IDiagnosticServiceInstanceRef of DiagnosticServiceGenericMapping may point to.
+		/// </summary>
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+		public partial interface IDiagnosticServiceInstanceRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+		{
+		}
 	}
 }

@@ -6,7 +6,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;

@@ -6,6 +6,13 @@ public class LogAndTraceInstantiationSubtypes
     public LogAndTraceInstantiationSubtypes()
     {
     }
+    /// <summary>
+    /// Marker of the elements that the reference ITimeBaseResourceRefs of LogAndTraceInstantiation may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface ITimeBaseResourceRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
 }
 
 public static class LogAndTraceInstantiationStatic

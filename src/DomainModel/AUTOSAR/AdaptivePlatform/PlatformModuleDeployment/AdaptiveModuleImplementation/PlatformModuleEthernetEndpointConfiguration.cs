@@ -6,6 +6,20 @@ public class PlatformModuleEthernetEndpointConfigurationSubtypes
     public PlatformModuleEthernetEndpointConfigurationSubtypes()
     {
     }
+    /// <summary>
+    /// Marker of the elements that the reference ISecureComPropsForTcpRef of PlatformModuleEthernetEndpointConfiguration may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface ISecureComPropsForTcpRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
+    /// <summary>
+    /// Marker of the elements that the reference ISecureComPropsForUdpRef of PlatformModuleEthernetEndpointConfiguration may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface ISecureComPropsForUdpRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
 }
 
 public static class PlatformModuleEthernetEndpointConfigurationStatic

@@ -6,6 +6,13 @@ public class FunctionalClusterToSecurityEventDefinitionMappingSubtypes
     public FunctionalClusterToSecurityEventDefinitionMappingSubtypes()
     {
     }
+    /// <summary>
+    /// Marker of the elements that the reference IModuleInstantiationRef of FunctionalClusterToSecurityEventDefinitionMapping may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IModuleInstantiationRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
 }
 
 public static class FunctionalClusterToSecurityEventDefinitionMappingStatic

@@ -1,3 +1,4 @@
+using System;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.CryptoDeployment
 {
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;

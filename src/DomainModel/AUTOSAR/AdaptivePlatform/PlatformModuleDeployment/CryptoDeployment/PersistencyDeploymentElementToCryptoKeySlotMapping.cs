@@ -6,6 +6,13 @@ public class PersistencyDeploymentElementToCryptoKeySlotMappingSubtypes
     public PersistencyDeploymentElementToCryptoKeySlotMappingSubtypes()
     {
     }
+    /// <summary>
+    /// Marker of the elements that the reference IPersistencyDeploymentElementRef of PersistencyDeploymentElementToCryptoKeySlotMapping may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IPersistencyDeploymentElementRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
 }
 
 public static class PersistencyDeploymentElementToCryptoKeySlotMappingStatic

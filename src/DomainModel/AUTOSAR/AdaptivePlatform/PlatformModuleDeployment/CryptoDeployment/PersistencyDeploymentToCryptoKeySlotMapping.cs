@@ -6,6 +6,13 @@ public class PersistencyDeploymentToCryptoKeySlotMappingSubtypes
     public PersistencyDeploymentToCryptoKeySlotMappingSubtypes()
     {
     }
+    /// <summary>
+    /// Marker of the elements that the reference IPersistencyDeploymentRef of PersistencyDeploymentToCryptoKeySlotMapping may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IPersistencyDeploymentRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
 }
 
 public static class PersistencyDeploymentToCryptoKeySlotMappingStatic

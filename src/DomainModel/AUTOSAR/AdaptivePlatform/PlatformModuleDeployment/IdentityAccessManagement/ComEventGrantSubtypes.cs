@@ -3,7 +3,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
     using System.CodeDom.Compiler;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.Localization;
 
     /// <summary>
     /// Defines descriptors for the ComEventGrant entity.
@@ -15,6 +14,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
         /// Initializes a new instance of the <see cref="ComEventGrantSubtypes"/> class.
         /// </summary>
         public ComEventGrantSubtypes()
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IServiceDeploymentRef of ComEventGrant may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IServiceDeploymentRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
         {
         }
     }

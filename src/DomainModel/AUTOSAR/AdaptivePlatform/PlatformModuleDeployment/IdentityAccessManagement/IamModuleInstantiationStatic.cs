@@ -2,7 +2,6 @@
 ///
 using System.CodeDom.Compiler;
 
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.MachineDesign;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.Firewall;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 

@@ -3,7 +3,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
     using System.CodeDom.Compiler;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.Localization;
 
     /// <summary>
     /// Defines descriptors for the IdsmContextProviderMapping entity.
@@ -15,6 +14,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
         /// Initializes a new instance of the <see cref="IdsmContextProviderMappingSubtypes"/> class.
         /// </summary>
         public IdsmContextProviderMappingSubtypes()
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IIdsPlatformInstantiationRef of IdsmContextProviderMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IIdsPlatformInstantiationRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
         {
         }
     }

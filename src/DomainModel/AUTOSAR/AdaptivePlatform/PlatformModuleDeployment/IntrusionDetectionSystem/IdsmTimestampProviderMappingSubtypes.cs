@@ -14,5 +14,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
         public IdsmTimestampProviderMappingSubtypes()
         {
         }
+        /// <summary>
+        /// Marker of the elements that the reference IIdsPlatformInstantiationRef of IdsmTimestampProviderMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IIdsPlatformInstantiationRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 }

@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.Persistency;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.Localization;
 
     /// <summary>
     /// Defines descriptors for the PersistencyDeploymentToDltLogSinkMapping entity.
@@ -16,6 +15,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
         /// Initializes a new instance of the <see cref="PersistencyDeploymentToDltLogSinkMappingSubtypes"/> class.
         /// </summary>
         public PersistencyDeploymentToDltLogSinkMappingSubtypes()
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IPersistencyDeploymentRef of PersistencyDeploymentToDltLogSinkMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IPersistencyDeploymentRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
         {
         }
     }

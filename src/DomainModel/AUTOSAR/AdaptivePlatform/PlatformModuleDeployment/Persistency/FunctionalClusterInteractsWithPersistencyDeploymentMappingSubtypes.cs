@@ -3,15 +3,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
 {
     using System.CodeDom.Compiler;
     using System.Windows;
-    using DataAccelerationComponents.Core;
-    using DataAccelerationComponents.Drawing;
-    using torneTec.Runtime.Utility;
-    using torneTec.Runtime.Utility.Collections;
-    using torneTec.Runtime.Utility.Decimaler;
     using torneTec.SystemDesk.Core;
-    using torneTec.SystemDesk.DomainModel.ARXML;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Core.InstanceRef;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.Persistency.References;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     
@@ -21,6 +13,20 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
     [GeneratedCode("AR", "")]
     public class FunctionalClusterInteractsWithPersistencyDeploymentMappingSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IFunctionalClusterRef of FunctionalClusterInteractsWithPersistencyDeploymentMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IFunctionalClusterRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IPersistencyDeploymentRef of FunctionalClusterInteractsWithPersistencyDeploymentMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IPersistencyDeploymentRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 }
 #pragma warning restore 108, 1591

@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.Localization;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes;
 
     /// <summary>
@@ -422,6 +421,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
         /// Initializes a new instance of the <see cref="PersistencyKeyValuePairSubtypes"/> class.
         /// </summary>
         public PersistencyKeyValuePairSubtypes()
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IValueDataTypeRef of PersistencyKeyValuePair may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IValueDataTypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
         {
         }
     }

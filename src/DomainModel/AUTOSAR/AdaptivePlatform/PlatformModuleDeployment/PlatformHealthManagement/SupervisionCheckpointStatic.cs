@@ -3,15 +3,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
 {
     using System.CodeDom.Compiler;
     using System.Windows;
-    using DataAccelerationComponents.Core;
-    using DataAccelerationComponents.Drawing;
-    using torneTec.Runtime.Utility;
-    using torneTec.Runtime.Utility.Collections;
-    using torneTec.Runtime.Utility.Decimaler;
     using torneTec.SystemDesk.Core;
-    using torneTec.SystemDesk.DomainModel.ARXML;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Core.InstanceRef;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.PlatformHealthManagement.References;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     

@@ -3,14 +3,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
 {
     using System.CodeDom.Compiler;
     using System.Windows;
-    using DataAccelerationComponents.Core;
-    using DataAccelerationComponents.Drawing;
-    using torneTec.Runtime.Utility;
-    using torneTec.Runtime.Utility.Collections;
-    using torneTec.Runtime.Utility.Decimaler;
     using torneTec.SystemDesk.Core;
-    using torneTec.SystemDesk.DomainModel.ARXML;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Core.InstanceRef;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     
@@ -19,6 +12,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
     [GeneratedCode("AR", "")]
     public class SupervisionModeSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IActiveSupervisionRefs of SupervisionMode may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IActiveSupervisionRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 }
 #pragma warning restore 108, 1591

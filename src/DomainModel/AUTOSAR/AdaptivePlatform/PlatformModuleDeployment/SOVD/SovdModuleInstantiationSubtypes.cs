@@ -3,15 +3,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
 {
     using System.CodeDom.Compiler;
     using System.Windows;
-    using DataAccelerationComponents.Core;
-    using DataAccelerationComponents.Drawing;
-    using torneTec.Runtime.Utility;
-    using torneTec.Runtime.Utility.Collections;
-    using torneTec.Runtime.Utility.Decimaler;
     using torneTec.SystemDesk.Core;
-    using torneTec.SystemDesk.DomainModel.ARXML;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Core.InstanceRef;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.SOVD.References;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     
@@ -21,6 +13,27 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
     [GeneratedCode("AR", "")]
     public class SovdModuleInstantiationSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference ICommunicationConnectorRefs of SovdModuleInstantiation may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ICommunicationConnectorRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference ISecurePropsForTcpRef of SovdModuleInstantiation may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ISecurePropsForTcpRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference ISecurePropsForUdpRef of SovdModuleInstantiation may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ISecurePropsForUdpRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 }
 #pragma warning restore 108, 1591

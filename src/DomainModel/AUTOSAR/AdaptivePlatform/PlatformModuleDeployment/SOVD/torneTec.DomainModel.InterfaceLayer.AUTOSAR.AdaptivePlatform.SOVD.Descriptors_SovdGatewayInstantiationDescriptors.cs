@@ -3,6 +3,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
   [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
   public class SovdGatewayInstantiationSubtypes
   {
+      /// <summary>
+      /// Marker of the elements that the reference ISecurePropsForExternalCommRef of SovdGatewayInstantiation may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface ISecurePropsForExternalCommRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
 
   public static class SovdGatewayInstantiationStatic

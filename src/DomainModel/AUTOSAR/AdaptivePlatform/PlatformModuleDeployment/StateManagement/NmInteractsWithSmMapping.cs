@@ -8,6 +8,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
 	[GeneratedCode("AR", "")]
 	public partial class NmInteractsWithSmMappingSubtypes
 	{
+		/// <summary>
+		/// Marker of the elements that the reference IStateRequestRef of NmInteractsWithSmMapping may point to.
+		/// </summary>
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+		public partial interface IStateRequestRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+		{
+		}
 	}
 	#endregion
 	[GeneratedCode("AR", "")]

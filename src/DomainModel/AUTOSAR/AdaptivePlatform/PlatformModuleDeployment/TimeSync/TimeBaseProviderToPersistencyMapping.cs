@@ -8,6 +8,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
 	[GeneratedCode("AR", "")]
 	public partial class TimeBaseProviderToPersistencyMappingSubtypes
 	{
+		/// <summary>
+		/// Marker of the elements that the reference IPersistencyDeploymentElementRef of TimeBaseProviderToPersistencyMapping may point to.
+		/// </summary>
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+		public partial interface IPersistencyDeploymentElementRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+		{
+		}
 	}
 	#endregion
 	[GeneratedCode("AR", "")]

@@ -8,6 +8,20 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
 	[GeneratedCode("AR", "")]
 	public partial class UcmToTimeBaseResourceMappingSubtypes
 	{
+		/// <summary>
+		/// Marker of the elements that the reference ITimeBaseResourceRef of UcmToTimeBaseResourceMapping may point to.
+		/// </summary>
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+		public partial interface ITimeBaseResourceRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+		{
+		}
+		/// <summary>
+		/// Marker of the elements that the reference IUcmRef of UcmToTimeBaseResourceMapping may point to.
+		/// </summary>
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+		public partial interface IUcmRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+		{
+		}
 	}
 	#endregion
 	[GeneratedCode("AR", "")]

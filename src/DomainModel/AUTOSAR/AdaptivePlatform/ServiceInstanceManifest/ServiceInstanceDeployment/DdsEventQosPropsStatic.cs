@@ -2,7 +2,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInstan
 {
     using System.CodeDom.Compiler;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Common;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     
     public static class DdsEventQosPropsStatic

@@ -1,6 +1,5 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInstanceManifest.ServiceInstanceDeployment;
 
-using torneTec.SystemDesk.DomainModel.EntityFoundation.TypingSystem;
 
 
 public enum DdsServiceInstanceResourceIdentifierTypeEnum

@@ -1,10 +1,4 @@
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Attributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Component;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Metadata;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Repository;
-using torneTec.SystemDesk.DomainModel.System;
-using torneTec.SystemDesk.DomainModel.System.Repository;
 using System;
 using System.CodeDom.Compiler;
 

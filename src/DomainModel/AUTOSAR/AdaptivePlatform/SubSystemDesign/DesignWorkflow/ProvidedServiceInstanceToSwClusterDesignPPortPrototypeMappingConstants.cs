@@ -8,6 +8,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SubSystemDesi
     [System.CodeDom.Compiler.GeneratedCode("AR", "")]
     public class ProvidedServiceInstanceToSwClusterDesignPPortPrototypeMappingSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IProvidedServiceInstanceRef of ProvidedServiceInstanceToSwClusterDesignPPortPrototypeMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IProvidedServiceInstanceRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     /// <summary>

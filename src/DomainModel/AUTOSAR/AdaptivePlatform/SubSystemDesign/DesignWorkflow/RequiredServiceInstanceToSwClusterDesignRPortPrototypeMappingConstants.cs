@@ -8,6 +8,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SubSystemDesi
     [System.CodeDom.Compiler.GeneratedCode("AR", "")]
     public class RequiredServiceInstanceToSwClusterDesignRPortPrototypeMappingSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IRequiredServiceInstanceRef of RequiredServiceInstanceToSwClusterDesignRPortPrototypeMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IRequiredServiceInstanceRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     /// <summary>

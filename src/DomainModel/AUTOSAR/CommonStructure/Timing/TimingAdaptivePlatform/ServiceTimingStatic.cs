@@ -10,6 +10,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingA
     [GeneratedCode("AR", "")]
     public class ServiceTimingSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IServiceInstanceRefs of ServiceTiming may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IServiceInstanceRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     /// <summary>

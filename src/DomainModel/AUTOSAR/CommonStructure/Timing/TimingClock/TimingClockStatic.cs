@@ -7,7 +7,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
 {
 	using torneTec.SystemDesk.DomainModel.EntityFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.General;
 
 
 	/// <summary>

@@ -10,6 +10,20 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
     [GeneratedCode("AR", "")]
     public class TimingClockSyncAccuracySubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference ILowerRef of TimingClockSyncAccuracy may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ILowerRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IUpperRef of TimingClockSyncAccuracy may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IUpperRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     /// <summary>

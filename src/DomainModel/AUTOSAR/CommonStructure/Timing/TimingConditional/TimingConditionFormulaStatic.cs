@@ -10,6 +10,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
     [GeneratedCode("AR", "")]
     public class TimingConditionFormulaSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference ITimingEventRef of TimingConditionFormula may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ITimingEventRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     /// <summary>

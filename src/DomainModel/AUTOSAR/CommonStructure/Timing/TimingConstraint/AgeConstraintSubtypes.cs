@@ -2,11 +2,7 @@ using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
-using torneTec.SystemDesk.Core.ElementRefs;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Common;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.DataManipulation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.BaseDataTypes.Router;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using System.Text.Json.Serialization;
 
@@ -15,5 +11,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
 	[GeneratedCode("AR", "")]
 	public class AgeConstraintSubtypes
 	{
+		/// <summary>
+		/// Marker of the elements that the reference IScopeRef of AgeConstraint may point to.
+		/// </summary>
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+		public partial interface IScopeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+		{
+		}
 	}
 }

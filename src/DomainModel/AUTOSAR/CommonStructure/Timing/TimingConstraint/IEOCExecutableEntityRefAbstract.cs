@@ -1,12 +1,8 @@
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.AsynchronousServerCallResultTiming;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.ExecutionOrderConstraint;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication.PortInterfaces;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.TimingExtensions;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 

@@ -9,5 +9,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         
         public TDCpSoftwareClusterMappingSubtypes() {
         }
+        /// <summary>
+        /// Marker of the elements that the reference ITimingDescriptionRef of TDCpSoftwareClusterMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ITimingDescriptionRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 }

@@ -56,6 +56,27 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
         /// </summary>
         public VariableInComponentInstanceRefSubtypes() {
         }
+        /// <summary>
+        /// Marker of the elements that the reference IContextDataPrototypeRef of VariableInComponentInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IContextDataPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IContextPortPrototypeRef of VariableInComponentInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IContextPortPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference ITargetDataProtoypeRef of VariableInComponentInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ITargetDataProtoypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     
     /// <summary>

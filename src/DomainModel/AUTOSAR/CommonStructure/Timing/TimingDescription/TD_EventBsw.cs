@@ -25,6 +25,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
         /// </summary>
         public TDEventBswInternalBehaviorSubtypes() {
         }
+        /// <summary>
+        /// Marker of the elements that the reference IBswModuleEntityRef of TDEventBswInternalBehavior may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IBswModuleEntityRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     
     /// <summary>

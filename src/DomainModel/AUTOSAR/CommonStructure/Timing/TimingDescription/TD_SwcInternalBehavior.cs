@@ -37,6 +37,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
         /// </summary>
         public TDEventSwcInternalBehaviorReferenceSubtypes() {
         }
+        /// <summary>
+        /// Marker of the elements that the reference IReferencedTdEventSwcRef of TDEventSwcInternalBehaviorReference may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IReferencedTdEventSwcRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     
     /// <summary>

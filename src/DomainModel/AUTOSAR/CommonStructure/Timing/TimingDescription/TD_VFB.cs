@@ -13,6 +13,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
         /// </summary>
         public TDEventVfbPortSubtypes() {
         }
+        /// <summary>
+        /// Marker of the elements that the reference IPortRef of TDEventVfbPort may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IPortRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     
     /// <summary>
@@ -49,6 +56,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
         /// Construction of class TDEventVfbReferenceSubtypes
         /// </summary>
         public TDEventVfbReferenceSubtypes() {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IReferencedTdEventVfbRef of TDEventVfbReference may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IReferencedTdEventVfbRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
         }
     }
     

@@ -2,16 +2,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.Environm
 {
     using System;
     using torneTec.SystemDesk.DomainModel;
-    using torneTec.SystemDesk.DomainModel.Common;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Helper;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.MultiLanguageSupport;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.XMLTransmission;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.XMLTransmission.XMLDisplay;
     using System.CodeDom.Compiler;
 
     /// <summary>

@@ -9,14 +9,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.ObdServi
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics.DiagnosticCommonElementRefConditionalSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics.DiagnosticCommonElementRefConditionalSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
     public interface IDiagnosticPowertrainFreezeFrame : AUTOSAR.GenericStructure.GeneralTemplateClasses.IARElement, AUTOSAR.DiagnosticExtract.CommonDiagnostics.IDiagnosticCommonElement, AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes.IObjectRefs, AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes.ILcObjectRef, AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes.IUseInsteadRefs, AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.IFirstElementRefs, AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.ISecondElementRefs, AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes.ISdxRef, AUTOSAR.Documentation.TextModel.XrefSubtypes.IReferrableRef, AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes.IValueRef

@@ -2,7 +2,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.Diagnost
 {
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.Core;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.RuntimeStructure;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 	
 	/// <summary>Mapping of a port to a diagnostic storage condition.</summary>

@@ -2,7 +2,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.Diagnost
 {
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.Core;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.RuntimeStructure;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 	
 	/// <summary>The type of the diagnostic operation cycle.</summary>

@@ -8,7 +8,15 @@ public class DiagnosticTroubleCodePropsSubtypes
 {
     public DiagnosticTroubleCodePropsSubtypes()         
     {
-} }
+} 
+    /// <summary>
+    /// Marker of the elements that the reference IDiagnosticMemoryRef of DiagnosticTroubleCodeProps may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IDiagnosticMemoryRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
+}
 
 /// <summary>
 /// Represents some adaptions of the DiagnosticTroubleCodeProps entity.

@@ -8,7 +8,15 @@ public class DiagnosticTroubleCodeRefConditionalSubtypes
 {
     public DiagnosticTroubleCodeRefConditionalSubtypes()         
     {
-} }
+} 
+    /// <summary>
+    /// Marker of the elements that the reference IDiagnosticTroubleCodeRef of DiagnosticTroubleCodeRefConditional may point to.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+    public partial interface IDiagnosticTroubleCodeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    {
+    }
+}
 
 /// <summary>
 /// Represents some adaptions of the DiagnosticTroubleCodeRefConditional entity.

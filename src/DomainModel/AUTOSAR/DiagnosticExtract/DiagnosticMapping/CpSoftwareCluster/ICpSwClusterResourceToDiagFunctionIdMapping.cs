@@ -4,11 +4,7 @@ using System.CodeDom.Compiler;
 
 using torneTec.SystemDesk.DomainModel;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Common;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.CoreLookups;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.StandardEntityList;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.StandardEntityList.Generic;
 using torneTec.SystemDesk.Core;
 
 

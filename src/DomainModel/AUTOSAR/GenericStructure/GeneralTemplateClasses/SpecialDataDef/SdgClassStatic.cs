@@ -1,6 +1,4 @@
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.AutosarValidation.Attributes;
-using edve = torneTec.SystemDesk.DomainModel.Entities;
 using System.CodeDom.Compiler;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.SpecialDataDef

@@ -1,8 +1,6 @@
 #pragma warning disable
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.CommonTypes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.InterfaceLayerDescriptors;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.AccessCount
 {
     public static class AccessCountStatic
@@ -55,6 +53,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
     public class AccessCountSubtypes
     {
         public AccessCountSubtypes()
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IAccessPointRef of AccessCount may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IAccessPointRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
         {
         }
     }

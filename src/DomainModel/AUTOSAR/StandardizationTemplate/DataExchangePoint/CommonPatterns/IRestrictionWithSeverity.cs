@@ -1,13 +1,7 @@
 using System;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Model.AbstractEntitySubtypes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.Authorization;
-using torneTec.SystemDesk.DomainModel.Hints;
-using torneTec.SystemDesk.DomainModel.DiagnosticChecking.CrossCheck;
-using torneTec.SystemDesk.DomainModel.ModelHistory;
-using torneTec.SystemDesk.DomainModel.ModelMergers;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.CommonPatterns
 {

@@ -1,6 +1,6 @@
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring.InvertConditionDescriptors;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring.InvertConditionDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring;
 /// <uuid>542cf2c7-3d40-4ae4-854b-a5b6fda14c1b</uuid>

@@ -1,10 +1,7 @@
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityCore;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using System.Diagnostics.CodeAnalysis;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Meta;
 using System.CodeDom.Compiler;
-using torneTec.SystemDesk.DomainModel.Automation.Descriptors;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
 {

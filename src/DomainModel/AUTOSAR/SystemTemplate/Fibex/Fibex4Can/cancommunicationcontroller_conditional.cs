@@ -1,7 +1,4 @@
-using torneTec.SystemDesk.DomainModel.Automation.Descriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityCore;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Meta;
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
 

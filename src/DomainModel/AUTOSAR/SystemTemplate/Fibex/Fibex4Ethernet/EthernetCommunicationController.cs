@@ -51,6 +51,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         public EthernetCommunicationControllerContentSubtypes()
         {
         }
+        /// <summary>
+        /// Marker of the elements that the reference ICanXlConfigRef of EthernetCommunicationControllerContent may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ICanXlConfigRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     
     /// <summary>

@@ -11,7 +11,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
     using AdaptivePlatform.SoftwareCluster;
     using EthernetTopology;
     using FibexCore;
-    using FibexCore.FibexElementRefConditionalSubtypes;
+    using static FibexCore.FibexElementRefConditionalSubtypes;
 
     /// <summary>
     /// The capabilities that all implementations of element CouplingElement must support.

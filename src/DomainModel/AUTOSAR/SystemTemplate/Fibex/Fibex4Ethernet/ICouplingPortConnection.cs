@@ -5,9 +5,9 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {
     using GenericStructure.GeneralTemplateClasses;
-    using GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+    using static GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
     using GenericStructure.ViewMapSet;
-    using GenericStructure.ViewMapSet.ViewMapSubtypes;
+    using static GenericStructure.ViewMapSet.ViewMapSubtypes;
 
     /// <summary>
     /// The capabilities that all implementations of element CouplingPortConnection must support.

@@ -1,23 +1,21 @@
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.CouplingPortDetailsDescriptors;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.CouplingPortDetailsDescriptors;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {
     using DomainModel;
     using EntityFoundation.Core;
     using GenericStructure.GeneralTemplateClasses;
-    using CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
-    using Documentation.TextModel.XrefSubtypes;
-    using ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
-    using DomainSpecificExtensions.ObjectPrototypes;
+    using static CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
+    using static Documentation.TextModel.XrefSubtypes;
+    using static ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
     using Documentation.TextModel;
     using SystemTemplate.Fibex.FibexCore;
-    using SystemTemplate.Fibex.FibexCore.FibexElementRefConditionalSubtypes;
+    using static SystemTemplate.Fibex.FibexCore.FibexElementRefConditionalSubtypes;
     using EthernetTopology;
     using SecureCommunication;
-    using GenericStructure.GeneralTemplateClasses.AuxiliaryObjects;
 
     /// <summary>
     /// The capabilities that all implementations of element CouplingPortDetails must support.

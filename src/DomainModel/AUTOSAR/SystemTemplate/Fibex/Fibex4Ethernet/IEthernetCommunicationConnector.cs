@@ -32,7 +32,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         /// AUTOSAR 4.0: This reference identifies an optional set of connector properties that are defined for the referenced Ethernet NIC.
         /// </summary>
         [GeneratedCode("AR", "")]
-        IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology.IEthIpProps> EthIpPropsRef { get; }
+        IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthIpProps.IEthIpProps> EthIpPropsRef { get; }
 
         [GeneratedCode("AR", "")]
         IPrimitiveDescriptor<uint?> MaximumTransmissionUnit { get; }

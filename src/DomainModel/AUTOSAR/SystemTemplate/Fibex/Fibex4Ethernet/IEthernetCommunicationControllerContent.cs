@@ -1,7 +1,7 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {
     using System.CodeDom.Compiler;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetCommunicationControllerContentSubtypes;
+    using static torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetCommunicationControllerContentSubtypes;
     using DM2 = torneTec.SystemDesk.DomainModel.AUTOSAR;
     using ECF = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 

@@ -13,17 +13,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.genericstructure.GeneralTemplateClasses.PredefinedVariant;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetCommunication;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.SoAd;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.SocketConnections;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.TimeSync;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreTopology;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.InstanceRefs;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.InterfaceLayerBase;
     
     #region Element ITimeSyncClientConfiguration
     /// <summary>

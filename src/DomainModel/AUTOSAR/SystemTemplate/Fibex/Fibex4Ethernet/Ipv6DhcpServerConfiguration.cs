@@ -1,13 +1,5 @@
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GeneralStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GeneralStructure.CommunicationCluster;
-using torneTec.SystemDesk.DomainModel.Core;
-using torneTec.SystemDesk.DomainModel.Core.EntityOperations;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.EntityOperations;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.AttribProperties;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.PrimitiveTypes;
-using torneTec.SystemDesk.DomainModel.PrimitiveTypes;
 using System;
 using System.Xml.Serialization;
 
@@ -15,7 +7,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 {
     #region StaticMembers
 
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ClonablePrimitives;
     
     /// <summary>
     ///Utility class containing the static members for interface
@@ -138,7 +129,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 {
     #region StaticMembers
     
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ClonablePrimitives;
     
     /// <summary>
     ///Utility class containing the static members for interface
@@ -305,7 +295,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 {
     #region StaticMembers
 
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ClonablePrimitives;
     
     /// <summary>
     ///Utility class containing the static members for interface
@@ -534,7 +523,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 {
     #region StaticMembers
     
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ClonablePrimitives;
     
     /// <summary>
     ///Utility class containing the static members for interface
@@ -576,7 +564,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 {
     #region StaticMembers
     
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ClonablePrimitives;
     
     /// <summary>
     ///Utility class containing the static members for interface
@@ -889,7 +876,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 {
     #region StaticMembers
     
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ClonablePrimitives;
     
     /// <summary>
     ///Utility class containing the static members for interface
@@ -1029,7 +1015,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 {
     #region StaticMembers
     
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ClonablePrimitives;
     
     /// <summary>
     ///Utility class containing the static members for interface
@@ -1071,7 +1056,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 {
     #region StaticMembers
     
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ClonablePrimitives;
     
     /// <summary>
     ///Utility class containing the static members for interface
@@ -1158,7 +1142,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 {
     #region StaticMembers
     
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ClonablePrimitives;
     
     /// <summary>
     ///Utility class containing the static members for interface
@@ -1349,7 +1332,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 {
     #region StaticMembers
 
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ClonablePrimitives;
     
     /// <summary>
     ///Utility class containing the static members for interface
@@ -1379,7 +1361,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 {
     #region StaticMembers
     
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ClonablePrimitives;
     
     /// <summary>
     ///Utility class containing the static members for interface

@@ -5,10 +5,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Fle
     using System.Diagnostics.CodeAnalysis;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.Core;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Infrastructure;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.BaseTypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.BaseTypes.Fibex.FibexCore.BaseStructures;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.BaseTypes.Fibex.FibexCore.BaseStructures.CommonStructure;
 
     /// <summary>
     ///  

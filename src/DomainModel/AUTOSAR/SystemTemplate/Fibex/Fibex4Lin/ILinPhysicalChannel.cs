@@ -6,8 +6,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SignalPaths;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using System.CodeDom.Compiler;
-using PncMappingSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ComManagement.PncMapping.PncMappingSubtypes;
-using ComManagementMappingSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ComManagement.ComManagementMapping.ComManagementMappingSubtypes;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin {
     public interface ILinPhysicalChannel : IPhysicalChannel {

@@ -28,6 +28,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     [GeneratedCode("AR", "")]
     public class FibexElementRefConditionalSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IFibexElementRef of FibexElementRefConditional may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IFibexElementRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     public static class FibexElementRefConditionalStatic
     {
@@ -67,6 +74,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     [GeneratedCode("AR", "")]
     public class FrameTriggeringSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IFrameRef of FrameTriggering may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IFrameRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     public static class FrameTriggeringStatic
     {

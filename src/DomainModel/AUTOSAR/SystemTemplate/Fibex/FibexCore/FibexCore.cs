@@ -126,6 +126,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     [GeneratedCodeAttribute("AR", "")]
     public class CommunicationConnectorSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference ICommControllerRef of CommunicationConnector may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ICommControllerRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     public static class CommunicationConnectorStatic
@@ -154,6 +161,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     [GeneratedCodeAttribute("AR", "")]
     public class CommunicationConnectorRefConditionalSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference ICommunicationConnectorRef of CommunicationConnectorRefConditional may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ICommunicationConnectorRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
     public static class CommunicationConnectorRefConditionalStatic

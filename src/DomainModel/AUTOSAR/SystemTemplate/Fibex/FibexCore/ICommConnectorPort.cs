@@ -15,7 +15,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.CodeModelSupport;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 

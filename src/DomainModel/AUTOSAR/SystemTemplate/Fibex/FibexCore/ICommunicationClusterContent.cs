@@ -2,7 +2,7 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
@@ -15,7 +15,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.CodeModelSupport;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 

@@ -11,5 +11,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
   [GeneratedCode("AR", "23.04.0")]
   public class PduTriggeringSubtypes
   {
+      /// <summary>
+      /// Marker of the elements that the reference IIPduRef of PduTriggering may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IIPduRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   } // of class PduTriggeringSubtypes
 }

@@ -14,7 +14,7 @@ public partial interface IStaticPart : IMultiplexedPart, torneTec.SystemDesk.Dom
   /// independent of the dynamic selection.
   /// </summary>
   [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
-  torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreCommunication.IISignalIPdu> IPduRef { get; }
+  torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.IISignalIPdu> IPduRef { get; }
 
   /// <summary>
   /// The element is created if the ConfigPhaseEnum is different from preCompile. Tests

@@ -5,10 +5,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Units;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreCommunication;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Mapping;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.System;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Timing;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Topology;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 

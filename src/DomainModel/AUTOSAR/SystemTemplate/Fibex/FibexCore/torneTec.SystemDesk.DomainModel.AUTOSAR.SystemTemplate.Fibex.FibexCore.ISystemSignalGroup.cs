@@ -1,9 +1,5 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Mapping;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.System;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Timing;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Topology;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 

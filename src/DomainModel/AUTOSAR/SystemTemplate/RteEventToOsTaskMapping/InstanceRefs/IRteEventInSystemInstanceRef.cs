@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.FibexCore.CoreCommunication;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.RteEventToOsTaskMapping.InstanceRefs
 {

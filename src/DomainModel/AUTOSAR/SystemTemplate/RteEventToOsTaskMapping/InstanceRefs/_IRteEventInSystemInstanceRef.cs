@@ -15,6 +15,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.RteEventToOsTas
     [GeneratedCode("AR", "")]
     public class RteEventInSystemInstanceRefSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference ITargetRteEventRef of RteEventInSystemInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ITargetRteEventRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
     
     /// <summary>Defines constants describing properties of the RteEventInSystemInstanceRef M2 metaclass.</summary>

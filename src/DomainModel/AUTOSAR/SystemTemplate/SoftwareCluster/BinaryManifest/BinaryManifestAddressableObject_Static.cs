@@ -11,15 +11,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareCluster
   // ------------------------------------------------------------------------------
 
   #region Which Namespaces Shall Be Used
-  using torneTec.Runtime.InteropServices;
   using torneTec.SystemDesk.DomainModel;
-  using torneTec.SystemDesk.DomainModel.Autosar;
-  using torneTec.SystemDesk.DomainModel.Core;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.ElementPropertyGuiEditorLookup;
   using torneTec.SystemDesk.DomainModel.InterfaceLayer;
-  using torneTec.SystemDesk.DomainModel.PortRestrictions;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareCluster.BinaryManifest;
   #endregion
 
@@ -470,6 +465,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareCluster
     public BinaryManifestResourceSubtypes()
     {
     }
+      /// <summary>
+      /// Marker of the elements that the reference IResourceRef of BinaryManifestResource may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface IResourceRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
   /// <summary>
   /// Static class that holds the element specific descriptors for the type

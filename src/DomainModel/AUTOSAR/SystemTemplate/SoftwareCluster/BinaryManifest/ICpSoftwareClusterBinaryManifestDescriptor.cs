@@ -5,8 +5,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareCluster
 	using System.Resources;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
+	using static torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
+	using static torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
@@ -18,7 +18,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareCluster
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
+	using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;

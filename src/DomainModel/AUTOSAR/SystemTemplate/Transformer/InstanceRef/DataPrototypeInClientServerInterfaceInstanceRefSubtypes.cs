@@ -6,5 +6,26 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer.Ins
     
     [GeneratedCode("AR", "")]
     public class DataPrototypeInClientServerInterfaceInstanceRefSubtypes {
+        /// <summary>
+        /// Marker of the elements that the reference IContextDataPrototypeInCsRef of DataPrototypeInClientServerInterfaceInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IContextDataPrototypeInCsRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IRootDataPrototypeInCsRef of DataPrototypeInClientServerInterfaceInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IRootDataPrototypeInCsRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference ITargetDataPrototypeInCsRef of DataPrototypeInClientServerInterfaceInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ITargetDataPrototypeInCsRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 }

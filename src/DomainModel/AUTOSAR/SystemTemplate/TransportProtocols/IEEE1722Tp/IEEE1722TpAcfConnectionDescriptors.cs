@@ -2,7 +2,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
     using System;
     using System.Runtime.CompilerServices;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.AutomationHelpers;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp.IEEE1722TpAcf;
 
 
@@ -109,6 +108,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
     public class Ieee1722TpConnectionRefConditionalSubtypes {
 
         public Ieee1722TpConnectionRefConditionalSubtypes() {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IIeeE1722TpConnectionRef of Ieee1722TpConnectionRefConditional may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IIeeE1722TpConnectionRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
         }
     }
 

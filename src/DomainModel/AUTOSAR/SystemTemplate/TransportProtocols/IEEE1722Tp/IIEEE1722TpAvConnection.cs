@@ -1,8 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp
 {
   using System;
-  using torneTec.Runtime.InterfaceDefinitionLanguage;
-  using torneTec.Runtime.InterfaceDefinitionLanguage.Annotations;
   using System.Runtime.CompilerServices;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BSWModuleDescription;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityNumbers;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.References.Core;
 
 namespace torneTec.SystemDesk.DomainModel.Extensions.EntityFoundation.EntityFoundation.Core;
 

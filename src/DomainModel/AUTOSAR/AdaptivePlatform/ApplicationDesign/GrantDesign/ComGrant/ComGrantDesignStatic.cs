@@ -18,5 +18,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDe
     [GeneratedCode("AR","21-0-2")]
     public class ComGrantDesignSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IRemoteSubjectRefs of ComGrantDesign may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IRemoteSubjectRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 }

@@ -24,5 +24,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDe
     [GeneratedCode("AR","21-0-2")]
     public class PersistencyKeyValueDataTypeMappingSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference ICurrentDataTypeRef of PersistencyKeyValueDataTypeMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ICurrentDataTypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IPreviousDataTypeRef of PersistencyKeyValueDataTypeMapping may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IPreviousDataTypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 }

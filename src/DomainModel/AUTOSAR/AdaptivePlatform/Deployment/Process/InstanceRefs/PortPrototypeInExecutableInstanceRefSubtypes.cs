@@ -9,5 +9,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Pr
   [GeneratedCodeAttribute("AR", "")]
   public class PortPrototypeInExecutableInstanceRefSubtypes
   {
+      /// <summary>
+      /// Marker of the elements that the reference ITargetPortPrototypeRef of PortPrototypeInExecutableInstanceRef may point to.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+      public partial interface ITargetPortPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      {
+      }
   }
 }

@@ -43,6 +43,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.Diagnost
     [GeneratedCode("AR", "1.0.0.0")]
     public class DiagnosticComControlClassSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IAllChannelsRefs of DiagnosticComControlClass may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IAllChannelsRefs : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
 
@@ -53,6 +60,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.Diagnost
     [GeneratedCode("AR", "1.0.0.0")]
     public class DiagnosticComControlSpecificChannelSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference ISpecificChannelRef of DiagnosticComControlSpecificChannel may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ISpecificChannelRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
 
@@ -79,6 +93,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.Diagnost
     [GeneratedCode("AR", "1.0.0.0")]
     public class DiagnosticComControlSubNodeChannelSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference ISubNodeChannelRef of DiagnosticComControlSubNodeChannel may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ISubNodeChannelRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 
 

@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using System.Linq;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BasicTypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.CommonService;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;

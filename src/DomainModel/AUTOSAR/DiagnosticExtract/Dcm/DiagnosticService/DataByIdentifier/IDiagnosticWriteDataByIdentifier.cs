@@ -1,16 +1,10 @@
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DataDescriptors;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.Accessors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.EntityCategorys;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.EntityKeyDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.CommonService;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.General;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.BaseStructure;
+using static torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

@@ -1,5 +1,3 @@
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.General;
-using torneTec.SystemDesk.DomainModel.Extensibility.UpgradeToPublic.EntityFoundation.Configuration;
 using System.CodeDom.Compiler;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.EnvironmentalCondition
 {

@@ -1,12 +1,6 @@
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.DataDescriptors;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.Accessors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.EntityCategorys;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.EntityKeyDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.General;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.BaseStructure;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;

@@ -21,7 +21,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.Diagnost
       /// Derived element: DiagnosticAccessPermission.
       /// </value>
       [GeneratedCode("AR", "")]
-      torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARSplittablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.MemoryByAddress.IDiagnosticAccessPermission> AccessPermissionRef { get; }
+      torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARSplittablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.IDiagnosticAccessPermission> AccessPermissionRef { get; }
 
       /// <summary>
       /// Access to attribute 'Id'.

@@ -1,5 +1,3 @@
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.CommonStructure.IdentifiableStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.FibexCoreElements.AutosarProjectFileIds;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using System.CodeDom.Compiler;
 

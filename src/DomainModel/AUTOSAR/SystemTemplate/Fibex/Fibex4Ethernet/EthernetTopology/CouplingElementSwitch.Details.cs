@@ -1,6 +1,4 @@
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.CommonStructure;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.Libraries;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 

@@ -1,9 +1,5 @@
 using System;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityProxies;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.PropertyKeyMetaTypes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityPropertyInfo;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityCreation;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology
 {

@@ -147,7 +147,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 		/// Descriptor for element <c>ServiceInstances</c> (AUTOSAR v4.3.0).
 		/// </summary>
 		[global::System.CodeDom.Compiler.GeneratedCode("AR", "")]
-		public interface IServiceInstancesDescriptor : global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptor<global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.IAbstractServiceInstance>
+		public interface IServiceInstancesDescriptor : global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.IAbstractServiceInstance>
 		{
 			/// <summary>
 			/// Checks whether a new instance of <see cref="global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.IConsumedServiceInstance" /> can be added.
@@ -159,13 +159,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 			/// Adds a new instance of <see cref="global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.IConsumedServiceInstance" /> to the collection.
 			/// </summary>
 			[global::System.CodeDom.Compiler.GeneratedCode("AR", "")]
-			global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.IConsumedServiceInstance AddNewConsumedServiceInstance(bool configure = false);
+			torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.IConsumedServiceInstance AddNewConsumedServiceInstance(bool configure = false);
 
 			/// <summary>
 			/// Tries to add a new instance of <see cref="global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.IConsumedServiceInstance" /> to the collection.
 			/// </summary>
 			[global::System.CodeDom.Compiler.GeneratedCode("AR", "")]
-			global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult TryAddNewConsumedServiceInstance(out global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.IConsumedServiceInstance element, bool configure = false);
+			global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult TryAddNewConsumedServiceInstance(out torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.IConsumedServiceInstance element, bool configure = false);
 
 			/// <summary>
 			/// Checks whether a new instance of <see cref="global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.Dds.IDdsCpConsumedServiceInstance" /> can be added.
@@ -213,13 +213,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 			/// Adds a new instance of <see cref="global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.IProvidedServiceInstance" /> to the collection.
 			/// </summary>
 			[global::System.CodeDom.Compiler.GeneratedCode("AR", "")]
-			global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.IProvidedServiceInstance AddNewProvidedServiceInstance(bool configure = false);
+			torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.IProvidedServiceInstance AddNewProvidedServiceInstance(bool configure = false);
 
 			/// <summary>
 			/// Tries to add a new instance of <see cref="global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.IProvidedServiceInstance" /> to the collection.
 			/// </summary>
 			[global::System.CodeDom.Compiler.GeneratedCode("AR", "")]
-			global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult TryAddNewProvidedServiceInstance(out global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.IProvidedServiceInstance element, bool configure = false);
+			global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult TryAddNewProvidedServiceInstance(out torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.IProvidedServiceInstance element, bool configure = false);
 		}
 	}
 

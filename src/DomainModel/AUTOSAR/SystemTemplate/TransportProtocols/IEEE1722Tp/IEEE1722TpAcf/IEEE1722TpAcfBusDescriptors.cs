@@ -1,7 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp.IEEE1722TpAcf {
     using System.Runtime.CompilerServices;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.AutomationHelpers;
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
