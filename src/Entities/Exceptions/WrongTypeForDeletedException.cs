@@ -1,7 +1,7 @@
 namespace torneTec.SystemDesk.Entities.Exceptions
 {
   using torneTec.SystemDesk.DomainModel.InterfaceLayer.Exceptions;
-  using torneTec.SystemDesk.Entities.EntityFoundation.Core;
+  using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
   public class WrongTypeForDeletedException : BaseEntityException
   {

@@ -24,7 +24,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate
         ISourceElementRefs, // inherited conditional attribute
         GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef, // inherited conditional attribute
         IDerivedFromBlueprintRefs, // inherited conditional attribute
-        CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef // inherited conditional attribute
+        CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef, // inherited conditional attribute
+        IBlueprintsBaseStructure
     {
         #region Attributes
 

@@ -12,7 +12,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate
 {
   /// <summary>Provides access to the descriptors of element <see cref="IPortPrototypeBlueprintInitValue"/>.</summary>
-  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", "*", Justification = "auto-generated")]
+  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", MessageId = "*", Justification = "auto-generated")]
   [System.CodeDom.Compiler.GeneratedCode("AR", "")]
   public class PortPrototypeBlueprintInitValueDescriptors
   {
@@ -203,7 +203,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate
     }
   }
   /// <summary>Provides access to special subtypes of element <see cref="IPortPrototypeBlueprintInitValue"/>.</summary>
-  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", "*", Justification = "auto-generated")]
+  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", MessageId = "*", Justification = "auto-generated")]
   [System.CodeDom.Compiler.GeneratedCode("AR", "")]
   public class PortPrototypeBlueprintInitValueSubtypes {
       /// <summary>

@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
     
     using EntityFoundationCore = torneTec.SystemDesk.DomainModel.EntityFoundation.Core;  
     
-    using Fibex = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex;  
     
     using Composition = torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;  
     

@@ -2,7 +2,7 @@
 
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Core.Enumerations;
-using torneTec.SystemDesk.Core.MessageHelper;
+using static torneTec.SystemDesk.Core.MessageHelper;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using System;
 

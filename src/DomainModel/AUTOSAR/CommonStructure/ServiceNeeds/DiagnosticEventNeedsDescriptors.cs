@@ -16,7 +16,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 		/// Descriptor class for property 'diagEventDebounceAlgorithm'. 
 		/// </summary>
 		[GeneratedCode("AR", "")]
-		public interface IDiagEventDebounceAlgorithmDescriptor : IPropertyDescriptor< Entities.CommonStructure.ServiceNeeds.IDiagEventDebounceAlgorithm>
+		public interface IDiagEventDebounceAlgorithmDescriptor : IPropertyDescriptor< IDiagEventDebounceAlgorithm>
 		{
 			/// <summary>
 			/// Creates an element of type DiagEventDebounceCounterBased and assigns it to this element.
@@ -33,7 +33,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 			/// is valid and it will be initialized automatically if possible and needed.</param>
 			/// <returns>The new element or null, if creation was not possible.</returns>
 			[GeneratedCode("AR", "")]
-			Entities.CommonStructure.ServiceNeeds.IDiagEventDebounceCounterBased SetNewDiagEventDebounceCounterBased(bool configure=false);
+			IDiagEventDebounceCounterBased SetNewDiagEventDebounceCounterBased(bool configure=false);
 
 			/// <summary>
 			/// Attempts to create an element of type DiagEventDebounceCounterBased and assigns it to this element.
@@ -44,7 +44,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 			/// <returns>The result object that describes whether the operation was be successful or not.
 			/// If an element was created it can be found in <paramref name="element"/>.</returns>
 			[GeneratedCode("AR", "")]
-			ElementCheckResult TrySetNewDiagEventDebounceCounterBased(out Entities.CommonStructure.ServiceNeeds.IDiagEventDebounceCounterBased element, bool configure=false);
+			ElementCheckResult TrySetNewDiagEventDebounceCounterBased(out IDiagEventDebounceCounterBased element, bool configure=false);
 
 			/// <summary>
 			/// Creates an element of type DiagEventDebounceMonitorInternal and assigns it to this element.
@@ -61,7 +61,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 			/// is valid and it will be initialized automatically if possible and needed.</param>
 			/// <returns>The new element or null, if creation was not possible.</returns>
 			[GeneratedCode("AR", "")]
-			Entities.CommonStructure.ServiceNeeds.IDiagEventDebounceMonitorInternal SetNewDiagEventDebounceMonitorInternal(bool configure=false);
+			IDiagEventDebounceMonitorInternal SetNewDiagEventDebounceMonitorInternal(bool configure=false);
 
 			/// <summary>
 			/// Attempts to create an element of type DiagEventDebounceMonitorInternal and assigns it to this element.
@@ -72,7 +72,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 			/// <returns>The result object that describes whether the operation was be successful or not.
 			/// If an element was created it can be found in <paramref name="element"/>.</returns>
 			[GeneratedCode("AR", "")]
-			ElementCheckResult TrySetNewDiagEventDebounceMonitorInternal(out Entities.CommonStructure.ServiceNeeds.IDiagEventDebounceMonitorInternal element, bool configure=false);
+			ElementCheckResult TrySetNewDiagEventDebounceMonitorInternal(out IDiagEventDebounceMonitorInternal element, bool configure=false);
 
 			/// <summary>
 			/// Creates an element of type DiagEventDebounceTimeBased and assigns it to this element.
@@ -89,7 +89,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 			/// is valid and it will be initialized automatically if possible and needed.</param>
 			/// <returns>The new element or null, if creation was not possible.</returns>
 			[GeneratedCode("AR", "")]
-			Entities.CommonStructure.ServiceNeeds.IDiagEventDebounceTimeBased SetNewDiagEventDebounceTimeBased(bool configure=false);
+			IDiagEventDebounceTimeBased SetNewDiagEventDebounceTimeBased(bool configure=false);
 
 			/// <summary>
 			/// Attempts to create an element of type DiagEventDebounceTimeBased and assigns it to this element.
@@ -100,7 +100,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 			/// <returns>The result object that describes whether the operation was be successful or not.
 			/// If an element was created it can be found in <paramref name="element"/>.</returns>
 			[GeneratedCode("AR", "")]
-			ElementCheckResult TrySetNewDiagEventDebounceTimeBased(out Entities.CommonStructure.ServiceNeeds.IDiagEventDebounceTimeBased element, bool configure=false);
+			ElementCheckResult TrySetNewDiagEventDebounceTimeBased(out IDiagEventDebounceTimeBased element, bool configure=false);
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 		/// Descriptor class for property 'tracedFailures'. 
 		/// </summary>
 		[GeneratedCode("AR", "")]
-		public interface ITracedFailuresDescriptor : IListDescriptor< Entities.CommonStructure.ServiceNeeds.ITracedFailure>
+		public interface ITracedFailuresDescriptor : IListDescriptor< ITracedFailure>
 		{
 			/// <summary>
 			/// Creates an element of type DevelopmentError and adds it to this list.
@@ -33,7 +33,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 			/// is valid and it will be initialized automatically if possible and needed.</param>
 			/// <returns>The new element or null, if creation was not possible.</returns>
 			[GeneratedCode("AR", "")]
-			Entities.CommonStructure.ServiceNeeds.IDevelopmentError AddNewDevelopmentError(bool configure=false);
+			IDevelopmentError AddNewDevelopmentError(bool configure=false);
 
 			/// <summary>
 			/// Attempts to create an element of type DevelopmentError and adds it to this list.
@@ -44,7 +44,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 			/// <returns>The result object that describes whether the operation was be successful or not.
 			/// If an element was created it can be found in <paramref name="element"/>.</returns>
 			[GeneratedCode("AR", "")]
-			ElementCheckResult TryAddNewDevelopmentError(out Entities.CommonStructure.ServiceNeeds.IDevelopmentError element, bool configure=false);
+			ElementCheckResult TryAddNewDevelopmentError(out IDevelopmentError element, bool configure=false);
 
 			/// <summary>
 			/// Creates an element of type RuntimeError and adds it to this list.
@@ -61,7 +61,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 			/// is valid and it will be initialized automatically if possible and needed.</param>
 			/// <returns>The new element or null, if creation was not possible.</returns>
 			[GeneratedCode("AR", "")]
-			Entities.CommonStructure.ServiceNeeds.IRuntimeError AddNewRuntimeError(bool configure=false);
+			IRuntimeError AddNewRuntimeError(bool configure=false);
 
 			/// <summary>
 			/// Attempts to create an element of type RuntimeError and adds it to this list.
@@ -72,7 +72,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 			/// <returns>The result object that describes whether the operation was be successful or not.
 			/// If an element was created it can be found in <paramref name="element"/>.</returns>
 			[GeneratedCode("AR", "")]
-			ElementCheckResult TryAddNewRuntimeError(out Entities.CommonStructure.ServiceNeeds.IRuntimeError element, bool configure=false);
+			ElementCheckResult TryAddNewRuntimeError(out IRuntimeError element, bool configure=false);
 
 			/// <summary>
 			/// Creates an element of type TransientFault and adds it to this list.
@@ -89,7 +89,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 			/// is valid and it will be initialized automatically if possible and needed.</param>
 			/// <returns>The new element or null, if creation was not possible.</returns>
 			[GeneratedCode("AR", "")]
-			Entities.CommonStructure.ServiceNeeds.ITransientFault AddNewTransientFault(bool configure=false);
+			ITransientFault AddNewTransientFault(bool configure=false);
 
 			/// <summary>
 			/// Attempts to create an element of type TransientFault and adds it to this list.
@@ -100,7 +100,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 			/// <returns>The result object that describes whether the operation was be successful or not.
 			/// If an element was created it can be found in <paramref name="element"/>.</returns>
 			[GeneratedCode("AR", "")]
-			ElementCheckResult TryAddNewTransientFault(out Entities.CommonStructure.ServiceNeeds.ITransientFault element, bool configure=false);
+			ElementCheckResult TryAddNewTransientFault(out ITransientFault element, bool configure=false);
 		}
 	}
 }

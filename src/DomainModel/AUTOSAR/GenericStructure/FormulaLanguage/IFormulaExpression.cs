@@ -14,7 +14,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.FormulaLangua
     /// It corresponds to the M2 meta-class IFormulaExpression.
     /// </remarks>
     [GeneratedCode("AR", "")]
-    public interface IFormulaExpression : IARObject
+    public interface IFormulaExpression : IARObject, IEntityInRootAutosar, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ICloneableEntity, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IContainsIcons, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEntityId
     {
         /// <summary>
         /// Try to set the entity's from its describtive string.

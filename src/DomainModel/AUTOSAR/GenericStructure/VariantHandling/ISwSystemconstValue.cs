@@ -13,7 +13,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandli
     [GeneratedCode("AR","")]
     public interface ISwSystemconstValue :
         IARObject,
-        IEntityInRootAutosar
+        IEntityInRootAutosar,
+        torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement,
+        torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ICloneableEntity,
+        torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IContainsIcons,
+        torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEntityId
     {
         /// <summary>
         /// <para>Gets an IARPropertyDescriptor instance to set a SwSystemconst reference value.</para>

@@ -13,7 +13,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
   /// Baseline collects all documents which are considered when deriving the data exchange format from a serialized representation based on the current DEP.
   /// </summary>
   /// <remarks>This type supports the following subtypes: <see cref="DataExchangePointSubtypes.Baseline"/>.</remarks>
-  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", "*", Justification = "auto-generated")]
+  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", MessageId = "*", Justification = "auto-generated")]
   public static class BaselineStatic
   {
     [System.CodeDom.Compiler.GeneratedCode("AR", "")]

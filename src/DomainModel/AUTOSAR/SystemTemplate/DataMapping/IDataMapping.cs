@@ -15,7 +15,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
     /// </summary>
     [TypeServiceEntity(typeof(DataMappingServiceBase))]
     [MetaInfo((int)DataMappingMetaInfo.AbstractIrefId, typeof(IDataMapping), "AUTOSAR/SystemTemplate/DataMapping/DataMapping", Abstract = true)]
-    public interface IDataMapping : IARObject
+    public interface IDataMapping : IARObject, IEntityInRootAutosar, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId
     {
         /// <summary>
         /// </summary>

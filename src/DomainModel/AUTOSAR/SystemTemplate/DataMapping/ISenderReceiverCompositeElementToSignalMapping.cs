@@ -45,7 +45,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
         ///Multiplicity: 0..1
         ///Type: SenderReceiverCompositeElementToSignalMappingTypeMapping
         /// </summary>
-        [ElementDescriptorOfType(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping.ISenderReceiverCompositeElementToSignalMappingTypeMapping), Combination = CombinationFlag.ReferenceConnection)]
+        [ElementDescriptorOfType(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping.ISenderRecCompositeTypeMapping), Combination = CombinationFlag.ReferenceConnection)]
         [GeneratedCode("AR", "")]
         SenderReceiverCompositeElementToSignalMappingDescriptors.ITypeMappingDescriptor TypeMapping { get; }
     }

@@ -38,7 +38,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
         ///Multiplicity: 0..1
         ///Type: SenderReceiverToSignalGroupTypeMapping
         /// </summary>
-        [ElementDescriptorOfType(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping.ISenderReceiverToSignalGroupTypeMapping), Combination = CombinationFlag.ReferenceConnection)]
+        [ElementDescriptorOfType(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping.ISenderRecCompositeTypeMapping), Combination = CombinationFlag.ReferenceConnection)]
         [GeneratedCode("AR", "")]
         SenderReceiverToSignalGroupMappingDescriptors.ITypeMappingDescriptor TypeMapping { get; }
     }

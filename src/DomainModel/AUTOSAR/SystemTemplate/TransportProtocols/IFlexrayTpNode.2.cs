@@ -10,14 +10,8 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols
 {
 	#region IFlexrayTpNode - Interface
-	public interface IFlexrayTpNode : IIdentifiable, IAmANamespace
+	public partial interface IFlexrayTpNode : IIdentifiable, IAmANamespace
 	{
-		[GeneratedCode("AR", "")]
-		new IARListDescriptor<FlexrayTpNodeSubtypes.IConnectorRefs> ConnectorRefs { get; }
-		[GeneratedCode("AR", "")]
-		new IARPropertyDescriptor<ITpAddress> TpAddressRef { get; }
-		[GeneratedCode("AR", "")]
-		new ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
 	}
 	#endregion // IFlexrayTpNode
 }

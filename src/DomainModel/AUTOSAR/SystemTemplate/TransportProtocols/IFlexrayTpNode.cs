@@ -13,7 +13,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
     /// <para>From AUTOSAR 4.0.3 on:</para>
     /// <para>This meta-class defines an TP ECU which can contain multiple connections (FlexrayTpConnection) to FlexrayL-PDUs within its TP configuration.</para>
     /// </remarks>
-    public interface IFlexrayTpNode : GenericStructure.GeneralTemplateClasses.IIdentifiable
+    public partial interface IFlexrayTpNode : GenericStructure.GeneralTemplateClasses.IIdentifiable
     {
         // --- Generated property accessors (by AUTOSAR type) ---
 

@@ -12,7 +12,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring
 {
   /// <summary>Provides access to the static descriptors of an abstract class tailoring.</summary>
-  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", "*", Justification = "auto-generated")]
+  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", MessageId = "*", Justification = "auto-generated")]
   public static class AbstractClassTailoringStatic
   {
     [System.CodeDom.Compiler.GeneratedCode("AR", "")]
@@ -26,7 +26,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
   /// Tailorings to a ClassContent element.
   /// </summary>
   /// <remarks>This type supports the following subtypes: <see cref="DataFormatTailoringSubtypes.ClassTailoring"/>.</remarks>
-  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", "*", Justification = "auto-generated")]
+  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", MessageId = "*", Justification = "auto-generated")]
   public static class ClassTailoringStatic
   {
     [System.CodeDom.Compiler.GeneratedCode("AR", "")]
@@ -40,7 +40,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
   /// Tailorings to a ClassContent element.
   /// </summary>
   /// <remarks>This type supports the following subtypes: <see cref="DataFormatTailoringSubtypes.ConcreteClassTailoring"/>.</remarks>
-  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", "*", Justification = "auto-generated")]
+  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", MessageId = "*", Justification = "auto-generated")]
   public static class ConcreteClassTailoringStatic
   {
     [System.CodeDom.Compiler.GeneratedCode("AR", "")]
@@ -58,7 +58,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
   /// Tailorings to an Aggregation element.
   /// </summary>
   /// <remarks>This type supports the following subtypes: <see cref="DataFormatTailoringSubtypes.AggregationTailoring"/>.</remarks>
-  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", "*", Justification = "auto-generated")]
+  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", MessageId = "*", Justification = "auto-generated")]
   public static class AggregationTailoringStatic
   {
     [System.CodeDom.Compiler.GeneratedCode("AR", "")]
@@ -70,7 +70,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
   /// Tailorings to an Aggregation element.
   /// </summary>
   /// <remarks>This type supports the following subtypes: <see cref="DataFormatTailoringSubtypes.AggregationTailoring"/>.</remarks>
-  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", "*", Justification = "auto-generated")]
+  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", MessageId = "*", Justification = "auto-generated")]
   [System.CodeDom.Compiler.GeneratedCode("AR", "")]
   public class AggregationTailoringDescriptors
   {
@@ -113,7 +113,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
   /// Defines the multiplicity for an Aggregation, in case the multiplicity of the enclosing ClassContent shall be overwritten.
   /// </summary>
   /// <remarks>This type supports the following subtypes: <see cref="AggregationConditionSubtypes.AggregationCondition"/>.</remarks>
-  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", "*", Justification = "auto-generated")]
+  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", MessageId = "*", Justification = "auto-generated")]
   public static class AggregationConditionStatic
   {
     [System.CodeDom.Compiler.GeneratedCode("AR", "")]
@@ -129,7 +129,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
   /// Tailorings to an AttradAttribute element.
   /// </summary>
   /// <remarks>This type supports the following subtypes: <see cref="DataFormatTailoringSubtypes.AttributeTailoring"/>.</remarks>
-  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", "*", Justification = "auto-generated")]
+  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", MessageId = "*", Justification = "auto-generated")]
   public static class AttributeTailoringStatic
   {
     [System.CodeDom.Compiler.GeneratedCode("AR", "")]
@@ -144,7 +144,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
   /// Defines a tailoring to a conditional content.
   /// </summary>
   /// <remarks>This type supports the following subtypes: <see cref="DataFormatTailoringSubtypes.ClassContentConditional"/>.</remarks>
-  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", "*", Justification = "auto-generated")]
+  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", MessageId = "*", Justification = "auto-generated")]
   public static class ClassContentConditionalStatic
   {
     [System.CodeDom.Compiler.GeneratedCode("AR", "")]
@@ -160,7 +160,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
   /// Defines a tailoring to a conditional content.
   /// </summary>
   /// <remarks>This type supports the following subtypes: <see cref="DataFormatTailoringSubtypes.ClassContentConditional"/>.</remarks>
-  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", "*", Justification = "auto-generated")]
+  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", MessageId = "*", Justification = "auto-generated")]
   [System.CodeDom.Compiler.GeneratedCode("AR", "")]
   public class ClassContentConditionalDescriptors
   {
@@ -297,7 +297,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
   /// Defines a tailoring to a ConstraintType element.
   /// </summary>
   /// <remarks>This type supports the following subtypes: <see cref="DataFormatTailoringSubtypes.ConstraintTailoring"/>.</remarks>
-  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", "*", Justification = "auto-generated")]
+  [SuppressMessage("Analysis disable once CheckNamespace", "StyleCop.CSharp.NamingRules", MessageId = "*", Justification = "auto-generated")]
   public static class ConstraintTailoringStatic
   {
     [System.CodeDom.Compiler.GeneratedCode("AR", "")]

@@ -1,6 +1,5 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SpecificationScope
 {
-    using DocumentElementScopeSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SpecificationScope.DocumentElementScopeSubtypes;  
     
     /// <summary>
     /// Defines which part of a DocumentElement must be included in this scope of the specification.

@@ -22,22 +22,10 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.RteEventToOsTaskMap
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SWmapping;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.RteEventToOsTaskMapping.InstanceRefs
 {
-    public interface IRteEventInSystemInstanceRef : IAtpInstanceRef
+    public partial interface IRteEventInSystemInstanceRef : IAtpInstanceRef
     {
         [GeneratedCode("AR", "")]
         IARPropertyDescriptor<IRootSwCompositionPrototype> ContextRootCompositionRef
-        {
-            get;
-        }
-        
-        [GeneratedCode("AR", "")]
-        IARListDescriptor<ISwComponentPrototype> ContextSwComponentRef
-        {
-            get;
-        }
-        
-        [GeneratedCode("AR", "")]
-        IARPropertyDescriptor<ITargetRteEventRef> TargetRteEventRef
         {
             get;
         }

@@ -2,13 +2,14 @@ using System.CodeDom.Compiler;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.RteEventToOsTaskMapping.InstanceRefs
 {
 	/// <summary>
 	/// This is the read-write interface for changing the content of <c>RteEventInSystemInstanceRef</c>.
 	/// </summary>
-	public interface IRteEventInSystemInstanceRef : IAtpInstanceRef
+	public partial interface IRteEventInSystemInstanceRef : IAtpInstanceRef
 	{
 		/// <summary>
 		/// Gets the read-write property descriptor for <c>ContextFibexElement</c>.

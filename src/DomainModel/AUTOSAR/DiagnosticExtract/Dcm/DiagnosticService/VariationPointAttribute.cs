@@ -1,0 +1,16 @@
+// Written from its callers: a plain attribute declaration; it stores what the generated files give it.
+using System;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService
+{
+    /// <summary>
+    /// Marks a generated enumeration as a variation point.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Enum, AllowMultiple = false)]
+    public sealed class VariationPointAttribute : Attribute
+    {
+        public VariationPointAttribute()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.SingleLanguageData
+{
+[GeneratedCode("AR", "")]
+public partial interface ISlOverviewParagraph : TextModel.IMixedContentForOverviewParagraph
+{
+}
+}
