@@ -11,7 +11,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
   /// to inherit the specific multiplicity context of the base interface e.g. <see cref="ISwAxisType"/>,
   /// <see cref="ISwAxisGeneric"/>, <see cref="ISwAxisGrouped"/>, <see cref="ISwPointerTargetProps"/>.
   /// </summary>
-  public interface IHasSwDataDefProps
+  public interface IHasSwDataDefProps : torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
   {
     /// <summary>
     /// Repairs each setting whose active multiplicity is violated and returns the result for the

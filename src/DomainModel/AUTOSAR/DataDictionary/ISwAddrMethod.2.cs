@@ -33,7 +33,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
 
     using static torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
 
-    [System.CodeDom.Compiler.GeneratedCode("AR", "")]
     public partial interface ISwAddrMethod
         : IARElement
         , IIdentifiable

@@ -12,7 +12,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
   /// romCode and data.
   /// </summary>
   [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-  public interface ISwAddrMethod : torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARElement
+  public partial interface ISwAddrMethod : torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARElement
   {
     /// <summary>
     /// Realization of a partial interface property. (generated from [PID_SwAddrMethod_MemoryAllocationKeywordPolicy])

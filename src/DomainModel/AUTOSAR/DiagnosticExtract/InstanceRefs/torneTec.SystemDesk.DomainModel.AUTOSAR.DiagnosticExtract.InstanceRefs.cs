@@ -21,6 +21,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.InstanceRefs
         {
         }
         /// <summary>
+        /// Marker of the elements that the reference IContextDataPrototypeRef of DataPrototypeInSystemInstanceRef may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface IContextDataPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
         /// Marker of the elements that the reference IContextPortRef of DataPrototypeInSystemInstanceRef may point to.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]

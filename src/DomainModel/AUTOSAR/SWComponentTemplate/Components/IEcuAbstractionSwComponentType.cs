@@ -2,7 +2,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     using System.CodeDom.Compiler;
     using System.ComponentModel.Design;
-    using EcuAbstractionSwComponentTypeSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.EcuAbstractionSwComponentTypeSubtypes;
     using EntityDescriptors = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
     /// <summary>

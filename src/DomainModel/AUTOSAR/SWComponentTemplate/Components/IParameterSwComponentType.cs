@@ -66,7 +66,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
   /// <summary>
   /// Defines a software component type that provides parameters.
   /// </summary>
-  public interface IParameterSwComponentType : ISwComponentType {
+  public interface IParameterSwComponentType : ISwComponentType, torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition.SwComponentPrototypeSubtypes.ITypeTref {
 
     #region Methods
     /// <summary>

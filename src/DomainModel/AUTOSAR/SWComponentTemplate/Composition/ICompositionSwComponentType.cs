@@ -42,7 +42,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
     /// <autosar>CompositionSwComponentType</autosar>
     public interface ICompositionSwComponentType:
         torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.ISwComponentType,
-        torneTec.SystemDesk.DomainModel.Diagrams.IOwnDiagrams
+        torneTec.SystemDesk.DomainModel.Diagrams.IOwnDiagrams,
+        torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition.SwComponentPrototypeSubtypes.ITypeTref
     {
         #region Additional interface methods
         /// <summary>

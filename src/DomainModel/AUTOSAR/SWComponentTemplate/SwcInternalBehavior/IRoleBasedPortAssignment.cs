@@ -8,7 +8,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
     /// <summary>
     /// Internal interface for the IRoleBasedPortAssignment class.
     /// </summary>
-    public interface IRoleBasedPortAssignment : IARObject
+    public interface IRoleBasedPortAssignment : IARObject, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IEntityInRootAutosar, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ICloneableEntity, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IContainsIcons, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEntityId
     {
         #region Descriptors
 #region Property RoleBlueprintValue

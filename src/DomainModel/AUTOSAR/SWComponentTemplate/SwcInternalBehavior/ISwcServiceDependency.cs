@@ -11,7 +11,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
 	/// <summary>
 	/// <p>Service dependency of a software component.</p>
 	/// </summary>
-	public interface ISwcServiceDependency : IServiceDependency
+	public interface ISwcServiceDependency : IServiceDependency, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable
 	{
 		NvRamUseCaseEnum GetNvRamUseCase();
 

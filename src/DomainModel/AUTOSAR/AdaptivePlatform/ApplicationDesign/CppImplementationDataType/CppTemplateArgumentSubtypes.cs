@@ -15,5 +15,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDe
         public CppTemplateArgumentSubtypes()
         {
         }
+        /// <summary>
+        /// Marker of the elements that the reference ITemplateTypeRef of CppTemplateArgument may point to.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
+        public partial interface ITemplateTypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 }

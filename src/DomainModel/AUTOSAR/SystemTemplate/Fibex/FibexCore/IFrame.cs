@@ -18,7 +18,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 /// In AtpParamMissing
 	/// </remarks>
 	[GeneratedCode("AR", "")]
-	public interface IFrame : IFibexElement, IUploadableDesignElement
+	public interface IFrame : IFibexElement, IUploadableDesignElement, FrameTriggeringSubtypes.IFrameRef
 	{
 		#region Descriptor Access
 

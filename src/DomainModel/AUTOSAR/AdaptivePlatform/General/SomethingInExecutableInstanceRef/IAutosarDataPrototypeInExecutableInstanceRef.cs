@@ -1,0 +1,11 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.SomethingInExecutableInstanceRef
+{
+    using System.CodeDom.Compiler;
+    
+    
+    /// <summary>Abstract base of the instance references to a data prototype (event, field) in an executable.</summary>
+    [GeneratedCode("AR", "")]
+    public partial interface IAutosarDataPrototypeInExecutableInstanceRef : torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure.IAtpInstanceRef
+    {
+    }
+}

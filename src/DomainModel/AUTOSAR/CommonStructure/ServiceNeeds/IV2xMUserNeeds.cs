@@ -1,0 +1,11 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    using System.CodeDom.Compiler;
+    
+    
+    /// <summary>Specifies the needs on the configuration of the V2X management for one user.</summary>
+    [GeneratedCode("AR", "")]
+    public partial interface IV2xMUserNeeds : torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.IServiceNeeds
+    {
+    }
+}

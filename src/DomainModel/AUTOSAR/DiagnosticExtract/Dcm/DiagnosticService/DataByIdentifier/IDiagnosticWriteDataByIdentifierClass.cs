@@ -1,0 +1,11 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.DataByIdentifier
+{
+    using System.CodeDom.Compiler;
+    
+    
+    /// <summary>Contains the attributes shared by all DiagnosticWriteDataByIdentifier services in the diagnostic extract.</summary>
+    [GeneratedCode("AR", "")]
+    public partial interface IDiagnosticWriteDataByIdentifierClass : torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.CommonService.IDiagnosticServiceClass
+    {
+    }
+}

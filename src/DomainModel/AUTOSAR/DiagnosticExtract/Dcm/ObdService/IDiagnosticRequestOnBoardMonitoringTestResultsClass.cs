@@ -1,0 +1,11 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.ObdService
+{
+    using System.CodeDom.Compiler;
+    
+    
+    /// <summary>Contains the attributes shared by all DiagnosticRequestOnBoardMonitoringTestResults services in the diagnostic extract.</summary>
+    [GeneratedCode("AR", "")]
+    public partial interface IDiagnosticRequestOnBoardMonitoringTestResultsClass : torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.CommonService.IDiagnosticServiceClass
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
+{
+    using System.CodeDom.Compiler;
+    
+    
+    /// <summary>Abstract base of the instance references to a variable in an atomic software component type.</summary>
+    [GeneratedCode("AR", "")]
+    public partial interface IVariableInAtomicSwcInstanceRef : torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure.IAtpInstanceRef
+    {
+    }
+}
