@@ -14,7 +14,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
         /// Marker of the elements that the reference IContextRPortRef of RModeGroupInAtomicSWCInstanceRef may point to.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
-        public partial interface IContextRPortRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        public partial interface IContextRPortRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype
         {
         }
     }

@@ -9,7 +9,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
       /// Marker of the elements that the reference ITypeTref of SwComponentPrototype may point to.
       /// </summary>
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
-      public partial interface ITypeTref : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+      public partial interface ITypeTref : global::torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.ISwComponentType
       {
       }
   }

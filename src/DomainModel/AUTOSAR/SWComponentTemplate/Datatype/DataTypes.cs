@@ -40,7 +40,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
         /// Marker of the elements that the reference ITypeTref of ApplicationCompositeElementDataPrototype may point to.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
-        public partial interface ITypeTref : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        public partial interface ITypeTref : global::torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationDataType
         {
         }
     }
@@ -95,7 +95,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
         /// Marker of the elements that the reference ITypeTref of AutosarDataPrototype may point to.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
-        public partial interface ITypeTref : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        public partial interface ITypeTref : global::torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IAutosarDataType
         {
         }
     }

@@ -12,7 +12,7 @@ public class RoleBasedPortAssignmentSubtypes
     /// Marker of the elements that the reference IPortPrototypeRef of RoleBasedPortAssignment may point to.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
-    public partial interface IPortPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+    public partial interface IPortPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype
     {
     }
 }

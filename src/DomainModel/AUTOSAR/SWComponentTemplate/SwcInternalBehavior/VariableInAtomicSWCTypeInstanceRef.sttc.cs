@@ -24,7 +24,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
         /// Marker of the elements that the reference IPortPrototypeRef of VariableInAtomicSWCTypeInstanceRef may point to.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
-        public partial interface IPortPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
+        public partial interface IPortPrototypeRef : global::torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype
         {
         }
         /// <summary>
