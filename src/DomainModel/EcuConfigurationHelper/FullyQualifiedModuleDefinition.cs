@@ -52,8 +52,7 @@ public class FullyQualifiedModuleDefinition
     }
 
     /// <summary>
-    /// Comparison ignores case, but GetHashCode is case-sensitive, so instances differing only in
-    /// case are equal yet may hash differently.
+    /// Comparison ignores case, as GetHashCode does.
     /// </summary>
     protected bool Equals(FullyQualifiedModuleDefinition other)
     {
@@ -65,7 +64,9 @@ public class FullyQualifiedModuleDefinition
     public override int GetHashCode()
     {
         // The hash uses the three key fields and ignores FilePath, matching Equals.
-        return new Tuple<string, string, string>(DefinitionRef, IssuedBy, Revision).GetHashCode();
+        var comparer = StringComparer.InvariantCultureIgnoreCase;
+        return new Tuple<int, int, int>(comparer.GetHashCode(DefinitionRef), comparer.GetHashCode(IssuedBy),
+            comparer.GetHashCode(Revision)).GetHashCode();
     }
 
     public override string ToString()

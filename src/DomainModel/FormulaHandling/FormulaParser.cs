@@ -172,7 +172,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
         private void Next()
         {
             // Whitespace tokens are skipped here, so no grammar rule ever sees them.
-            do { scanner.Next(current); } while (current.Kind() == TokenKind.EoWsp);
+            do { scanner.Next(current); } while (current.Kind() == TokenKind.Ws);
         }
 
         private bool Consume(TokenKind kind)
@@ -547,9 +547,9 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
         {
             switch (op)
             {
-                case TokenKind.GreaterEqual:
+                case TokenKind.GreaterOrEqual:
                 case TokenKind.Greater:
-                case TokenKind.LessEqual:
+                case TokenKind.LessOrEqual:
                 case TokenKind.Less:
                     return true;
             }
@@ -757,7 +757,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
             // Keyword-led forms come after the literals. Each of the following tries its own
             // leading token and resets when it does not match, so the order among them decides
             // nothing for valid input.
-            if (Reference(out res))
+            if (Reference(out res) || StringReference(out res))
             {
                 result = res;
                 return true;
@@ -852,8 +852,8 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
         {
             switch (k)
             {
-                // Only atan2, max and min take two numeric arguments.
-                case TokenKind.Atan2: Next(); return true;
+                // Only pow, max and min take two numeric arguments.
+                case TokenKind.Pow: Next(); return true;
                 case TokenKind.Max: Next(); return true;
                 case TokenKind.Min: Next(); return true;
             }
@@ -902,8 +902,8 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
         {
             switch (k)
             {
-                case TokenKind.Equiv: Next(); return true;
-                case TokenKind.Contain: Next(); return true;
+                case TokenKind.Streqci: Next(); return true;
+                case TokenKind.Streqcs: Next(); return true;
             }
 
             return false;
@@ -936,31 +936,32 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
         private bool StringReference(out ReferenceBaseAst result)
         {
+            int ofs = GetScannerPos();
             if (Consume(TokenKind.SyscString) && Consume(TokenKind.LeftParen))
             {
                 // The argument must be a plain decimal integer literal; it is an index into the
                 // formula's string constant references.
-                if (current.Kind() == TokenKind.IntLit)
+                int systemConstantIndex;
+                if (current.Kind() == TokenKind.IntLit && int.TryParse(scanner.Value(current), out systemConstantIndex))
                 {
-                    // int.Parse throws for an index too large for int rather than returning false.
-                    int systemConstantIndex = int.Parse(scanner.Value(current));
                     Next();
-                    if (Consume(TokenKind.RightParen))
+                    // An index that is not below the number of references fails the rule, so
+                    // Parse reports it as a parsing error.
+                    if (Consume(TokenKind.RightParen) && systemConstantIndex < formula.SyscStringRef.AUTOSARReferences.Count())
                     {
-                        // ElementAt throws ArgumentOutOfRangeException when the index is not below
-                        // the number of references. A bad index therefore ends parsing with an
-                        // exception, not with an error report.
                         result = new StringReferenceAst(formula.SyscStringRef.AUTOSARReferences.ElementAt<ObjectReferenceState>(systemConstantIndex), this);
                         return true;
                     }
                 }
 
                 result = null;
+                ResetScanner(ofs);
                 return false;
             }
             else
             {
                 result = null;
+                ResetScanner(ofs);
                 return false;
             }
         }
@@ -969,11 +970,13 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
         {
             // Numeric constant reference written as sysc(n), where n is an index into
             // formula.SyscRef references. For example, sysc(0) selects the first entry.
-            if (Consume(TokenKind.Sysc) && Consume(TokenKind.LeftParen) && current.Kind() == TokenKind.IntLit)
+            int ofs = GetScannerPos();
+            int systemConstantIndex;
+            if (Consume(TokenKind.Sysc) && Consume(TokenKind.LeftParen) && current.Kind() == TokenKind.IntLit && int.TryParse(scanner.Value(current), out systemConstantIndex))
             {
-                int systemConstantIndex = int.Parse(scanner.Value(current));
                 Next();
-                if (Consume(TokenKind.RightParen))
+                // An index past the end of the references fails the rule instead of throwing.
+                if (Consume(TokenKind.RightParen) && systemConstantIndex < formula.SyscRef.AUTOSARReferences.Count())
                 {
                     // The reference state is looked up while parsing, so the node keeps the entry
                     // that was at this index when the formula was parsed.
@@ -983,6 +986,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
             }
 
             result = null;
+            ResetScanner(ofs);
             return false;
         }
 

@@ -1018,10 +1018,12 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
                 case '=':
                     ch = ReadNext();
 
-                    // A single '=' matches no token. The break leaves ret unchanged even though
-                    // pos has moved past the '='.
+                    // A single '=' is scanned as Assign, which no grammar rule accepts.
                     if ( ch != '=' )
-                        break;
+                    {
+                        ret.SetData ( TokenKind.Assign, begin, pos );
+                        return;
+                    }
 
                     ReadNext();
                     ret.SetData ( TokenKind.Equal, begin, pos );
@@ -1157,10 +1159,16 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
                             ret.SetData ( TokenKind.Unknown, begin, pos );
                             return;
                         }
-                        // Reached at end of input, or for a char no sub-scanner accepts. The begin
-                        // argument is ch rather than begin, so its value is the char code: '\0'
-                        // gives 0.
-                        ret.SetData ( TokenKind.Eoi, ch, pos );
+                        // A char no sub-scanner accepts becomes a one-char Unknown token; only the
+                        // end of the text gives Eoi, which begins at the text length.
+                        if ( pos < text.Length )
+                        {
+                            ReadNext();
+                            ret.SetData ( TokenKind.Unknown, begin, pos );
+                            return;
+                        }
+
+                        ret.SetData ( TokenKind.Eoi, begin, pos );
                     }
 
                     break;

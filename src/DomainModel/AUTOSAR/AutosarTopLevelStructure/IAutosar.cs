@@ -11,7 +11,7 @@ using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 
-public interface IAutosar : global::torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData.IHasAdminData, IARObject
+public interface IAutosar : global::torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData.IHasAdminData, IARObject, IBaseElement
 {
     [GeneratedCode("AR", "")]
     ICreateablePropertyDescriptor<global::torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarTopLevelStructure.IFileInfoComment> FileInfoComment

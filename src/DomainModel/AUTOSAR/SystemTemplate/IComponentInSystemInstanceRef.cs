@@ -64,6 +64,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
         torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult TrySet(params Composition.ISwComponentPrototype[] instancePath);
 
         /// <summary>
+        /// Checks if it is possible to set the provided SWC instance path, starting at the given root composition, to this reference.
+        /// Sets the path if no Check errors occur.
+        /// </summary>
+        /// <param name="root">The root composition the instance path starts from.</param>
+        /// <param name="instancePath">Path of SWC instances.</param>
+        /// <returns>Check result.</returns>
+        torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult TrySet(IRootSwCompositionPrototype root, params Composition.ISwComponentPrototype[] instancePath);
+
+        /// <summary>
         /// Checks if it is possible to set the provided SWC instance path to this reference.
         /// Sets the path if no Check errors occur.
         /// 

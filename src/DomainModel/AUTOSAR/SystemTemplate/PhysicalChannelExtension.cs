@@ -89,9 +89,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
 			// handled and the same port objects are shared by every PDU triggering of this frame.
 			var ipduPorts = CreateOrGetIPduPorts(frameTriggering).ToList();
 
-			foreach (var pduToFrameMapping in frameTriggering.FrameRef.Value.PduToFrameMappings)
+			foreach (var pduToFrameMapping in ((IFrame)frameTriggering.FrameRef.Value).PduToFrameMappings)
 			{
-				var pdu = pduToFrameMapping.PduRef.Value;
+				var pdu = (I_Pdu)pduToFrameMapping.PduRef.Value;
 				if (pdu != null)
 				{
 					var pduTriggering = CreatePduTriggering(channel, pdu, ipduPorts);
@@ -216,11 +216,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
 				return;
 			}
 
+			// Only an I-Signal I-PDU maps signals; a triggering of any other PDU gets no signal
+			// triggerings.
+			if (!(pduTriggering.IPduRef.Value is IISignalIPdu iSignalIPdu))
+			{
+				return;
+			}
+
 			var iSignalPorts = CreateOrGetISignalPorts(pduTriggering).ToList();
 
-			// The cast assumes the referenced PDU is an I-Signal I-PDU; this holds for the direct
-			// call and is assumed for the static and dynamic parts of a multiplexed PDU.
-			foreach (var iSignalIPduMapping in ((IISignalIPdu)pduTriggering.IPduRef.Value).ISignalToPduMappings)
+			foreach (var iSignalIPduMapping in iSignalIPdu.ISignalToPduMappings)
 			{
 				var signal = iSignalIPduMapping.ISignalRef.Value;
 				var group = iSignalIPduMapping.ISignalGroupRef.Value;

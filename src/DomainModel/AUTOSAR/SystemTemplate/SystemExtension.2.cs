@@ -508,11 +508,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
             // swcs null, the context must equal the system instance's component prototype of the
             // owning SystemMapping. Otherwise the context must be non-null and contained in swcs.
             // An empty swcs list therefore matches nothing, which is not the same as passing null.
-            foreach (var mapping in system.GetDataMappings().Where(datamapping => datamapping != null && datamapping.DataElementIRef != null &&
-            (datamapping.DataElementIRef.TargetDataPrototypeRef.Value == dataElement && datamapping.DataElementIRef.PortPrototypeRef.Value == port &&
-            ((swcs == null && datamapping.Owner is SystemMapping sysMapping &&
-            datamapping.DataElementIRef.ContextComponentRef.Value == sysMapping.SystemInstance.SwcPrototypeRef.Value) ||
-            (datamapping.DataElementIRef.ContextComponentRef.Value != null && swcs != null && swcs.Contains(datamapping.DataElementIRef.ContextComponentRef.Value))))).ToArray())
+            // The system instance's prototype is the system's root composition, which the
+            // reference holds as its context composition; the context component is the last
+            // component of the reference's context path, the one that owns the port.
+            foreach (var mapping in system.GetDataMappings().Where(datamapping => datamapping != null && datamapping.GetDataElementIref() != null &&
+            (datamapping.GetDataElementIref().TargetDataPrototypeRef.Value == dataElement && datamapping.GetDataElementIref().ContextPortRef.Value == port &&
+            ((swcs == null && datamapping.Owner is ISystemMapping &&
+            datamapping.GetDataElementIref().ContextCompositionRef.Value == system.GetRootSoftwareComposition()) ||
+            (datamapping.GetDataElementIref().ContextComponentRef.LastOrDefault() != null && swcs != null && swcs.Contains(datamapping.GetDataElementIref().ContextComponentRef.LastOrDefault()))))).ToArray())
             {
                 // The bool returned by RemoveDataMapping is ignored. result becomes true as soon
                 // as one mapping matched the filter, even if that removal itself reported false.
@@ -556,11 +559,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
             // element is not compared. Every mapping on the port in a matching context is removed,
             // whatever data element it targets. ToArray is kept so that removal happens after the
             // query has finished.
-            foreach (var mapping in system.GetDataMappings().Where(datamapping => datamapping != null && datamapping.DataElementIRef != null &&
-            (datamapping.DataElementIRef.PortPrototypeRef.Value == port &&
-            ((swcs == null && datamapping.Owner is SystemMapping sysMapping &&
-            datamapping.DataElementIRef.ContextComponentRef.Value == sysMapping.SystemInstance.SwcPrototypeRef.Value) ||
-            (datamapping.DataElementIRef.ContextComponentRef.Value != null && swcs != null && swcs.Contains(datamapping.DataElementIRef.ContextComponentRef.Value))))).ToArray())
+            foreach (var mapping in system.GetDataMappings().Where(datamapping => datamapping != null && datamapping.GetDataElementIref() != null &&
+            (datamapping.GetDataElementIref().ContextPortRef.Value == port &&
+            ((swcs == null && datamapping.Owner is ISystemMapping &&
+            datamapping.GetDataElementIref().ContextCompositionRef.Value == system.GetRootSoftwareComposition()) ||
+            (datamapping.GetDataElementIref().ContextComponentRef.LastOrDefault() != null && swcs != null && swcs.Contains(datamapping.GetDataElementIref().ContextComponentRef.LastOrDefault()))))).ToArray())
             {
                 system.RemoveDataMapping(mapping);
                 if (!result) result = true;
@@ -597,13 +600,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
             var result = false;
 
             // Neither port nor data element is compared here, so every mapping whose context
-            // matches is removed. With swcs null, that means every mapping placed on the system
-            // instance's root prototype. Null entries and mappings without a DataElementIRef are
+            // matches is removed. With swcs null, that means every mapping placed in the system's
+            // root composition. Null entries and mappings without a DataElementIRef are
             // skipped rather than dereferenced.
-            foreach (var mapping in system.GetDataMappings().Where(datamapping => datamapping != null && datamapping.DataElementIRef != null &&
-            ((swcs == null && datamapping.Owner is SystemMapping sysMapping &&
-            datamapping.DataElementIRef.ContextComponentRef.Value == sysMapping.SystemInstance.SwcPrototypeRef.Value) ||
-            (datamapping.DataElementIRef.ContextComponentRef.Value != null && swcs != null && swcs.Contains(datamapping.DataElementIRef.ContextComponentRef.Value)))).ToArray())
+            foreach (var mapping in system.GetDataMappings().Where(datamapping => datamapping != null && datamapping.GetDataElementIref() != null &&
+            ((swcs == null && datamapping.Owner is ISystemMapping &&
+            datamapping.GetDataElementIref().ContextCompositionRef.Value == system.GetRootSoftwareComposition()) ||
+            (datamapping.GetDataElementIref().ContextComponentRef.LastOrDefault() != null && swcs != null && swcs.Contains(datamapping.GetDataElementIref().ContextComponentRef.LastOrDefault())))).ToArray())
             {
                 system.RemoveDataMapping(mapping);
                 if (!result) result = true;

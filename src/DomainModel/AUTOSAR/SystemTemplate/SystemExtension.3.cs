@@ -36,8 +36,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
             {
                 return new ElementCheckResult
                     (
-                        DefaultMessages: () => InterfaceLayerMessages.FibexElementCannotBeAddedToSystemMessage(fibexElement, ownerSystem),
-                        ExceptionToThrow: () => new FibexElementCannotBeAddedToSystemException(fibexElement, ownerSystem)
+                        messageCreator: () => InterfaceLayerMessages.FibexElementCannotBeAddedToSystemMessage(fibexElement, ownerSystem),
+                        exceptionCreator: () => new FibexElementCannotBeAddedToSystemException(fibexElement, ownerSystem)
                     );
             }
 
@@ -112,7 +112,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
                 contextSystem.FibexElements.Any(x => x.FibexElementRef.Value == cluster) &&
                 contextSystem.FibexElements.Any(x => x.FibexElementRef.Value == ecuInstance) &&
                 cluster.GetPhysicalChannels<ICanPhysicalChannel>().Any(canPhysicalChannel =>
-                    canPhysicalChannel.CommConnectors.Any(x => x.CommunicationConnectorRef.Value.Owner as IEcuInstance == ecuInstance));
+                    canPhysicalChannel.CommConnectors.Any(x => x.CommunicationConnectorRef.Value?.Owner as IEcuInstance == ecuInstance));
         }
 
         /// <summary>
@@ -287,10 +287,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
         /// <returns>IEnumerable of ISignals object</returns>
         public static IEnumerable<IISignal> GetTriggeredISignals(this ISystem system, IEcuInstance ecu = null, CommunicationDirectionTypeEnum direction = CommunicationDirectionTypeEnum.undefined)
         {
-            // The cluster list is read from SystemCache once per system and reused on later calls,
-            // so clusters added to the system after the first call are not listed here until the
-            // cache entry changes. GetTriggeredISignalGroups below does not use this cache and
-            // always rescans the system.
+            // Inside a using (new SystemCache()) scope the cluster list is read once per system and
+            // reused on later calls, so clusters added to the system within that scope are not
+            // listed here; outside a scope the system is rescanned on every call.
+            // GetTriggeredISignalGroups below does not use this cache and always rescans the system.
             if (!SystemCache.TryGetValue(system, out ICommunicationCluster[] fibClusters))
             {
                 fibClusters = GetFibexElementOfType<ICommunicationCluster>(system).ToArray();

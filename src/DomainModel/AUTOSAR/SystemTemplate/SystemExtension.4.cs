@@ -400,8 +400,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
 				// either TrySet call does not remove it again.
 				checkResult &= system.CreateSwcToApplPartitionMapping(partition).SwComponentPrototypeIref.TrySetNew(out iref);
 				// The result combines the check, the creation of the iref and the setting of root
-				// and swcs.
-				return checkResult & iref.TrySet(root, swcs);
+				// and swcs; root and swcs are set only when creating the iref succeeded.
+				return checkResult ? checkResult & iref.TrySet(root, swcs) : checkResult;
 			}
 
 			iref = null;

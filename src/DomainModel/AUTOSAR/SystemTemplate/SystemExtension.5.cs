@@ -289,7 +289,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
                     // Parameter components are allowed to be mapped to the same ecu multiple times, if the target component (prototype) are different
                     if (lazyTargetComponentType == null)
                     {
-                        lazyTargetComponentType = system.GetTargetComponentType(swcs, targetSwc);
+                        lazyTargetComponentType = system.GetTargetComponentType(root, swcs, targetSwc);
                     }
                     // For these two component kinds, a mapping to a different ECU is allowed and
                     // skipped. Only a second mapping to this same ECU is reported. Every other

@@ -30,14 +30,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
         /// <returns>Sequence of all matching software components.</returns>
         public static IEnumerable<ISwComponentPrototype> GetImplicitlyMappedChildSwcs(this ISystem system, IRootSwCompositionPrototype root, IList<ISwComponentPrototype> swcs)
         {
-            // When the component path is invalid, nothing is returned instead of throwing. Because
-            // this check passes first, the swcs[^1] access below assumes a non-empty list.
+            // When the component path is invalid, nothing is returned instead of throwing. An
+            // empty path analyzes the root composition itself (see the swcs parameter).
             if (!system.CheckComponentIref(root, swcs))
                 return Enumerable.Empty<ISwComponentPrototype>();
 
             // Only a composition type has child components. Atomic components and empty
             // compositions have no children to report.
-            if (!(swcs[^1].TypeTref.Value is ICompositionSwComponentType composition) || composition.Components.Count == 0)
+            if (!((swcs.Count > 0 ? swcs[^1].TypeTref.Value : root?.SoftwareCompositionTref.Value) is ICompositionSwComponentType composition) || composition.Components.Count == 0)
                 return Enumerable.Empty<ISwComponentPrototype>();
 
             // The set starts with all direct children and shrinks as explicit mappings are found.
@@ -355,6 +355,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
             system.UnmapSwcFromEcuPartition((IList<ISwComponentPrototype>)swcs, null);
 
         /// <summary>
+        /// Deletes the mapping of the specified <paramref name="swcs"/> from whichever ECU partition holds it.
+        /// </summary>
+        /// <param name="system"><see cref="ISystem"/> where the mapping is stored.</param>
+        /// <param name="swcs">
+        /// SW component to unmap. The last element specifies the software component to unmap. All preceding components must be
+        /// application software components implemented by a composition.
+        /// </param>
+        /// <param name="targetSwc">Additional SW component to specify a second level of an unmapping.</param>
+        /// <returns>True if any mapping could be unmapped, otherwise false.</returns>
+        public static bool UnmapSwcFromEcuPartition(this ISystem system, IList<ISwComponentPrototype> swcs, ISwComponentPrototype? targetSwc = null) =>
+            UnmapSwcFromEcuPartition(system, swcs, targetSwc, () => GetApplToEcuPartitionMappings(system));
+
+        /// <summary>
         /// Deletes the mapping of the specified <paramref name="swcs"/>.
         /// </summary>
         /// <param name="system"><see cref="ISystem"/> where the mapping is stored.</param>
@@ -379,12 +392,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
         /// <param name="targetSwc">Additional SW component to specify a second level of an unmapping.</param>
         /// <returns>True if any mapping could be unmapped, otherwise false.</returns>
         public static bool UnmapSwcFromEcuPartition(this ISystem system, IEcuPartition? partition, IList<ISwComponentPrototype> swcs,
-            ISwComponentPrototype? targetSwc = null) => UnmapSwcFromEcuPartition(system, swcs, targetSwc, () => GetApplToEcuPartitionMappings(system, partition));
+            ISwComponentPrototype? targetSwc = null) => UnmapSwcFromEcuPartition(system, swcs, targetSwc,
+                () => partition is null ? GetApplToEcuPartitionMappings(system) : GetApplToEcuPartitionMappings(system, partition));
 
         /// <summary>
         /// Shared unmapping routine. getMappingsFunc is re-evaluated for every SWC mapping, so the
         /// caller can restrict the ECU partition mappings, for example to a single partition or,
-        /// when it is null, to whatever GetApplToEcuPartitionMappings returns for null.
+        /// when it is null, to the mappings of all ECU partitions.
         /// </summary>
         private static bool UnmapSwcFromEcuPartition(ISystem system, IList<ISwComponentPrototype> swcs, ISwComponentPrototype? targetSwc,
             Func<IEnumerable<IApplicationPartitionToEcuPartitionMapping>> getMappingsFunc)
@@ -404,6 +418,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
                 {
                     // Copied to an array for the same reason: mapping2 can be deleted inside the
                     // loop once its last application partition reference is removed.
+                    bool unmapped = false;
                     foreach (IApplicationPartitionToEcuPartitionMapping mapping2 in getMappingsFunc().ToArray()
                                  .Where(x => x.ApplicationPartitionRefs.Contains(applPartition)).ToArray())
                     {
@@ -412,12 +427,18 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
                         // stay mapped.
                         mapping2.ApplicationPartitionRefs.Remove(applPartition);
                         res = true;
+                        unmapped = true;
 
                         // An ECU partition mapping with no application partitions left carries no
                         // information, so it is deleted instead of being kept empty.
                         if (mapping2.ApplicationPartitionRefs.Count == 0)
                             mapping2.Delete();
                     }
+
+                    // An SWC whose application partition is not mapped through the given ECU
+                    // partition mappings keeps its application partition mapping.
+                    if (!unmapped)
+                        continue;
 
                     // Counting one referrer means mapping1, which is deleted just below, is the
                     // only SWC mapping still pointing at this application partition, so the
@@ -427,9 +448,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
                     if (applPartition.ReferringEntities.OfType<ISwcToApplicationPartitionMapping>().Count() == 1)
                         applPartition.Delete();
 
-                    // The SWC mapping is deleted even when getMappingsFunc yields no ECU mapping
-                    // for its partition, so the SWC is unmapped from its application partition
-                    // whether or not res becomes true.
+                    // The SWC mapping is deleted only once its application partition has been
+                    // unmapped from the ECU partition above.
                     mapping1?.Delete();
                 }
             }
@@ -511,7 +531,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
             if (!system.CheckComponentIref(root, swcs))
                 return Enumerable.Empty<ISwComponentPrototype>();
 
-            if (!(swcs[^1].TypeTref.Value is ICompositionSwComponentType composition) || composition.Components.Count == 0)
+            if (!((swcs.Count > 0 ? swcs[^1].TypeTref.Value : root?.SoftwareCompositionTref.Value) is ICompositionSwComponentType composition) || composition.Components.Count == 0)
                 return Enumerable.Empty<ISwComponentPrototype>();
 
             // A set is built once, so each child lookup is constant time instead of scanning the

@@ -332,7 +332,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
     /// Retrieves the <see cref="ISystem"/> an <see cref="IBaseElement"/> is contained in.
     /// </summary>
     [GeneratorExtensionMethodName(null)]
-    internal static ISystem GetOwningSystem(IBaseElement element)
+    internal static ISystem GetOwningSystem(this IBaseElement element)
     {
       var owner = element.Owner;
 

@@ -54,10 +54,10 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
                     arTypeToName = new Dictionary<Type, string>();
                     foreach (MappingInfo mi in ClassMappings.Values)
                     {
-                        Type type = Type.GetType((mi).TypeName + ", torneTec.SystemDesk.DomainModel." + (mi).AssemblyName + ", Version=1.0.0.0, Culture=neutral, PublicKeyToken=f9604847d8afbfbb");
+                        Type type = Type.GetType((mi).TypeName + ", " + typeof(AUTOSARMapper).Assembly.FullName);
                         if (type == null)
                         {
-                            type = Type.GetType((mi).TypeName.Insert((mi).TypeName.LastIndexOf('.') + 1, "I") + ", torneTec.SystemDesk.DomainModel.InterfaceLayer" + ", Version=1.0.0.0, Culture=neutral, PublicKeyToken=f9604847d8afbfbb");
+                            type = Type.GetType((mi).TypeName.Insert((mi).TypeName.LastIndexOf('.') + 1, "I") + ", " + typeof(AUTOSARMapper).Assembly.FullName);
                         }
                         if (type != null)
                         {
@@ -102,8 +102,8 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
 
         private static bool IsSplitVersionOf(Type existing, Type type)
         {
-            return (existing.Name.StartsWith(type.Namespace) && existing.Name.EndsWith("Split")) ||
-                   (type.Name.StartsWith(existing.Namespace) && type.Name.EndsWith("Split"));
+            return (existing.Name.StartsWith(type.Name) && existing.Name.EndsWith("Split")) ||
+                   (type.Name.StartsWith(existing.Name) && type.Name.EndsWith("Split"));
         }
 
         public static IEnumerable<string>? AllDest(Type type)
@@ -135,7 +135,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
                 return ClassMappings[type.Name].ActualDest;
             }
             return type.FindInterfaces((Type baseType, object criteria) => typeof(IARObject).IsAssignableFrom(baseType), null)
-                   .Reverse()
+                   .AsEnumerable().Reverse()
                    .Where(baseInterface => InterfaceMappings.ContainsKey(baseInterface))
                    .Select(baseInterface => InterfaceMappings[baseInterface].ActualDest)
                    .FirstOrDefault();
@@ -206,7 +206,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
                     return InterfaceMappings[type].AttributeDescriptions[attributeName];
                 }
             }
-            var descType = type.FindInterfaces((Type baseType, object criteria) => typeof(IARObject).IsAssignableFrom(baseType), null).Reverse().Where(baseInterface => InterfaceMappings.ContainsKey(baseInterface) && InterfaceMappings[baseInterface].AttributeDescriptions.ContainsKey(attributeName)).FirstOrDefault();
+            var descType = type.FindInterfaces((Type baseType, object criteria) => typeof(IARObject).IsAssignableFrom(baseType), null).AsEnumerable().Reverse().Where(baseInterface => InterfaceMappings.ContainsKey(baseInterface) && InterfaceMappings[baseInterface].AttributeDescriptions.ContainsKey(attributeName)).FirstOrDefault();
             if (descType != null)
             {
                 return InterfaceMappings[descType].AttributeDescriptions[attributeName];
@@ -234,7 +234,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
                     return InterfaceMappings[type].ORAttributeDESTs[propertyName];
                 }
             }
-            foreach (Type baseInterface in type.FindInterfaces((Type baseType, object criteria) => typeof(IARObject).IsAssignableFrom(baseType), null).Reverse())
+            foreach (Type baseInterface in type.FindInterfaces((Type baseType, object criteria) => typeof(IARObject).IsAssignableFrom(baseType), null).AsEnumerable().Reverse())
             {
                 if (InterfaceMappings.ContainsKey(baseInterface))
                 {

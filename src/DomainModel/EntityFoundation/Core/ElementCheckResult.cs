@@ -83,10 +83,18 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         /// Success or failure depends only on whether exceptionDelegate is null, not on what it
         /// returns; a delegate that returns null still counts as a failure.
         /// </summary>
-        public ElementCheckResult(Func<RawMessage> messageDelegate, Func<Exception> exceptionDelegate)
+        public ElementCheckResult(Func<RawMessage> messageCreator, Func<Exception> exceptionCreator)
         {
-            this.messageDelegate = messageDelegate;
-            this.exceptionDelegate = exceptionDelegate;
+            this.messageDelegate = messageCreator;
+            this.exceptionDelegate = exceptionCreator;
+        }
+
+        /// <summary>
+        /// A warning passes (no exception factory) but still carries a message. Written from its caller.
+        /// </summary>
+        public bool IsWarning()
+        {
+            return this.exceptionDelegate == null && this.messageDelegate != null;
         }
 
         public static implicit operator bool(ElementCheckResult checkResult)

@@ -90,7 +90,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         /// Checks if the string is an AUTOSAR identifier.
         /// If not <paramref name="value"/> <see cref="ElementCheckResult"/> holds an exception that can be thrown.
         /// </summary>
-        public static ElementCheckResult IsStringAutosarIdentifier(string value)
+        public static ElementCheckResult IsStringAutosarIdentifier(this string value)
         {
             ElementCheckResult result = ElementCheckResult.Empty;
             if (string.IsNullOrEmpty(value))

@@ -385,7 +385,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         /// <param name="proposalName">The name to check and modify</param>
         /// <param name="offsetForIndex">The count of chars that should be reserved for an index at the end of the name</param>
         /// <returns>The ElementCheckResult</returns>
-        public static ElementCheckResult ShortenNameToCIdentifier(ref string proposalName, int? offsetForIndex)
+        public static ElementCheckResult ShortenNameToCIdentifier(ref string proposalName, int? offsetForIndex = null)
         {
             // removing non conform segments (no letter at first place etc...)
             offsetForIndex = (offsetForIndex.HasValue && !(offsetForIndex < 0)) ? offsetForIndex : 0;
@@ -604,8 +604,9 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             return new UniqueNameCreationMonitor();
         }
 
+        // The unused optional parameter makes calls with "out var" pick the ElementPath overload below.
         public static void GetMessageInfos(this IBaseElement entity, out string entityName,
-            out string entityQualifiedName)
+            out string entityQualifiedName, bool unused = false)
         {
             GetMessageInfos(entity, out entityName, out var elementPath);
             entityQualifiedName = elementPath.ToString();

@@ -1320,6 +1320,12 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
             // example, -8 >> 1 = -4.
             if (actualLeftValue <= Int64.MaxValue)
             {
+                if (actualLeftValue < Int64.MinValue)
+                {
+                    value = 0;
+                    errorReport.Add(InterfaceLayerMessages.IntegerTooBigMessage(formula, actualLeftValue.ToString(CultureInfo.InvariantCulture)));
+                    return false;
+                }
                 value = (decimal)((long)actualLeftValue >> (int)actualRightValue);
             }
             else if (actualLeftValue <= UInt64.MaxValue)
@@ -1468,8 +1474,8 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
 
         /// <summary>
         /// Bitwise AND requires Integer operands. Operands are combined as signed 64-bit when both
-        /// fit in long, and as unsigned 64-bit when both fit in ulong. For example, -1 &amp; 5 = 5
-        /// on the signed path.
+        /// fit in long, and as unsigned 64-bit when both are non-negative and fit in ulong. For
+        /// example, -1 &amp; 5 = 5 on the signed path.
         /// </summary>
         private bool And(out decimal value, IList<RawMessage> errorReport, ISwSystemconstDependentFormula parser)
         {
@@ -1513,7 +1519,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
 
                 value = (decimal)((long)actualLeftValue & (long)actualRightValue);
             }
-            else if (actualLeftValue <= UInt64.MaxValue && actualRightValue <= UInt64.MaxValue)
+            else if (actualLeftValue <= UInt64.MaxValue && actualRightValue <= UInt64.MaxValue && actualLeftValue >= Decimal.Zero && actualRightValue >= Decimal.Zero)
             {
                 value = (decimal)((ulong)actualLeftValue & (ulong)actualRightValue);
             }
@@ -1522,7 +1528,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
                 // Neither 64-bit representation holds both operands, so one of them is reported as
                 // too big.
                 value = 0;
-                if (actualLeftValue > UInt64.MaxValue || actualLeftValue > UInt64.MaxValue)
+                if (actualLeftValue > UInt64.MaxValue || actualLeftValue < Int64.MinValue || actualRightValue < Decimal.Zero)
                     errorReport.Add(InterfaceLayerMessages.IntegerTooBigMessage(parser, actualLeftValue.ToString(CultureInfo.InvariantCulture)));
                 else
                     errorReport.Add(InterfaceLayerMessages.IntegerTooBigMessage(parser, actualRightValue.ToString(CultureInfo.InvariantCulture)));
@@ -1574,14 +1580,14 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
                 }
                 value = (decimal)((long)actualLeftValue ^ (long)actualRightValue);
             }
-            else if (actualLeftValue <= UInt64.MaxValue && actualRightValue <= UInt64.MaxValue)
+            else if (actualLeftValue <= UInt64.MaxValue && actualRightValue <= UInt64.MaxValue && actualLeftValue >= Decimal.Zero && actualRightValue >= Decimal.Zero)
             {
                 value = (decimal)((ulong)actualLeftValue ^ (ulong)actualRightValue);
             }
             else
             {
                 value = 0;
-                if (actualLeftValue > UInt64.MaxValue || actualLeftValue > UInt64.MaxValue)
+                if (actualLeftValue > UInt64.MaxValue || actualLeftValue < Int64.MinValue || actualRightValue < Decimal.Zero)
                     errorReport.Add(InterfaceLayerMessages.IntegerTooBigMessage(parser, actualLeftValue.ToString(CultureInfo.InvariantCulture)));
                 else
                     errorReport.Add(InterfaceLayerMessages.IntegerTooBigMessage(parser, actualRightValue.ToString(CultureInfo.InvariantCulture)));
@@ -1633,14 +1639,14 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
                 }
                 value = (decimal)((long)actualLeftValue | (long)actualRightValue);
             }
-            else if (actualLeftValue <= UInt64.MaxValue && actualRightValue <= UInt64.MaxValue)
+            else if (actualLeftValue <= UInt64.MaxValue && actualRightValue <= UInt64.MaxValue && actualLeftValue >= Decimal.Zero && actualRightValue >= Decimal.Zero)
             {
                 value = (decimal)((ulong)actualLeftValue | (ulong)actualRightValue);
             }
             else
             {
                 value = 0;
-                if (actualLeftValue > UInt64.MaxValue || actualLeftValue > UInt64.MaxValue)
+                if (actualLeftValue > UInt64.MaxValue || actualLeftValue < Int64.MinValue || actualRightValue < Decimal.Zero)
                     errorReport.Add(InterfaceLayerMessages.IntegerTooBigMessage(parser, actualLeftValue.ToString(CultureInfo.InvariantCulture)));
                 else
                     errorReport.Add(InterfaceLayerMessages.IntegerTooBigMessage(parser, actualRightValue.ToString(CultureInfo.InvariantCulture)));

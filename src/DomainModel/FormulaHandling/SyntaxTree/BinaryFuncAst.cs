@@ -217,8 +217,8 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
         }
         /// <summary>
         /// Decides which Calculate overload callers use. Only a Double on at least one side makes
-        /// the node Double; Decimal with Decimal, or any other pairing, yields Integer. For
-        /// example, Double and Decimal gives Double, while Decimal and Decimal gives Integer.
+        /// the node Double; Integer with Integer, or any other pairing, yields Integer. For
+        /// example, Double and Integer gives Double, while Integer and Integer gives Integer.
         /// </summary>
         internal override AstTypeEnum AstType()
         {
@@ -231,8 +231,8 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
                     {
                         // The && operators bind tighter than ||, so this reads as three separate
                         // pairings joined by "or".
-                        if (_left.AstType() == AstTypeEnum.Double && _right.AstType() == AstTypeEnum.Decimal ||
-                            _left.AstType() == AstTypeEnum.Decimal && _right.AstType() == AstTypeEnum.Double ||
+                        if (_left.AstType() == AstTypeEnum.Double && _right.AstType() == AstTypeEnum.Integer ||
+                            _left.AstType() == AstTypeEnum.Integer && _right.AstType() == AstTypeEnum.Double ||
                             _left.AstType() == AstTypeEnum.Double && _right.AstType() == AstTypeEnum.Double)
                         {
                             return AstTypeEnum.Double;

@@ -62,9 +62,9 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
               double result2;
               bool calculate = subParser.Calculate(out result2, errorReport);
 
-              // The result is cached even when calculation fails, so the next lookup returns it
-              // without the error.
-              Parser.BindingData.AddCalculatedValue((ISwSystemconst)Constant.Target, result2);
+              // Only a successful result is cached; a failed one is stored as no value, so a later
+              // lookup calculates it again instead of reading NaN as a value.
+              Parser.BindingData.AddCalculatedValue((ISwSystemconst)Constant.Target, calculate ? result2 : (double?)null);
 
               result = result2;
               return calculate;

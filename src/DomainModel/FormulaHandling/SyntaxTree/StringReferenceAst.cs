@@ -67,9 +67,8 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
               double result2;
               bool calculate = subParser.Calculate(out result2, errorReport);
 
-              // The numeric result is cached even when calculation failed, as in the numeric
-              // reference.
-              Parser.BindingData.AddCalculatedValue((ISwSystemconst)Constant.Target, result2);
+              // As in the numeric reference, only a successful result is cached.
+              Parser.BindingData.AddCalculatedValue((ISwSystemconst)Constant.Target, calculate ? result2 : (double?)null);
 
               result = result2.ToString(NumberFormatInfo.InvariantInfo);
               return calculate;

@@ -19,7 +19,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Exceptions
         /// id, other base elements give type and id, and anything else gives only its runtime type.
         /// A null item throws in GetType.
         /// </summary>
-        private static string ExceptionMessage(object item, string message)
+        internal static string ExceptionMessage(object item, string message)
         {
              StringBuilder stringBuilder = new StringBuilder(message);
              // The IBaseElement check comes first because a referrable is only described by name

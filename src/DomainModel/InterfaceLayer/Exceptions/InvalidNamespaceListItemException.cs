@@ -18,6 +18,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Exceptions
         /// </summary>
         /// <param name="item">Item that was added to a list.</param>
         public InvalidNamespaceListItemException(IReferrable item)
+            : base(InvalidListItemException.ExceptionMessage(item, ""))
         {
         }
 
@@ -27,6 +28,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Exceptions
         /// <param name="item">Item that was added to a list.</param>
         /// <param name="message">Message.</param>
         public InvalidNamespaceListItemException(IReferrable item, string message)
+            : base(InvalidListItemException.ExceptionMessage(item, message))
         {
         }
         #endregion

@@ -569,7 +569,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         {
             // The entity must not be null, since its ShortName is read directly. The link info
             // produced by EncodeParameterLinkInfo lets the shown name refer back to the entity.
-            return new DomainModelMessage(1130, DialogFormat.MessageBox, Severity.Error, new ParameterListItem(entity.ShortName, MessageForwarder.EncodeParameterLinkInfo(LinkType.LinkToEntity, entity)), new ParameterListItem(category));
+            return new DomainModelMessage(1130, DialogFormat.MessageBox, Severity.Error, new ParameterListItem(entity.ShortName.Value, MessageForwarder.EncodeParameterLinkInfo(LinkType.LinkToEntity, entity)), new ParameterListItem(category));
         }
 
         public static RawMessage ConstantDoesNotFitDataTypeMessage()
@@ -640,19 +640,19 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         {
             // dataType must be non-null for the same reason as above. The parameter is a linked
             // name that points to the data type.
-            return new DomainModelMessage(1143, DialogFormat.MessageBox, Severity.Error, new ParameterListItem(dataType.ShortName, MessageForwarder.EncodeParameterLinkInfo(LinkType.LinkToEntity, dataType)));
+            return new DomainModelMessage(1143, DialogFormat.MessageBox, Severity.Error, new ParameterListItem(dataType.ShortName.Value, MessageForwarder.EncodeParameterLinkInfo(LinkType.LinkToEntity, dataType)));
         }
 
         public static RawMessage MissingArrayElementTypeMessage(IIdentifiable dataType)
         {
-            return new DomainModelMessage(1144, DialogFormat.MessageBox, Severity.Error, new ParameterListItem(dataType.ShortName, MessageForwarder.EncodeParameterLinkInfo(LinkType.LinkToEntity, dataType)));
+            return new DomainModelMessage(1144, DialogFormat.MessageBox, Severity.Error, new ParameterListItem(dataType.ShortName.Value, MessageForwarder.EncodeParameterLinkInfo(LinkType.LinkToEntity, dataType)));
         }
 
         public static RawMessage RecordElementTypeMissingMessage(IIdentifiable dataType, IIdentifiable recordElement)
         {
             // Both entities become linked parameters, in the order data type then record element,
             // and both must be non-null.
-            return new DomainModelMessage(1145, DialogFormat.MessageBox, Severity.Error, new ParameterListItem(dataType.ShortName, MessageForwarder.EncodeParameterLinkInfo(LinkType.LinkToEntity, dataType)), new ParameterListItem(recordElement.ShortName, MessageForwarder.EncodeParameterLinkInfo(LinkType.LinkToEntity, recordElement)));
+            return new DomainModelMessage(1145, DialogFormat.MessageBox, Severity.Error, new ParameterListItem(dataType.ShortName.Value, MessageForwarder.EncodeParameterLinkInfo(LinkType.LinkToEntity, dataType)), new ParameterListItem(recordElement.ShortName.Value, MessageForwarder.EncodeParameterLinkInfo(LinkType.LinkToEntity, recordElement)));
         }
 
         public static RawMessage CircularCompositionMessage()
@@ -664,7 +664,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         {
             // composition must be non-null. The parameterless CircularCompositionMessage above
             // (1146) is for cases where no composition can be named.
-            return new DomainModelMessage(1147, DialogFormat.MessageBox, Severity.Error, new ParameterListItem(composition.ShortName, MessageForwarder.EncodeParameterLinkInfo(LinkType.LinkToEntity, composition)));
+            return new DomainModelMessage(1147, DialogFormat.MessageBox, Severity.Error, new ParameterListItem(composition.ShortName.Value, MessageForwarder.EncodeParameterLinkInfo(LinkType.LinkToEntity, composition)));
         }
 
         public static RawMessage ParameterInterfaceNotAllowedMessage()

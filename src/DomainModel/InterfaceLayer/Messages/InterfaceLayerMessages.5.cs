@@ -719,7 +719,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// </summary>
         internal static RawMessage SwcToEcuMappingSwcAlreadyMappedMessage(DomainModel.AUTOSAR.SystemTemplate.IComponentInSystemInstanceRef iref)
         {
-            RawMessage newMessage = CreateSwcToEcuMappingSwcAlreadyMappedMessage1();
+            RawMessage newMessage = CreateSwcToEcuMappingSwcAlreadyMappedMessage();
             
             // The cast assumes every component iref passed here is owned by a SwcToEcuMapping; any
             // other owner makes the cast throw InvalidCastException before the message is built.

@@ -230,13 +230,12 @@ namespace torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.Diverse
             {
                 if (requested < value)
                     return requested;
-                requested++;
+                // Only a taken ID moves the walking value on; keys below it are passed over.
+                if (requested == value)
+                    requested++;
             }
 
-            // Reached when every key is at or below the walking value. The decrement undoes the
-            // last increment, so with requested 3 and keys {1,2,3} this returns 3, which is
-            // already taken.
-            return --requested;
+            return requested;
         }
     }
 }

@@ -448,7 +448,7 @@ namespace torneTec.SystemDesk.DomainModel.SystemHelper.InstanceStructure
                 // The value is read once before the loop over component references.
                 _ = swcToImpl.ComponentImplementationRef.Value;
 
-                IList<IComponentInSystemInstanceRef> mappings = swcToImpl.ComponentIrefs;
+                IEnumerable<IComponentInSystemInstanceRef> mappings = swcToImpl.ComponentIrefs;
 
                 foreach (IComponentInSystemInstanceRef ciref in mappings)
                 {

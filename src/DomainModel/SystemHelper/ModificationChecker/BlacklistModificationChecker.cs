@@ -130,6 +130,14 @@ namespace torneTec.SystemDesk.DomainModel.SystemHelper.ModificationChecker
             return GetOwnersBetween(element, ancestor).Any(o => o.GetType().GetInterfaces().Any(blacklist.Contains));
         }
 
+        /// <summary>
+        /// Check whether the element is in a subtree being at most <paramref name="ancestor"/> and whether one of the elements the subtree contains has a type given in <paramref name="blacklist"/> while its owner has one of the types given for it
+        /// </summary>
+        protected static bool IsInBlacklistedSubtreeBelowASpecificType(IBaseElement ancestor, IBaseElement element, IDictionary<Type, Type[]> blacklist)
+        {
+            return GetOwnersBetween(element, ancestor).Any(o => o.GetType().GetInterfaces().Any(i => blacklist.TryGetValue(i, out Type[] ownerTypes) && ownerTypes.Any(ownerType => ownerType.IsInstanceOfType(o.Owner))));
+        }
+
         protected static IEnumerable<IBaseElement> GetOwnersBetween(IBaseElement element, IBaseElement ancestor)
         {
             // Reference comparison; if the ancestor is never reached, the walk climbs to the root
@@ -154,6 +162,14 @@ namespace torneTec.SystemDesk.DomainModel.SystemHelper.ModificationChecker
             if (descriptor == null)
                 return fallback;
             return descriptor.PropertyName;
+        }
+
+        /// <summary>
+        /// Same as <see cref="GetPropertyName(IBaseDescriptorStatic, string)"/>; <typeparamref name="TOwner"/> names the interface that declares the property.
+        /// </summary>
+        protected static string GetPropertyName<TOwner>(IBaseDescriptorStatic descriptor, string fallback = null)
+        {
+            return GetPropertyName(descriptor, fallback);
         }
     }
 }

@@ -57,7 +57,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 	/// The interface representing the entity "PPortPrototype".
 	/// </summary>
 	[GeneratedCodeAttribute("AR", "")]
-	public interface IPPortPrototype : IPortPrototype, IAbstractProvidedPortPrototype, PTriggerInAtomicSwcTypeInstanceRefSubtypes.IContextPPortRef, PModeGroupInAtomicSwcInstanceRefSubtypes.IContextPPortRef, POperationInAtomicSwcInstanceRefSubtypes.IContextPPortRef, Composition.PPortInCompositionInstanceRefSubtypes.ITargetPPortRef, Composition.PassThroughSwConnectorSubtypes.IProvidedOuterPortRef, DiagnosticExtract.InstanceRefs.PModeInSystemInstanceRefSubtypes.IContextPPortRef, torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition.DelegationSwConnectorSubtypes.IOuterPortRef
+	public interface IPPortPrototype : IPortPrototype, IAbstractProvidedPortPrototype, PTriggerInAtomicSwcTypeInstanceRefSubtypes.IContextPPortRef, PModeGroupInAtomicSwcInstanceRefSubtypes.IContextPPortRef, POperationInAtomicSwcInstanceRefSubtypes.IContextPPortRef, Composition.PPortInCompositionInstanceRefSubtypes.ITargetPPortRef, Composition.PassThroughSwConnectorSubtypes.IProvidedOuterPortRef, DiagnosticExtract.InstanceRefs.PModeInSystemInstanceRefSubtypes.IContextPPortRef, torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition.DelegationSwConnectorSubtypes.IOuterPortRef, torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.RoleBasedPortAssignmentSubtypes.IPortPrototypeRef
 	{
 		/// <summary>
 		/// The descriptor for the property "ProvidedInterface".

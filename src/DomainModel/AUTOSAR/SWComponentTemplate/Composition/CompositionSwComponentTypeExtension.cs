@@ -486,9 +486,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
         /// <seealso cref="IElementsOnARPackage.AddNewApplicationSwComponentType"/>
         public static ISwComponentPrototype AddNewApplicationSwComponentType(this ICompositionSwComponentType element)
         {
-            // The owner is cast directly to IARPackage. If the owner is not a package, the cast
-            // throws InvalidCastException before anything is created.
-            var instanceType = ((IARPackage)element.Owner).Elements.AddNewApplicationSwComponentType();
+            // The type is created in the owning package, the same package that
+            // CheckAddNewApplicationSwComponentType checks.
+            var instanceType = element.OwningPackage.Elements.AddNewApplicationSwComponentType();
             // The type is created before the prototype. If the type creation throws, no prototype
             // is left in Components.
             var component = element.Components.AddNew();
@@ -557,7 +557,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
         /// <seealso cref="IElementsOnARPackage.AddNewParameterSwComponentType"/>
         public static ISwComponentPrototype AddNewParameterSwComponentType(this ICompositionSwComponentType element)
         {
-            var instanceType = ((IARPackage)element.Owner).Elements.AddNewParameterSwComponentType();
+            var instanceType = element.OwningPackage.Elements.AddNewParameterSwComponentType();
             var component = element.Components.AddNew();
             component.ShortName.Set(instanceType.ShortName.Value);
             component.TypeTref.Set(instanceType);
@@ -589,7 +589,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
         /// <seealso cref="IElementsOnARPackage.AddNewCompositionSwComponentType"/>
         public static ISwComponentPrototype AddNewCompositionSwComponentType(this ICompositionSwComponentType element)
         {
-            var instanceType = ((IARPackage)element.Owner).Elements.AddNewCompositionSwComponentType();
+            var instanceType = element.OwningPackage.Elements.AddNewCompositionSwComponentType();
             var component = element.Components.AddNew();
             component.ShortName.Set(instanceType.ShortName.Value);
             component.TypeTref.Set(instanceType);
@@ -813,22 +813,26 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
         /// <param name="toPortElement">This represents the port element to which the connection goes.</param>
         /// <param name="fromComponent">This represents the component from which the connection originated.</param>
         /// <param name="toComponent">This represents the component to which the connection goes.</param>
-        /// <returns>Returns <see cref="IAssemblySwConnector"/> that was created.</returns>
+        /// <returns>Returns <see cref="IAssemblySwConnector"/> that was created, or NULL if the two ports cannot be connected (no connector is then added).</returns>
         /// <seealso cref="IAssemblySwConnector"/>
         /// <seealso cref="CheckAddNewAssemblyConnection"/>
         /// <seealso cref="IConnectorContainer.AddNewAssemblySwConnector"/>
         public static IAssemblySwConnector AddNewAssemblyConnection(this ICompositionSwComponentType element, IPortPrototype fromPortElement, IPortPrototype toPortElement, ISwComponentPrototype fromComponent, ISwComponentPrototype toComponent)
         {
-            // The connector is added to Connectors before the port kinds are examined. If no
-            // branch below matches, it is returned with neither instance ref set. P-P and R-R
-            // pairs are rejected by CheckAddNewAssemblyConnection beforehand.
-            var connection = element.Connectors.AddNewAssemblySwConnector();
+            // The port kinds are examined before the connector is added. A pair that no branch
+            // below handles (P-P, R-R, or another port kind) returns null and adds no connector.
+            // P-P and R-R pairs are rejected by CheckAddNewAssemblyConnection beforehand.
             var fromPortType = fromPortElement as IPPortPrototype;
             var toPortType = toPortElement as IPPortPrototype;
             var fromPortRequireType = fromPortElement as IRPortPrototype;
             var toPortRequireType = toPortElement as IRPortPrototype;
             var fromPortPRType = fromPortElement as IPRPortPrototype;
             var toPortPRType = toPortElement as IPRPortPrototype;
+            if (!(fromPortType != null && (toPortRequireType != null || toPortPRType != null)
+                  || fromPortRequireType != null && (toPortType != null || toPortPRType != null)
+                  || fromPortPRType != null && (toPortType != null || toPortRequireType != null || toPortPRType != null)))
+                return null;
+            var connection = element.Connectors.AddNewAssemblySwConnector();
             // The provider instance ref always receives the providing port, whatever the from/to
             // order. Here "from" provides and "to" requires.
             if (fromPortType != null && toPortRequireType != null)
@@ -908,7 +912,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
         /// <param name="delegationPortElement">This represents the port element which is an element of the <see cref="ICompositionSwComponentType"/>.</param>
         /// <param name="assemblyPortElement">This represents the port element which is an element of a component included in the <see cref="ICompositionSwComponentType"/>.</param>
         /// <param name="assemblyPortComponent">This represents the component of a component included in the <see cref="ICompositionSwComponentType"/>.</param>
-        /// <returns>Returns <see cref="IDelegationSwConnector"/> that was created, or NULL if <paramref name="delegationPortElement"/> is not of type <see cref="IPPortPrototype"/>, <see cref="IRPortPrototype"/> or <see cref="IPRPortPrototype"/>.</returns>
+        /// <returns>Returns <see cref="IDelegationSwConnector"/> that was created, or NULL if <paramref name="delegationPortElement"/> is not of type <see cref="IPPortPrototype"/>, <see cref="IRPortPrototype"/> or <see cref="IPRPortPrototype"/>, or if the two ports cannot be delegated (no connector is then added).</returns>
         /// <seealso cref="IPPortPrototype"/>
         /// <seealso cref="IRPortPrototype"/>
         /// <seealso cref="IDelegationSwConnector"/>
@@ -916,13 +920,18 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
         /// <seealso cref="IConnectorContainer.AddNewDelegationSwConnector"/>
         public static IDelegationSwConnector AddNewDelegationConnection(this ICompositionSwComponentType element, IPortPrototype delegationPortElement, IPortPrototype assemblyPortElement, ISwComponentPrototype assemblyPortComponent)
         {
-            // The connector is added before the port kinds are inspected. On the default path,
-            // which returns null, it remains in Connectors.
+            // The port kinds are inspected before the connector is added. A pair that no case
+            // below handles (P outer with R inner, R outer with P inner, or another port kind)
+            // returns null and adds no connector.
+            if (!(delegationPortElement is IPPortPrototype && (assemblyPortElement is IPPortPrototype || assemblyPortElement is IPRPortPrototype)
+                  || delegationPortElement is IRPortPrototype && (assemblyPortElement is IRPortPrototype || assemblyPortElement is IPRPortPrototype)
+                  || delegationPortElement is IPRPortPrototype && (assemblyPortElement is IPPortPrototype || assemblyPortElement is IRPortPrototype || assemblyPortElement is IPRPortPrototype)))
+                return null;
             var connection = element.Connectors.AddNewDelegationSwConnector();
             switch (delegationPortElement)
             {
                 // For a P outer port the inner end is a P-port instance ref, whether the inner
-                // port is P or PR. An R inner port matches no case here.
+                // port is P or PR. An R inner port was turned away above.
                 case IPPortPrototype port:
                     switch (assemblyPortElement)
                     {
@@ -933,8 +942,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
                             connection.InnerPortIref.SetNewPPortInCompositionInstanceRef().TargetPPortRef.Set(prPortPrototype); 
                             break;
                     }
-                    // The outer port and the context component are set after the inner switch. The
-                    // cast assumes a P-port instance ref was created above.
+                    // The outer port and the context component are set after the inner switch, which
+                    // has created a P-port instance ref for every inner port let through above.
                     connection.OuterPortRef.Set(port);
                     ((IPPortInCompositionInstanceRef)connection.InnerPortIref.Value).ContextComponentRef.Set(assemblyPortComponent);
                     break;
@@ -955,8 +964,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
                     connection.OuterPortRef.Set(prototype);
                     break;
                 // For a PR outer port, P and PR inner ports use a P-port instance ref and R inner
-                // ports use an R-port instance ref. The outer port is set inside each case, so an
-                // unmatched inner kind leaves it unset.
+                // ports use an R-port instance ref. The outer port is set inside each case.
                 case IPRPortPrototype prPortPrototype:
                     switch (assemblyPortElement)
                     {
@@ -978,8 +986,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
                     }
                     break;
                 default:
-                    // Only P, R and PR outer ports are handled. Any other kind returns null
-                    // instead of the connector.
+                    // Only P, R and PR outer ports are handled; other kinds returned null above.
                     return null;
             }
 

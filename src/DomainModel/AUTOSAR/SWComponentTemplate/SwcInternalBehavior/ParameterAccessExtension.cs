@@ -1,4 +1,5 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using System.Linq;
 
 
@@ -39,11 +40,11 @@ public static class ParameterAccessExtension
 
             // Per-instance parameters are checked first, so a parameter in both lists gets
             // "PICPVA". A parameter in neither list yields false.
-            if (swcInternalBehavior.PerInstanceParameters.Contains(localParameterRef))
+            if (swcInternalBehavior.PerInstanceParameters.Contains(localParameterRef as IParameterDataPrototype))
             {
                 pref = "PICPVA";
             }
-            else if (swcInternalBehavior.SharedParameters.Contains(localParameterRef))
+            else if (swcInternalBehavior.SharedParameters.Contains(localParameterRef as IParameterDataPrototype))
             {
                 pref = "SCPVA";
             }

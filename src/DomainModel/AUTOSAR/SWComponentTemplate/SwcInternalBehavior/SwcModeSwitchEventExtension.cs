@@ -181,9 +181,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
             result = evt.ModeIrefs.TryAddNew(out iRef);
           }
 
-          // This is also reached when padding failed, and then the list may have fewer than two
-          // entries; the result is false by then, so the setter below is not called.
-          iRef = evt.ModeIrefs.ElementAt(1);
+          // When padding failed the list may have fewer than two entries; index 1 is then not
+          // read, and the failed result is returned below without calling the setter.
+          iRef = result ? evt.ModeIrefs.ElementAt(1) : null;
           break;
 
         case AUTOSAR.CommonStructure.ModeDeclaration.ModeActivationKindEnum.OnExit:

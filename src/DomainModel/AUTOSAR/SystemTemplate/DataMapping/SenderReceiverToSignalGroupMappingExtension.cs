@@ -378,12 +378,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
             }
 
             // The count mismatch is only reported; unlike arrays, the element mappings are still
-            // checked one by one. The message receives the type's count first and the mapping
-            // count second, the reverse order of the array case.
+            // checked one by one. The message receives the mapping count first and the type's
+            // count second, as in the array case.
             if (checkTypeMapping && ardt.Elements.Count != recordTypeMapping.RecordElementMappings.Count)
                 messages.Add(InterfaceLayerMessages
                     .TypeMappingIncorrectNumberOfElementMappingsMessage(compositeElementName,
-                        ardt.Elements.Count, recordTypeMapping.RecordElementMappings.Count));
+                        recordTypeMapping.RecordElementMappings.Count, ardt.Elements.Count));
 
             // Each field may be claimed once; removing marks it used, so a second mapping to the
             // same field is reported as already in use.
@@ -643,7 +643,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
             if (checkTypeMapping && subElements.Count != recordTypeMapping.RecordElementMappings.Count)
                 messages.Add(InterfaceLayerMessages
                     .TypeMappingIncorrectNumberOfElementMappingsMessage(compositeElementName,
-                        subElements.Count, recordTypeMapping.RecordElementMappings.Count));
+                        recordTypeMapping.RecordElementMappings.Count, subElements.Count));
 
             var unusedElements = new HashSet<IImplementationDataTypeElement>(subElements);
             foreach (var recordElementMapping in recordTypeMapping.RecordElementMappings)

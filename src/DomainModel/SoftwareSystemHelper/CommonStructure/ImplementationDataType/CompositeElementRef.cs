@@ -66,9 +66,7 @@ namespace torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.I
             var hashCode = Count;
             foreach (var tuple in this)
             {
-                // The ?? binds looser than +, so a null element makes the whole accumulated hash 0
-                // instead of adding 0.
-                hashCode = hashCode * 7 + tuple.Item1?.GetHashCode() ?? 0;
+                hashCode = hashCode * 7 + (tuple.Item1?.GetHashCode() ?? 0);
                 hashCode *= 7;
                 hashCode += tuple.Item2.GetHashCode();
             }
@@ -126,7 +124,7 @@ namespace torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.I
         {
             // Application elements give their type reference; implementation elements give their
             // resolved reference. Anything else gives null.
-            return (compositeElement as IApplicationCompositeElementDataPrototype)?.TypeTref.Value
+            return (IAutosarDataTypeCommonBase)(compositeElement as IApplicationCompositeElementDataPrototype)?.TypeTref.Value
                    ?? (compositeElement as IImplementationDataTypeContent)?.ResolveReference();
         }
     }

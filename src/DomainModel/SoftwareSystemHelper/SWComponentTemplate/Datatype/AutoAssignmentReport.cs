@@ -94,7 +94,7 @@ namespace torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.SWComponentTempla
                 if (idt != null)
                 {
                     BaseTypeEnum btype = idt.GetBaseTypeEnum();
-                    if (btype != BaseTypeEnum.unspecified)
+                    if (btype != BaseTypeEnum.Unsupported)
                     {
                         int idx;
                         if (primKindCounters.TryGetValue(btype, out idx))

@@ -152,7 +152,7 @@ namespace torneTec.SystemDesk.DomainModel.Utility.CommonStructure.Constants
             result = package.Elements.AddNewConstantSpecification();
             // The parsed name is only a base; the helper turns it into a name that is new in the
             // package.
-            result.ShortName.Set(ElementNameHelper.CreateNewDefaultName(package, name));
+            result.ShortName.Set(ElementNameHelper.CreateNewDefaultName(package, name, name));
             return true;
         }
 

@@ -27,7 +27,7 @@ public static class ReferrableExtension
         // The same target can sit in several properties or list slots, so Distinct keeps each
         // element once.
         return GetElementsFromARDescriptors(entity).Select(o => o.Item1)
-            .Where(o => interfaceType == null || o.GetType().IsAssignableTo(interfaceType)).Distinct();
+            .Where(o => interfaceType == null || interfaceType.IsAssignableFrom(o.GetType())).Distinct();
     }
 
     public static IEnumerable<IARObject?>? GetDirectlyReferencingElementsOfType(this IBaseElement entity,
@@ -40,7 +40,7 @@ public static class ReferrableExtension
         // Only referring entities that are IARObject are returned; other referrers are dropped
         // before the type filter.
         return entity.ReferringEntities.OfType<IARObject>()
-            .Where(o => interfaceType == null || o.GetType().IsAssignableTo(interfaceType)).Distinct();
+            .Where(o => interfaceType == null || interfaceType.IsAssignableFrom(o.GetType())).Distinct();
     }
 
     public static List<ElementReference> GetReferencedElements(this IReferrable entity, bool includeInternals)
@@ -148,7 +148,7 @@ public static class ReferrableExtension
                     {
                         // Unresolved or failing references are skipped, and i still advances so
                         // later indices stay positional.
-                        if (reference.AccessError == ObjectReferenceAccessError.NONE && reference.Target == entity)
+                        if (reference.AccessError == ORTargetAccessErrorKind.TargetAvailable && reference.Target == entity)
                         {
                             var propertyName = descriptor.GetGuiPropertyName + "[" + i + "]";
                             result.AddReferencingElement(baseEntity, referringEntity, entity, propertyName,

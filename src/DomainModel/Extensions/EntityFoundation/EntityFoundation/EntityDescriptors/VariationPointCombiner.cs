@@ -179,7 +179,7 @@ namespace torneTec.SystemDesk.DomainModel.Extensions.EntityFoundation.EntityFoun
       List<BindingTimeEnum> bindingTimes)
     {
       // ECU Configuration Specification, AUTOSAR-Classic 4.4.0, PRS_CommonStructure_00219, PRS_CommonStructure_00203
-      var combinedBindingTime = bindingTimes.MaxBy(bindingTime => Array.IndexOf(SortedBindingTimeEnum, bindingTime));
+      var combinedBindingTime = bindingTimes.OrderByDescending(bindingTime => Array.IndexOf(SortedBindingTimeEnum, bindingTime)).First();
       return condition.BindingTime.TrySet(combinedBindingTime);
     }
 
@@ -241,8 +241,8 @@ namespace torneTec.SystemDesk.DomainModel.Extensions.EntityFoundation.EntityFoun
           break;
         default:
           return new ElementCheckResult(
-            () => InterfaceLayerMessages.MixedContentElementNotSupported(nameof(mixedContentElement.ArAttribute)),
-            () => new MixedContentElementNotSupportedException(nameof(mixedContentElement.ArAttribute)));
+            () => InterfaceLayerMessages.MixedContentElementNotSupported(mixedContentElement.ArAttribute),
+            () => new MixedContentElementNotSupportedException(mixedContentElement.ArAttribute));
       }
 
       return ElementCheckResult.Empty;
