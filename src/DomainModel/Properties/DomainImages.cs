@@ -17,15 +17,15 @@ namespace torneTec.SystemDesk.DomainModel.Properties
   public static class DomainImages
   {
     /// <summary>
-    /// Loads the shared icon dictionary once, through a pack URI that points into the
-    /// InterfaceLayer assembly. If that assembly or the XAML file cannot be resolved, the type
+    /// Loads the shared icon dictionary once, through a pack URI that points into this
+    /// assembly. If the XAML file cannot be resolved, the type
     /// initializer fails, and every later use of DomainImages then throws as well.
     /// </summary>
     static DomainImages()
     {
       Resources = new ResourceDictionary
       {
-        Source = new Uri("/torneTec.SystemDesk.DomainModel.InterfaceLayer;component/Resources/DomainIcons.xaml", UriKind.RelativeOrAbsolute)
+        Source = new Uri("/torneTec.SystemDesk.DomainModel;component/Resources/DomainIcons.xaml", UriKind.RelativeOrAbsolute)
       };
       // Starts the cache of composed overlay images, keyed by the string that ImageToKey builds.
       Overlays = new Dictionary<string, ImageSource>();
@@ -389,10 +389,10 @@ namespace torneTec.SystemDesk.DomainModel.Properties
       DoAssert.IfArgumentNull(image, nameof(image));
       DoAssert.IfArgumentNull(overlay, nameof(overlay));
 
-      // The cache key joins the keys of the base and the overlay with "#", so a given pair of
-      // sources always maps to one entry in Overlays. Example: base key "A" and overlay key "B"
-      // give "A#B". The alignment arguments are not part of this key.
-      string id = ImageToKey(image) + "#" + ImageToKey(overlay);
+      // The cache key joins the keys of the base and the overlay and the alignment with "#", so a
+      // given pair of sources at one corner always maps to one entry in Overlays. Example: base key
+      // "A" and overlay key "B" at the bottom left give "A#B#Left#Bottom".
+      string id = ImageToKey(image) + "#" + ImageToKey(overlay) + "#" + horizontalAlignment + "#" + verticalAlignment;
 
       // A cache hit returns the same ImageSource instance that was stored earlier, so callers
       // share one object. No new DrawingGroup is built in that case.

@@ -16,10 +16,10 @@ namespace torneTec.SystemDesk.DomainModel.Properties
         static OverlayImages()
         {
             Resources = new ResourceDictionary();
-            // The pack-style path points into the InterfaceLayer assembly, so that assembly must
-            // be loadable when this type is first touched. If it is not, the static constructor
+            // The pack-style path points into this assembly, so the XAML file must be loadable
+            // when this type is first touched. If it is not, the static constructor
             // throws and every later access raises TypeInitializationException.
-            Resources.Source = new Uri("/torneTec.SystemDesk.DomainModel.InterfaceLayer;component/Resources/OverlayIcons.xaml", UriKind.RelativeOrAbsolute);
+            Resources.Source = new Uri("/torneTec.SystemDesk.DomainModel;component/Resources/OverlayIcons.xaml", UriKind.RelativeOrAbsolute);
         }
 
         /// <summary>

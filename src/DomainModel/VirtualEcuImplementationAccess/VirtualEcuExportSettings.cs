@@ -222,8 +222,9 @@ namespace torneTec.SystemDesk.DomainModel.VirtualEcuImplementationAccess
                     // namespace yield no entries.
                     xmlNamespaceManager.AddNamespace("AR", "http://autosar.org/schema/r4.0");
                     // The yielded paths start at "/", so a module definition M in package P is
-                    // reported as "/P/M".
-                    return ReadFromPackage(xmlDocument.DocumentElement, "/", xmlNamespaceManager);
+                    // reported as "/P/M". The entries are read here, inside the try, so a malformed
+                    // file gives an empty result instead of throwing when the caller enumerates.
+                    return ReadFromPackage(xmlDocument.DocumentElement, "/", xmlNamespaceManager).ToList();
                 }
             }
             catch
@@ -234,7 +235,7 @@ namespace torneTec.SystemDesk.DomainModel.VirtualEcuImplementationAccess
 
         private static IEnumerable<(string, ExportSetting)> ReadFromPackage(XmlNode node, string path, XmlNamespaceManager m)
         {
-            // The method is lazy, so the caller's enumeration drives the traversal. It descends
+            // The method is lazy; ReadFromEpdFile enumerates it at once. It descends
             // recursively through nested packages and yields definitions before sub-packages.
             XmlNodeList xmlNodeList = node.SelectNodes("AR:AR-PACKAGES/AR:AR-PACKAGE", m);
             if (xmlNodeList != null)

@@ -103,7 +103,10 @@ namespace torneTec.SystemDesk.DomainModel.VirtualEcuImplementationAccess
           "Code.Bsw.Standard",
           "Code.Included",
           "Code.Application",
-          "Code.Middleware"
+          "Code.Middleware",
+          "Code.Shared",
+          "MetaData.Shared.A2l",
+          "MetaData.Shared.Autosar"
         };
 
         /// <summary>

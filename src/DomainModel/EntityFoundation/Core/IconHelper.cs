@@ -8,6 +8,15 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 public static class IconHelper
 {
     /// <summary>
+    /// Returns a new bitmap of the base image's size with the overlay drawn at the corner, at 99
+    /// percent opacity; both inputs stay unchanged.
+    /// </summary>
+    public static System.Drawing.Image AddWinformsOverlay(this System.Drawing.Image image, System.Drawing.Image overlayImage, ImageCornerEnum alignment)
+    {
+        return OverlayBitmap(image, overlayImage, 99, alignment);
+    }
+
+    /// <summary>
     /// Maps each corner to a WPF alignment pair; any value outside the five known corners throws.
     /// </summary>
     public static System.Windows.Controls.Image AddWpfOverlay(this System.Windows.Controls.Image image, System.Windows.Controls.Image overlayImage, ImageCornerEnum alignment)
