@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using NSubstitute;
 using torneTec.SystemDesk.Core;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.FormulaHandling;
 using torneTec.SystemDesk.DomainModel.VariantBinding;
 
@@ -26,9 +28,20 @@ namespace FormulaCheck
             ElementCheckResult nameCheck = args[0].IsStringAutosarIdentifier();
             Console.WriteLine(nameCheck ? $"'{args[0]}' is a valid short name" : $"'{args[0]}' is no valid short name: {nameCheck.MessageText}");
 
-            // The formula element is the host tool's part; here a substitute gives its text.
+            // The formula element is the host tool's part; here a substitute gives its text and an
+            // owner that holds it in a property, so that messages can name it.
             var formula = Substitute.For<ISwSystemconstDependentFormula>();
             formula.CreateTextForFormulaParser().Returns(args[1]);
+            formula.ElementType.Returns("SwSystemconstDependentFormula");
+            var owner = Substitute.For<IReferrable>();
+            owner.Owner.Returns((IBaseElement)null);
+            owner.ShortName.Value.Returns("Example");
+            var slot = Substitute.For<IPropertyDescriptor>();
+            slot.IsPropertyDescriptor.Returns(true);
+            slot.GetValue.Returns(formula);
+            slot.PropertyName.Returns("Formula");
+            owner.Descriptors.Returns(new List<IBaseDescriptor> { slot });
+            formula.Owner.Returns(owner);
 
             var errors = new List<RawMessage>();
             var parser = new FormulaParser(formula, new BindingData());

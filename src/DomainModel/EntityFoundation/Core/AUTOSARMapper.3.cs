@@ -66,7 +66,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
 			ecuInfo.AllDest = new List<string>();
 
 			//SystemDesk extensions
-			ecuInfo.TypeName = "torneTec.SystemDesk.DomainModel.Projects.EcuConfiguration";
+			ecuInfo.TypeName = "torneTec.SystemDesk.DomainModel.EntityFoundation.Core.EcuConfiguration";
 			// TypeName and AssemblyName together locate the CLR type to instantiate for this
 			// mapping.
 			ecuInfo.AssemblyName = "AUTOSARFoundation";
@@ -92,7 +92,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
 				AllDest = new List<string>(),
 				
 				//SystemDesk extensions
-				TypeName = "torneTec.SystemDesk.DomainModel.Projects.Project",
+				TypeName = "torneTec.SystemDesk.DomainModel.EntityFoundation.Project",
 				AssemblyName = "AUTOSARFoundation"
 			};
 			

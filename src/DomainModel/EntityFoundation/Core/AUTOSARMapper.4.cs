@@ -35,7 +35,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
                 }
             }
 
-            interfaceMappings = new Dictionary<Type, MappingInfo>();
+            var mappings = new Dictionary<Type, MappingInfo>();
             foreach (Type type in types)
             {
                 var orAttributeDests = new Dictionary<string, string[]>();
@@ -49,11 +49,12 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
                         : subDests.TryGetValue(target, out var targetDests) ? targetDests.ToArray() : new string[0]);
                 }
 
-                interfaceMappings.Add(type, new MappingInfo(dests[type], string.Empty, new Dictionary<string, string>(),
+                mappings.Add(type, new MappingInfo(dests[type], string.Empty, new Dictionary<string, string>(),
                     new List<string> { dests[type] }, orAttributeDests,
                     subDests.TryGetValue(type, out var allDest) ? allDest : new List<string>(),
                     type.FullName));
             }
+            interfaceMappings = mappings;
         }
 
         /// <summary>
@@ -62,13 +63,14 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         /// </summary>
         private static void FillClassDictionary()
         {
-            classMappings = new Dictionary<string, MappingInfo>();
+            var mappings = new Dictionary<string, MappingInfo>();
             foreach (KeyValuePair<Type, MappingInfo> kp in InterfaceMappings)
             {
                 string className = kp.Key.Name.Substring(1);
-                if (!classMappings.ContainsKey(className))
-                    classMappings.Add(className, new MappingInfo(kp.Value, kp.Key.Namespace + "." + className));
+                if (!mappings.ContainsKey(className))
+                    mappings.Add(className, new MappingInfo(kp.Value, kp.Key.Namespace + "." + className));
             }
+            classMappings = mappings;
         }
 
         /// <summary>
