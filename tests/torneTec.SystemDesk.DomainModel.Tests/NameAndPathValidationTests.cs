@@ -89,12 +89,14 @@ namespace torneTec.SystemDesk.DomainModel.Tests
         [InlineData("custom", "\\\\host\\path", true)]
         [InlineData("custom", "E:", false)]
         [InlineData("custom", "E:/Folder/Manual.pdf", false)]
+        [InlineData("nmtokens", "a b", true)]
         public void PathChecksAcceptWellFormedPathsOnly(string kind, string path, bool valid)
         {
             var result = kind == "path" ? ElementCheckResultHelper.CheckAUTOSARPath(path)
                 : kind == "absolute" ? ElementCheckResultHelper.CheckAbsoluteAUTOSARPath(path)
                 : kind == "element" ? ElementCheckResultHelper.CheckAbsoluteAUTOSARPathToElement(path)
                 : kind == "file" ? ElementCheckResultHelper.StringCheckInvalidPath(path)
+                : kind == "nmtokens" ? ElementCheckResultHelper.StringConfirmsPattern(path, "for NMTOKENS")
                 : CustomFileAttributeExtension.CheckCustomFileAttributeValue(path);
 
             Assert.Equal(valid, (bool)result);

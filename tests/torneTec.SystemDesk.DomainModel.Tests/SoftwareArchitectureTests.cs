@@ -4,6 +4,7 @@ using NSubstitute;
 using torneTec.SystemDesk.DomainModel.AdaptiveHelper;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Machine;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SystemDesign;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
@@ -100,6 +101,12 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             };
 
             Assert.Equal(expected, set.Contains(new FullyQualifiedModuleDefinition(definitionRef, issuedBy, revision)));
+        }
+
+        [Fact]
+        public void TimeUnitText_UsesTheAsamCseCodes()
+        {
+            Assert.Equal("Frame(s)", MultidimensionalTimeExtension.GetReadbleCode(998));
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Linq;
 using NSubstitute;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can;
@@ -35,6 +36,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
         [InlineData("AR-PACKAGE", typeof(IARPackage))]
         [InlineData("I-SIGNAL-I-PDU-GROUP", typeof(IISignalIPduGroup))]
         [InlineData("J-1939-CLUSTER", typeof(IJ1939Cluster))]
+        [InlineData("V-2-X-FAC-USER-NEEDS", typeof(IV2xFacUserNeeds))]
         public void AutosarNamesSplitWordsAcronymsAndNumbers(string autosarName, Type interfaceType)
         {
             Assert.Equal(interfaceType, AUTOSARMapper.ARNameToInterface[autosarName]);
@@ -69,6 +71,8 @@ namespace torneTec.SystemDesk.DomainModel.Tests
 
             Assert.Equal("red", DescriptorHelper.GetAdminDataValue(element, "Color"));
             Assert.Equal(7, DescriptorHelper.GetAdminDataIntValue(element, "Count"));
+            DescriptorHelper.RemoveCustomPropertiesAdminDataContentsIfEmpty(element.AdminData);
+            Assert.Equal("red", DescriptorHelper.GetAdminDataValue(element, "Color"));   // not empty: kept
             var sdValue = DescriptorHelper.AdminDataValueNotificationDescriptors(element, "Color").Last();
 
             var contents = DescriptorHelper.GetCustomPropertiesAdminDataContents(element.AdminData, out _, out _);

@@ -87,7 +87,8 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
 
         /// <summary>
         /// Builds the AUTOSAR element name from a class name: words and numbers are upper case and
-        /// separated by '-' (ISignalIPduGroup -> I-SIGNAL-I-PDU-GROUP, J1939Cluster -> J-1939-CLUSTER).
+        /// separated by '-' (ISignalIPduGroup -> I-SIGNAL-I-PDU-GROUP, J1939Cluster -> J-1939-CLUSTER,
+        /// V2xFacUserNeeds -> V-2-X-FAC-USER-NEEDS).
         /// </summary>
         private static string ToAutosarName(string className)
         {
@@ -99,8 +100,8 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
                 {
                     char previous = className[i - 1];
                     bool nextIsLower = i + 1 < className.Length && char.IsLower(className[i + 1]);
-                    if ((char.IsUpper(c) && (char.IsLower(previous) || char.IsDigit(previous) || (char.IsUpper(previous) && nextIsLower))) ||
-                        (char.IsDigit(c) && !char.IsDigit(previous)))
+                    if ((char.IsUpper(c) && (char.IsLower(previous) || (char.IsUpper(previous) && nextIsLower))) ||
+                        (char.IsLetter(c) && char.IsDigit(previous)) || (char.IsDigit(c) && !char.IsDigit(previous)))
                         result.Append('-');
                 }
                 result.Append(char.ToUpperInvariant(c));

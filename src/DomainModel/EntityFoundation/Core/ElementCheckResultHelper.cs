@@ -371,10 +371,8 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
                 case "for NMTOKENS":
                     try
                     {
-                        // Only the required NMTOKENS form runs VerifyWhitespace before splitting.
                         // Both forms split on single spaces only, so two adjacent spaces give an
                         // empty token that VerifyNMTOKEN rejects.
-                        System.Xml.XmlConvert.VerifyWhitespace(value);
                         foreach (var item in value.Split(' '))
                             System.Xml.XmlConvert.VerifyNMTOKEN(item);
                     }

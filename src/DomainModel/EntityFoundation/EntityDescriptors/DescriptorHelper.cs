@@ -312,27 +312,26 @@ public class DescriptorHelper
             return;
         }
 
-        // The admin data is cleared as a whole when nothing else is in it. Otherwise only the
-        // custom properties SDG is considered.
-        if (deleteAdminData && (adminData.Value.Sdgs.Count == 0 ||
-                                adminData.Value.Sdgs.Count == 1 &&
-                                adminData.Value.Sdgs.First().Gid.Value == CustomPropertiesSdgId))
+        var sdg = adminData.Value.Sdgs.FirstOrDefault(sdg => sdg.Gid.Value == CustomPropertiesSdgId);
+        var sdgContent = sdg?.SdgContents.Value;
+
+        // The SDG counts as empty when its contents hold no nested SDGs and no SD entries
+        // other than the CREATED and VERSION markers.
+        var sdgEmpty = sdg != null && (sdgContent == null || (sdgContent.Sdg.Count == 0 && sdgContent.Sd.All(sd =>
+            sd.Gid.Value == CustomPropertiesSdCreatedId || sd.Gid.Value == CustomPropertiesSdVersionId)));
+
+        // The admin data is cleared as a whole when nothing else is in it: no SDG, or only the
+        // empty custom properties SDG. Otherwise only the custom properties SDG is considered.
+        if (deleteAdminData && (adminData.Value.Sdgs.Count == 0 || adminData.Value.Sdgs.Count == 1 && sdgEmpty))
         {
             adminData.Clear();
             return;
         }
 
-        var sdg = adminData.Value.Sdgs.FirstOrDefault(sdg => sdg.Gid.Value == CustomPropertiesSdgId);
-
         if (sdg != null)
         {
-            var sdgContent = sdg.SdgContents.Value;
-
-            // The SDG counts as empty when its contents hold no nested SDGs and no SD entries
-            // other than the CREATED and VERSION markers. In that case the whole custom properties
-            // SDG is deleted.
-            if (sdgContent == null || (sdgContent.Sdg.Count == 0 && sdgContent.Sd.All(sd =>
-                    sd.Gid.Value == CustomPropertiesSdCreatedId || sd.Gid.Value == CustomPropertiesSdVersionId)))
+            // An empty custom properties SDG is deleted as a whole.
+            if (sdgEmpty)
             {
                 sdg.Delete();
                 return;

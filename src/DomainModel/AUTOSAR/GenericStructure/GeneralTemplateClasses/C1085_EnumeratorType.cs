@@ -53,12 +53,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         Cylinder_Segment = 103,
         
         /// <summary>When a frame is available.</summary>
-        Frame = 104,
+        Frame = 998,
         
         /// <summary>Always if there is a new value.</summary>
-        NewValue = 105,
+        NewValue = 999,
         
         /// <summary>Non-deterministic, no fixed scaling.</summary>
-        NonDeterministic = 106,
+        NonDeterministic = 1000,
     }
 }
