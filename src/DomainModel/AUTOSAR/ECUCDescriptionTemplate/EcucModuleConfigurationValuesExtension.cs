@@ -139,8 +139,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
             // The container is added to the module before its name and definition are set, so it
             // is in the collection even if a later step throws.
             var newContainer = moduleConfiguration.Containers.AddNew(true);
-            // Only null falls back to the definition name; an empty string is used as given.
-            newContainer.ShortName.Set(containerName ?? definitionName);
+            // Null or empty falls back to the definition name.
+            newContainer.ShortName.Set(string.IsNullOrEmpty(containerName) ? definitionName : containerName);
             var definitionRef = moduleConfiguration.DefinitionReference();
             // Guarantees exactly one separator, e.g. "/Defs/Can" and "Port" give "/Defs/Can/Port".
             // Throws when the module's definition reference is null.
