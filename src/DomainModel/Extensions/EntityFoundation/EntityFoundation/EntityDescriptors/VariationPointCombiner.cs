@@ -75,7 +75,14 @@ namespace torneTec.SystemDesk.DomainModel.Extensions.EntityFoundation.EntityFoun
 
       // Each inner array is AND-combined into the descriptor itself and then deep-copied out,
       // because the next pass overwrites the descriptor's value.
-      var andCombined = CreateCopyOfAndCombinedVariationPoints(descriptor, variationPoints);
+      ElementCheckResult andResult;
+      var andCombined = CreateCopyOfAndCombinedVariationPoints(descriptor, variationPoints, out andResult);
+
+      // A failed AND step is reported as it is, and no OR is built from its value.
+      if (!andResult)
+      {
+        return andResult;
+      }
 
       // Null means one of the AND steps left the descriptor empty; the OR is then dropped as a
       // whole and not built from the rest.
@@ -89,14 +96,21 @@ namespace torneTec.SystemDesk.DomainModel.Extensions.EntityFoundation.EntityFoun
     }
 
     private static IVariationPoint[] CreateCopyOfAndCombinedVariationPoints(
-      ICreateablePropertyDescriptor<IVariationPoint> descriptor, IList<IVariationPoint[]> variationPoints)
+      ICreateablePropertyDescriptor<IVariationPoint> descriptor, IList<IVariationPoint[]> variationPoints,
+      out ElementCheckResult andResult)
     {
+      andResult = ElementCheckResult.Empty;
       // The descriptor serves as scratch space here, and its value is replaced by the caller's
       // final OR step.
       var andCombined = new IVariationPoint[variationPoints.Count];
       for (var i = 0; i < variationPoints.Count; i++)
       {
-        descriptor.TrySetNewCombinedWithAnd(variationPoints[i]);
+        andResult = descriptor.TrySetNewCombinedWithAnd(variationPoints[i]);
+        if (!andResult)
+        {
+          return null;
+        }
+
         if (descriptor.Value == null)
         {
           return null;
