@@ -132,14 +132,6 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
                         continue;
                     }
 
-                    // An 'i' is consumed as if it were a digit. Example: "12i3" scans as a single
-                    // IntLit.
-                    if ( next == 'i' )
-                    {
-                        state = NumberLitScannerState.DecFound;
-                        continue;
-                    }
-
                     state = NumberLitScannerState.Begin;
                     id = TokenKind.IntLit;
                     return;
