@@ -173,7 +173,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
                             break;
                     }
                 }
-                catch (OverflowException)
+                catch (ArithmeticException)
                 {
                     errorReport.Add(InterfaceLayerMessages.ArithmeticOverflowMessage(parser));
                     value = 0;
@@ -337,7 +337,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
                             break;
                     }
                 }
-                catch (OverflowException)
+                catch (ArithmeticException)
                 {
                     errorReport.Add(InterfaceLayerMessages.ArithmeticOverflowMessage(parser));
                     value = double.NaN;
