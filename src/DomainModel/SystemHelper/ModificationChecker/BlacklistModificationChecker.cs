@@ -157,11 +157,10 @@ namespace torneTec.SystemDesk.DomainModel.SystemHelper.ModificationChecker
         /// </summary>
         protected static string GetPropertyName(IBaseDescriptorStatic descriptor, string fallback = null)
         {
-            // A null descriptor yields the fallback, but a descriptor whose PropertyName is null
-            // still returns null.
+            // A null descriptor, or a descriptor whose PropertyName is null, yields the fallback.
             if (descriptor == null)
                 return fallback;
-            return descriptor.PropertyName;
+            return descriptor.PropertyName ?? fallback;
         }
 
         /// <summary>
