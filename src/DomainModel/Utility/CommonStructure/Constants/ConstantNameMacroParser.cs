@@ -165,6 +165,9 @@ namespace torneTec.SystemDesk.DomainModel.Utility.CommonStructure.Constants
             if (!parser.ParseNameMacro(packageNameValues, out absolute, out name))
                 return parser.report;
 
+            if (absolute && packageNameValues.Count == 0)
+                return InterfaceLayerMessages.AbsolutePathPackageMissingMessage();
+
             return null;
         }
 
