@@ -288,7 +288,8 @@ namespace torneTec.SystemDesk.DomainModel.VariantBinding
                     return true;
                 }
             }
-            foreach (IPredefinedVariant p in this.resultingPredefinedVariants)
+            IPredefinedVariant[] currentVariants = this.resultingPredefinedVariants.ToArray();
+            foreach (IPredefinedVariant p in currentVariants)
             {
                 // Each root gets its own cycle set, so a cycle found under one variant does not
                 // affect the others.
@@ -297,6 +298,7 @@ namespace torneTec.SystemDesk.DomainModel.VariantBinding
                 // makes the value required.
                 IList<RawMessage> emptyReport = new List<RawMessage>();
                 AddIncludedPredefinedVariants(p, circleFinder, emptyReport);
+                this.resultingPredefinedVariants.IntersectWith(currentVariants);
                 if (emptyReport.Count <= 0 && p.IncludedVariantRefs.Contains(value))
                 {
                     return true;
