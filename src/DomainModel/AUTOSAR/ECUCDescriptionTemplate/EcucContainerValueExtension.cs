@@ -31,7 +31,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
         public static IEcucContainerValue CreateNewSubContainer(this IEcucContainerValue containerValue, string definitionName, string containerName = null)
         {
             var newSubContainer = containerValue.SubContainers.AddNew(true);
-            newSubContainer.ShortName.Set(containerName ?? definitionName);
+            newSubContainer.ShortName.Set(string.IsNullOrEmpty(containerName) ? definitionName : containerName);
 
             var definitionReference = DefinitionReference(containerValue);
             // Avoids a double slash when the parent's path already ends with one, e.g. "/M/C" and
