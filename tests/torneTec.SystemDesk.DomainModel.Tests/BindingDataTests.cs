@@ -35,6 +35,25 @@ namespace torneTec.SystemDesk.DomainModel.Tests
         }
 
         [Fact]
+        public void Variant_included_after_the_calculation_is_required_without_changing_the_selection()
+        {
+            var variant = Substitute.For<IPredefinedVariant>();
+            var includes = new List<IPredefinedVariant>();
+            var included = ModelFakes.List(includes);
+            variant.IncludedVariantRefs.Returns((IARListDescriptor<IPredefinedVariant>)included);
+            var later = Substitute.For<IPredefinedVariant>();
+            var none = ModelFakes.List(new List<IPredefinedVariant>());
+            later.IncludedVariantRefs.Returns((IARListDescriptor<IPredefinedVariant>)none);
+            var bindingData = new BindingData();
+            bindingData.AddPredefinedVariant(variant);
+            bindingData.CalculateResultingSelection(new List<RawMessage>());
+            includes.Add(later);
+
+            Assert.True(bindingData.IsPredefinedVariantRequired(later));
+            Assert.False(bindingData.ContainsPredefinedVariant(later));
+        }
+
+        [Fact]
         public void Constant_mapped_by_two_value_sets_is_reported()
         {
             var k = Constant();

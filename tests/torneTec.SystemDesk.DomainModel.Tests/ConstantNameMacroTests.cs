@@ -55,6 +55,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
         [InlineData("Pkg/<Port>Name", 0)]
         [InlineData("", 1698)]
         [InlineData("/", 1697)]
+        [InlineData("/Name", 1697)]
         [InlineData("Pkg/", 1699)]
         [InlineData("<Port>", 1699)]
         [InlineData("a__b", 1699)]

@@ -60,6 +60,26 @@ namespace torneTec.SystemDesk.DomainModel.Tests
         }
 
         [Fact]
+        public void CreateNewContainer_EmptyName_TakesTheDefinitionName()
+        {
+            var module = Substitute.For<IEcucModuleConfigurationValues>();
+            module.DefinitionRef.Value.AUTOSARPathName.Returns("/Defs/Can");
+            var container = module.Containers.AddNew(true);
+            var containerName = ModelFakes.Value<string>();
+            container.ShortName.Returns(containerName);
+            container.DefinitionRef.Value.AUTOSARPathName.Returns("/Defs/Can/CanController");
+            var subContainerName = ModelFakes.Value<string>();
+            container.SubContainers.AddNew(true).ShortName.Returns(subContainerName);
+
+            Assert.Same(container, module.CreateNewContainer("CanController", ""));
+            container.CreateNewSubContainer("CanHardwareObject", "");
+
+            Assert.Equal("CanController", containerName.Value);
+            Assert.Equal("CanHardwareObject", subContainerName.Value);
+            container.DefinitionRef.Received(1).Set("/Defs/Can/CanController", "ECUC-PARAM-CONF-CONTAINER-DEF");
+        }
+
+        [Fact]
         public void SetValue_NumericalParameter_ParsesIntoANewValue()
         {
             var parameter = Substitute.For<IEcucNumericalParamValue>();
@@ -207,6 +227,23 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             descriptor.Received(1).Clear();
             descriptor.TrySetNewCombinedWithAnd(single);
             descriptor.Received(1).TrySetCopyOf(single);
+            descriptor.DidNotReceive().SetNew(Arg.Any<bool>());
+        }
+
+        [Fact]
+        public void TrySetNewOrCombinedListOfAndCombinedArrays_FailedAndStep_IsReportedWithoutAnOr()
+        {
+            var (descriptor, _, _, _) = Target();
+            var failure = new ElementCheckResult(null, () => new InvalidOperationException());
+            descriptor.TrySetCopyOf(Arg.Any<IVariationPoint>()).Returns(failure);
+
+            var result = descriptor.TrySetNewOrCombinedListOfAndCombinedArrays(new List<IVariationPoint[]>
+            {
+                new[] { Point("A", BindingTimeEnum.LinkTime, "X") }, new[] { Point("B", BindingTimeEnum.LinkTime, "Y") }
+            });
+
+            Assert.False(result);
+            Assert.IsType<InvalidOperationException>(result.Exception);
             descriptor.DidNotReceive().SetNew(Arg.Any<bool>());
         }
     }

@@ -132,6 +132,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
         [InlineData("4 [3]")]
         [InlineData("(1) +")]
         [InlineData("sysc(1)")]
+        [InlineData("12i3")]
         public void Invalid_text_fails_to_parse_with_a_message(string text)
         {
             var errors = new List<RawMessage>();
@@ -146,7 +147,8 @@ namespace torneTec.SystemDesk.DomainModel.Tests
         [InlineData("0x8000000000000000 | -1")]
         [InlineData("-1 ^ 0x8000000000000000")]
         [InlineData("-0xFFFFFFFFFFFFFFFF >> 1")]
-        public void Out_of_range_bit_operands_fail_with_a_message(string text)
+        [InlineData("sgn(sqrt(-1))")]
+        public void Out_of_range_operands_fail_with_a_message(string text)
         {
             var errors = new List<RawMessage>();
             var parser = new FormulaParser(Formula(text), null);

@@ -126,7 +126,11 @@ namespace torneTec.SystemDesk.DomainModel.Tests
         public void CheckerReportsEditsOfWatchedElementsButNotBlacklistedOnes()
         {
             var reported = new List<string>();
+            var desc = Substitute.For<IPropertyDescriptorStatic>();
+            desc.PropertyName.Returns((string)null);   // as in the generated library
+            IdentifiableStatic.Desc = desc;
             var checker = new PackageableElementModificationChecker((sender, args) => reported.Add(args.PropertyName));
+            IdentifiableStatic.Desc = null;
             var element = Substitute.For<IPackageableElement>();
             var adminData = Substitute.For<IBaseElement, IAdminData>();
             adminData.Owner.Returns(element);
