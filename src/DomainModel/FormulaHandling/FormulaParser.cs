@@ -681,7 +681,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
                 if (Atom(out result, errorReport))
                 {
                     UnaryExprAst unOp = new UnaryExprAst(op);
-                    unOp.SetOperator(result);
+                    unOp.SetOperand(result);
                     result = unOp;
 
                     return true;

@@ -32,9 +32,8 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
         /// </summary>
         internal static bool IsIdentifierDigit ( char digit )
         {
-            var isValid = ( 'a' <= digit && digit <= 'z' ) || ( 'A' <= digit && digit <= 'Z' ) || ( '0' <= digit && digit <= '9' ) ||
-                          ( digit == '_' );
-            return isValid;
+            return ( 'a' <= digit && digit <= 'z' ) || ( 'A' <= digit && digit <= 'Z' ) || ( '0' <= digit && digit <= '9' ) ||
+                   ( digit == '_' );
         }
 
         /// <summary>

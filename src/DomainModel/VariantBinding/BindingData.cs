@@ -296,10 +296,10 @@ namespace torneTec.SystemDesk.DomainModel.VariantBinding
                 HashSet<IPredefinedVariant> circleFinder = new HashSet<IPredefinedVariant>();
                 // Cycle messages go into a throwaway list. A root with a cycle below it never
                 // makes the value required.
-                IList<RawMessage> emptyReport = new List<RawMessage>();
-                AddIncludedPredefinedVariants(p, circleFinder, emptyReport);
+                IList<RawMessage> cycleReport = new List<RawMessage>();
+                AddIncludedPredefinedVariants(p, circleFinder, cycleReport);
                 this.resultingPredefinedVariants.IntersectWith(currentVariants);
-                if (emptyReport.Count <= 0 && p.IncludedVariantRefs.Contains(value))
+                if (cycleReport.Count <= 0 && p.IncludedVariantRefs.Contains(value))
                 {
                     return true;
                 }
@@ -425,18 +425,18 @@ namespace torneTec.SystemDesk.DomainModel.VariantBinding
                 {
                     if (v.SwSystemconstRef.Value != null)
                     {
-                        List<ISwSystemconstantValueSet> lSSV;
-                        if (mappedOverview.TryGetValue(v.SwSystemconstRef.Value, out lSSV))
+                        List<ISwSystemconstantValueSet> mappingValueSets;
+                        if (mappedOverview.TryGetValue(v.SwSystemconstRef.Value, out mappingValueSets))
                         {
                             // The cast assumes every value is owned by a value set. Any other
                             // owner throws InvalidCastException.
-                            lSSV.Add((ISwSystemconstantValueSet)v.Owner);
+                            mappingValueSets.Add((ISwSystemconstantValueSet)v.Owner);
                         }
                         else
                         {
-                            lSSV = new List<ISwSystemconstantValueSet>();
-                            lSSV.Add((ISwSystemconstantValueSet)v.Owner);
-                            mappedOverview[v.SwSystemconstRef.Value] = lSSV;
+                            mappingValueSets = new List<ISwSystemconstantValueSet>();
+                            mappingValueSets.Add((ISwSystemconstantValueSet)v.Owner);
+                            mappedOverview[v.SwSystemconstRef.Value] = mappingValueSets;
                             // Only the first mapping resets the value to null. Later duplicates
                             // keep that null and are reported below.
                             this.resultingValues[v.SwSystemconstRef.Value] = default(double?);

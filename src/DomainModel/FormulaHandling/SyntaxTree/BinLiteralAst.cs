@@ -20,10 +20,10 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
     /// </summary>
     internal override bool Calculate(out decimal value, IList<RawMessage> errorReport, ISwSystemconstDependentFormula parser)
     {
-      var tmp = TryReadCustomUInt64(Text);
-      if (tmp.HasValue)
+      var parsed = TryReadCustomUInt64(Text);
+      if (parsed.HasValue)
       {
-        value = tmp.Value;
+        value = parsed.Value;
         return true;
       }
 
@@ -49,12 +49,12 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
     /// <summary>
     ///   Parses the specified literal.
     /// </summary>
-    /// <param name="tmp"></param>
+    /// <param name="literal"></param>
     /// <returns>The UInt64 value of the binary string.</returns>
-    public static ulong? TryReadCustomUInt64(string tmp)
+    public static ulong? TryReadCustomUInt64(string literal)
     {
       // Null and empty text both yield null, which the caller reports as too big.
-      if (string.IsNullOrEmpty(tmp))
+      if (string.IsNullOrEmpty(literal))
       {
         return null;
       }
@@ -63,7 +63,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
       {
         // For example "0b101" becomes "101" and parses to 5; more than 64 digits throws an
         // OverflowException.
-        return Convert.ToUInt64(tmp.Substring(2, tmp.Length - 2), 2);
+        return Convert.ToUInt64(literal.Substring(2, literal.Length - 2), 2);
       }
       catch
       {

@@ -110,11 +110,11 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
       {
         if (first.AstType() != AstTypeEnum.Double)
         {
-          decimal tmp;
-          if (first.Calculate(out tmp, errorReport, parser))
+          decimal branchValue;
+          if (first.Calculate(out branchValue, errorReport, parser))
           {
             // Converting a decimal above 2^53 to double can lose precision.
-            value = (double)tmp;
+            value = (double)branchValue;
             return true;
           }
         }
@@ -130,10 +130,10 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
       {
         if (second.AstType() != AstTypeEnum.Double)
         {
-          decimal tmp;
-          if (second.Calculate(out tmp, errorReport, parser))
+          decimal branchValue;
+          if (second.Calculate(out branchValue, errorReport, parser))
           {
-            value = (double)tmp;
+            value = (double)branchValue;
             return true;
           }
         }

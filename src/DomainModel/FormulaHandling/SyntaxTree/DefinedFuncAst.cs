@@ -44,7 +44,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
     /// <summary>
     /// defined() yields only an integer, so the double overload fails without reporting an error.
     /// </summary>
-    internal override bool Calculate(out double value, IList<RawMessage> errorReport, ISwSystemconstDependentFormula parser)
+    internal override bool Calculate(out double value, IList<RawMessage> errorReport, ISwSystemconstDependentFormula formula)
     {
       value = double.NaN;
       return false;

@@ -20,10 +20,10 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
     /// </summary>
     internal override bool Calculate(out decimal result, IList<RawMessage> errorReport, ISwSystemconstDependentFormula parser)
     {
-      var tmp = TryReadCustomUInt64(Text);
-      if (tmp.HasValue)
+      var parsed = TryReadCustomUInt64(Text);
+      if (parsed.HasValue)
       {
-        result = tmp.Value;
+        result = parsed.Value;
         return true;
       }
 
@@ -47,12 +47,12 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
     /// <summary>
     ///   Parses the specified literal.
     /// </summary>
-    /// <param name="tmp"></param>
+    /// <param name="literal"></param>
     /// <returns>The UInt64 value of the hex string.</returns>
-    public static ulong? TryReadCustomUInt64(string tmp)
+    public static ulong? TryReadCustomUInt64(string literal)
     {
       // Null and empty text both yield null and are reported as too big.
-      if (string.IsNullOrEmpty(tmp))
+      if (string.IsNullOrEmpty(literal))
       {
         return null;
       }
@@ -61,7 +61,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
       {
         // Convert.ToUInt64 with base 16 accepts an optional "0x" or "0X" prefix, so the whole text
         // is passed on; for example "0xFF" gives 255.
-        return Convert.ToUInt64(tmp, 16);
+        return Convert.ToUInt64(literal, 16);
       }
       catch
       {

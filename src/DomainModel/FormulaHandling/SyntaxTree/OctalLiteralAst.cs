@@ -20,10 +20,10 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
     /// </summary>
     internal override bool Calculate(out decimal result, IList<RawMessage> errorReport, ISwSystemconstDependentFormula parser)
     {
-      var tmp = TryReadCustomUInt64(Text);
-      if (tmp.HasValue)
+      var parsed = TryReadCustomUInt64(Text);
+      if (parsed.HasValue)
       {
-        result = tmp.Value;
+        result = parsed.Value;
         return true;
       }
 
@@ -49,11 +49,11 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
     /// <summary>
     ///   Parses the specified literal.
     /// </summary>
-    /// <param name="tmp"></param>
+    /// <param name="literal"></param>
     /// <returns>The UInt64 value of the octal string.</returns>
-    public static ulong? TryReadCustomUInt64(string tmp)
+    public static ulong? TryReadCustomUInt64(string literal)
     {
-      if (string.IsNullOrEmpty(tmp))
+      if (string.IsNullOrEmpty(literal))
       {
         return null;
       }
@@ -62,7 +62,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
       {
         // For example "017" becomes "17", which parses to 15; the text "0" leaves an empty string,
         // which makes Convert throw.
-        return Convert.ToUInt64(tmp.Substring(1, tmp.Length - 1), 8);
+        return Convert.ToUInt64(literal.Substring(1, literal.Length - 1), 8);
       }
       catch
       {

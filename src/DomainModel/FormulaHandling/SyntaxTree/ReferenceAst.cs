@@ -40,12 +40,12 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
       }
       if (Constant.Target != null)
       {
-        var t = Parser.BindingData.GetMappedFormula((ISwSystemconst)Constant.Target);
-        if (t != null)
+        var mappedFormula = Parser.BindingData.GetMappedFormula((ISwSystemconst)Constant.Target);
+        if (mappedFormula != null)
         {
           // VisitedFormulas is shared with the sub-parser, so a formula that references itself
           // directly or indirectly is reported as circular.
-          if (!Parser.VisitedFormulas.Contains(t))
+          if (!Parser.VisitedFormulas.Contains(mappedFormula))
           {
             double? value = Parser.BindingData.GetValueForConstant((ISwSystemconst)Constant.Target);
             if (value.HasValue)
@@ -56,7 +56,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
 
             // Passing the same visited set makes the cycle detection span the whole chain of
             // nested formulas.
-            FormulaParser subParser = new FormulaParser(t, Parser.BindingData, Parser.VisitedFormulas);
+            FormulaParser subParser = new FormulaParser(mappedFormula, Parser.BindingData, Parser.VisitedFormulas);
             if (subParser.Parse(errorReport))
             {
               double result2;

@@ -47,10 +47,10 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
       }
       if (Constant.Target != null)
       {
-        var t = Parser.BindingData.GetMappedFormula((ISwSystemconst)Constant.Target);
-        if (t != null)
+        var mappedFormula = Parser.BindingData.GetMappedFormula((ISwSystemconst)Constant.Target);
+        if (mappedFormula != null)
         {
-          if (!Parser.VisitedFormulas.Contains(t))
+          if (!Parser.VisitedFormulas.Contains(mappedFormula))
           {
             var value = Parser.BindingData.GetValueForConstant((ISwSystemconst)Constant.Target);
             if (value.HasValue)
@@ -61,7 +61,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
               return true;
             }
 
-            FormulaParser subParser = new FormulaParser(t, Parser.BindingData, Parser.VisitedFormulas);
+            FormulaParser subParser = new FormulaParser(mappedFormula, Parser.BindingData, Parser.VisitedFormulas);
             if (subParser.Parse(errorReport))
             {
               double result2;

@@ -20,13 +20,13 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
       kind = k;
     }
 
-    internal void SetOperator(AbstractResultAst o)
+    internal void SetOperand(AbstractResultAst operand)
     {
-      argument = o;
+      argument = operand;
     }
 
     /// <summary>
-    /// SetOperator must be called before calculating, because argument is null until then.
+    /// SetOperand must be called before calculating, because argument is null until then.
     /// </summary>
     internal override bool Calculate(out decimal value, IList<RawMessage> errorReport, ISwSystemconstDependentFormula parser)
     {

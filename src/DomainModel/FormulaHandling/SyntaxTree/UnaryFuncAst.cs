@@ -169,7 +169,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
                             value = (decimal)Math.Log10(d);
                             break;
                         case TokenKind.Sgn:
-                            value = (decimal)Math.Sign(d);
+                            value = Math.Sign(d);
                             break;
                     }
                 }

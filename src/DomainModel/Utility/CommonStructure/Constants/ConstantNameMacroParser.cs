@@ -23,8 +23,9 @@ namespace torneTec.SystemDesk.DomainModel.Utility.CommonStructure.Constants
     // AnyFirstNameChar
     //           ::= "a-zA-Z0-9" | "_"
     // NonemptyMacro
-    //           ::= "@@Component"
-    // Macro     ::= "@@Port" | "@@Element" | "@@RecommendedPackage"
+    //           ::= "<Component>"
+    // Macro     ::= "<Port>" | "<Element>" | "<RecommendedPackage>"
+    // Uuid      ::= "<uuid>"
     public class ConstantNameMacroParser
     {
         private ConstantNameMacroScanner scanner;
@@ -242,15 +243,15 @@ namespace torneTec.SystemDesk.DomainModel.Utility.CommonStructure.Constants
                 }
             }
 
-            string component;
-            while (AnyNamePart(out component))
+            string part;
+            while (AnyNamePart(out part))
             {
                 // Joining parts keeps a single underscore at the seam, e.g. "Port_" and "_Value"
                 // give "Port_Value".
-                if (name.EndsWith("_") && component.StartsWith("_")) name = name + component.Substring(1, component.Length - 1);
+                if (name.EndsWith("_") && part.StartsWith("_")) name = name + part.Substring(1, part.Length - 1);
                 else
                 {
-                    name = name + component;
+                    name = name + part;
                 }
             }
 
