@@ -80,16 +80,16 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         }
 
         /// <summary>
-        /// The type name from GetMessageInfos is not used; only the display name goes into the
+        /// The full name from GetMessageInfos is not used; only the name goes into the
         /// message, in the order Parameter1 then Parameter2.
         /// </summary>
         internal static RawMessage UnboundSwSystemconstMessage(IBaseElement Parameter1, IBaseElement Parameter2)
         {
             RawMessage message = CreateUnboundSwSystemconstMessage();
-            string name, typeName;
-            ElementNameHelper.GetMessageInfos(Parameter1, out name, out typeName);
+            string name, fullName;
+            ElementNameHelper.GetMessageInfos(Parameter1, out name, out fullName);
             message.AddParameter(LinkType.Entity, Parameter1, name);
-            ElementNameHelper.GetMessageInfos(Parameter2, out name, out typeName);
+            ElementNameHelper.GetMessageInfos(Parameter2, out name, out fullName);
             message.AddParameter(LinkType.Entity, Parameter2, name);
             return message;
         }

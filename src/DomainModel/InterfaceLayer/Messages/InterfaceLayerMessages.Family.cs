@@ -25,16 +25,16 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 			// LinkType.None means the composite element appears only as a name with nothing to
 			// navigate to, because a string rather than a model element is passed.
 			msg.AddParameter(ParameterLinkItem.Create(LinkType.None, CompositeElement));
-			String displayString, automationIdString;
-			// Both lookups share displayString, so each AddParameter has to run before the next
+			String name, fullName;
+			// Both lookups share name, so each AddParameter has to run before the next
 			// GetMessageInfos call overwrites it. Otherwise the second link would carry the first
 			// element's label.
-			ElementNameHelper.GetMessageInfos(ReferencedElement, out displayString, out automationIdString);
-			msg.AddParameter(LinkType.Entity, ReferencedElement, displayString);
-			// This second lookup reuses the locals from the first one. Only displayString is read
+			ElementNameHelper.GetMessageInfos(ReferencedElement, out name, out fullName);
+			msg.AddParameter(LinkType.Entity, ReferencedElement, name);
+			// This second lookup reuses the locals from the first one. Only name is read
 			// afterwards.
-			ElementNameHelper.GetMessageInfos(CorrectElement, out displayString, out automationIdString);
-			msg.AddParameter(LinkType.Entity, CorrectElement, displayString);
+			ElementNameHelper.GetMessageInfos(CorrectElement, out name, out fullName);
+			msg.AddParameter(LinkType.Entity, CorrectElement, name);
 			return msg;
 		}
 		private static RawMessage CreateTypeMappingIndexedElementIndexNotSetMessage()
@@ -123,9 +123,9 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 			 // Error: "A child %1 in type mapping is mapped to element %2 of an incompatible type"
 			RawMessage msg = CreateTypeMappingWrongRecordElementMessage();
 			msg.AddParameter(ParameterLinkItem.Create(LinkType.None, CompositeElement));
-			String displayString, automationIdString;
-			ElementNameHelper.GetMessageInfos(element, out displayString, out automationIdString);
-			msg.AddParameter(LinkType.Entity, element, displayString);
+			String name, fullName;
+			ElementNameHelper.GetMessageInfos(element, out name, out fullName);
+			msg.AddParameter(LinkType.Entity, element, name);
 			return msg;
 		}
 		private static RawMessage CreateTypeMappingRecordElementAlreadyInUseMessage()
@@ -140,9 +140,9 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 			 // Error: "A child %1 in type mapping is already mapped to element %2"
 			RawMessage msg = CreateTypeMappingRecordElementAlreadyInUseMessage();
 			msg.AddParameter(ParameterLinkItem.Create(LinkType.None, CompositeElement));
-			String displayString, automationIdString;
-			ElementNameHelper.GetMessageInfos(element, out displayString, out automationIdString);
-			msg.AddParameter(LinkType.Entity, element, displayString);
+			String name, fullName;
+			ElementNameHelper.GetMessageInfos(element, out name, out fullName);
+			msg.AddParameter(LinkType.Entity, element, name);
 			return msg;
 		}
 		private static RawMessage CreateTypeMappingApplArrayElementForIDTMessage()
@@ -185,13 +185,13 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 			 // Error: "A child %1 in type mapping refers to an element of the implementation data type %2, which is no element of the application array element %3"
 			RawMessage msg = CreateTypeMappingWrongImplArrayElementMessage();
 			msg.AddParameter(ParameterLinkItem.Create(LinkType.None, CompositeElement));
-			String displayString, automationIdString;
-			// displayString must be consumed by the next AddParameter before the second lookup
+			String name, fullName;
+			// name must be consumed by the next AddParameter before the second lookup
 			// reuses it.
-			ElementNameHelper.GetMessageInfos(ReferencedElement, out displayString, out automationIdString);
-			msg.AddParameter(LinkType.Entity, ReferencedElement, displayString);
-			ElementNameHelper.GetMessageInfos(CorrectElement, out displayString, out automationIdString);
-			msg.AddParameter(LinkType.Entity, CorrectElement, displayString);
+			ElementNameHelper.GetMessageInfos(ReferencedElement, out name, out fullName);
+			msg.AddParameter(LinkType.Entity, ReferencedElement, name);
+			ElementNameHelper.GetMessageInfos(CorrectElement, out name, out fullName);
+			msg.AddParameter(LinkType.Entity, CorrectElement, name);
 			return msg;
 		}
 		private static RawMessage CreateTypeMappingApplRecordElementForIDTMessage()
@@ -231,9 +231,9 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 		{
 			 // Error: "Signal group can't referring to primitive application data type %1."
 			RawMessage msg = CreateTypeMappingSRSignalGroupMappingForPrimitiveMessage();
-			String displayString, automationIdString;
-			ElementNameHelper.GetMessageInfos(DataType, out displayString, out automationIdString);
-			msg.AddParameter(LinkType.Entity, DataType, displayString);
+			String name, fullName;
+			ElementNameHelper.GetMessageInfos(DataType, out name, out fullName);
+			msg.AddParameter(LinkType.Entity, DataType, name);
 			return msg;
 		}
 		private static RawMessage CreateTypeMappingComplexTypeMappingForPrimitiveMessage()
@@ -248,9 +248,9 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 			 // Error: "%1 refers to primitive application data type %2, but is mapping to an complex type."
 			RawMessage msg = CreateTypeMappingComplexTypeMappingForPrimitiveMessage();
 			msg.AddParameter(ParameterLinkItem.Create(LinkType.None, CompositeElement));
-			String displayString, automationIdString;
-			ElementNameHelper.GetMessageInfos(dataType, out displayString, out automationIdString);
-			msg.AddParameter(LinkType.Entity, dataType, displayString);
+			String name, fullName;
+			ElementNameHelper.GetMessageInfos(dataType, out name, out fullName);
+			msg.AddParameter(LinkType.Entity, dataType, name);
 			return msg;
 		}
 		private static RawMessage CreateTypeMappingMissingSystemSignalForPrimitiveMessage()
@@ -277,9 +277,9 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 			 // Error: "System signal %2 referred to by %1 is not a member of the system signal group of the SR communication group mapping"
 			RawMessage msg = CreateTypeMappingSystemSignalNotInGroupMessage();
 			msg.AddParameter(ParameterLinkItem.Create(LinkType.None, CompositeElement));
-			String displayString, automationIdString;
-			ElementNameHelper.GetMessageInfos(SystemSignal, out displayString, out automationIdString);
-			msg.AddParameter(LinkType.Entity, SystemSignal, displayString);
+			String name, fullName;
+			ElementNameHelper.GetMessageInfos(SystemSignal, out name, out fullName);
+			msg.AddParameter(LinkType.Entity, SystemSignal, name);
 			return msg;
 		}
 		private static RawMessage CreateTypeMappingSystemSignalAlreadyInUseMessage()
@@ -295,9 +295,9 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 			 // Error: "System signal %2 referred to by %1 is already in use"
 			RawMessage msg = CreateTypeMappingSystemSignalAlreadyInUseMessage();
 			msg.AddParameter(ParameterLinkItem.Create(LinkType.None, CompositeElement));
-			String displayString, automationIdString;
-			ElementNameHelper.GetMessageInfos(SystemSignal, out displayString, out automationIdString);
-			msg.AddParameter(LinkType.Entity, SystemSignal, displayString);
+			String name, fullName;
+			ElementNameHelper.GetMessageInfos(SystemSignal, out name, out fullName);
+			msg.AddParameter(LinkType.Entity, SystemSignal, name);
 			return msg;
 		}
 		private static RawMessage CreateTypeMappingMissingSystemSignalOrComplexTypeMappingForUInt8ArrayMessage()
@@ -327,9 +327,9 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 		{
 			 // Error: "The type mapping refered by %1 is currently invalid."
 			RawMessage msg = CreateInvalidTypeMappingStructureErrorMessage();
-			String displayString, automationIdString;
-			ElementNameHelper.GetMessageInfos(element, out displayString, out automationIdString);
-			msg.AddParameter(LinkType.Entity, element, displayString);
+			String name, fullName;
+			ElementNameHelper.GetMessageInfos(element, out name, out fullName);
+			msg.AddParameter(LinkType.Entity, element, name);
 			return msg;
 		}
 		/// <summary>
@@ -369,9 +369,9 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 		{
 			 // Error: "SW Component prototype %1 has no component type assigned"
 			RawMessage msg = CreateSwComponentPrototypeWithoutTypeMessage();
-			String displayString, automationIdString;
-			ElementNameHelper.GetMessageInfos(Swc, out displayString, out automationIdString);
-			msg.AddParameter(LinkType.Entity, Swc, displayString);
+			String name, fullName;
+			ElementNameHelper.GetMessageInfos(Swc, out name, out fullName);
+			msg.AddParameter(LinkType.Entity, Swc, name);
 			return msg;
 		}
 		/// <summary>
@@ -397,9 +397,9 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 			 // Error: "Software component %1 already mapped to ECU instance %2 by software component to ECU mapping %3"
 			RawMessage msg = CreateSwcToEcuMappingSwcAlreadyMappedMessage();
 			msg.AddParameter(ParameterLinkItem.Create(LinkType.None, component));
-			String displayString, automationIdString;
-			ElementNameHelper.GetMessageInfos(mapping, out displayString, out automationIdString);
-			msg.AddParameter(LinkType.Entity, mapping, displayString);
+			String name, fullName;
+			ElementNameHelper.GetMessageInfos(mapping, out name, out fullName);
+			msg.AddParameter(LinkType.Entity, mapping, name);
 			// The index is passed as an int with LinkType.None, so it shows as a plain number and
 			// not as a link.
 			msg.AddParameter(ParameterLinkItem.Create(LinkType.None, index));
@@ -418,9 +418,9 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 			 // Error: "Software component %1 already mapped to same ECU instance by software component to ECU mapping %2 as by software component to ECU mapping %3"
 			RawMessage msg = CreateSwcToEcuMappingSwcAlreadyMappedToSameEcuMessage();
 			msg.AddParameter(ParameterLinkItem.Create(LinkType.None, component));
-			String displayString, automationIdString;
-			ElementNameHelper.GetMessageInfos(mapping, out displayString, out automationIdString);
-			msg.AddParameter(LinkType.Entity, mapping, displayString);
+			String name, fullName;
+			ElementNameHelper.GetMessageInfos(mapping, out name, out fullName);
+			msg.AddParameter(LinkType.Entity, mapping, name);
 			msg.AddParameter(ParameterLinkItem.Create(LinkType.None, index));
 			return msg;
 		}
@@ -444,9 +444,9 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 		{
 			 // Error: "The SWC Implementation %1 has no internal behavior element assigned"
 			RawMessage msg = CreateSwcToImplMappingImplementationWithoutIBMessage();
-			String displayString, automationIdString;
-			ElementNameHelper.GetMessageInfos(SwcImplementation, out displayString, out automationIdString);
-			msg.AddParameter(LinkType.Entity, SwcImplementation, displayString);
+			String name, fullName;
+			ElementNameHelper.GetMessageInfos(SwcImplementation, out name, out fullName);
+			msg.AddParameter(LinkType.Entity, SwcImplementation, name);
 			return msg;
 		}
 		/// <summary>

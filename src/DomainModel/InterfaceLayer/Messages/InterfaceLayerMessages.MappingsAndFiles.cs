@@ -20,62 +20,58 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
             // The component is passed as a path string with LinkType.None, so it shows as plain
             // text with no link, while the type after it is a linked entity.
             newMessage.AddParameter(Core.MessageHelper.ParameterLinkItem.Create(torneTec.SystemDesk.Core.Enumerations.LinkType.None, SwcPath));
-            string typeName;
-            string referableTypeTypeName;
+            string name;
+            string fullName;
 
-            // GetMessageInfos fills typeName, which becomes the label of the link.
-            // referableTypeTypeName is filled but not used here.
-            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(SwcType, out typeName, out referableTypeTypeName);
-            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, SwcType, typeName);
+            // GetMessageInfos fills name, which becomes the label of the link.
+            // fullName (the qualified name) is filled but not used here.
+            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(SwcType, out name, out fullName);
+            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, SwcType, name);
             
             return newMessage;
         }
 
         private static RawMessage CreateSwcToImplMappingImplementationWithWrongIBMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1691, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedWindow);
-
-            return newMessage;
         }
 
         /// <summary>
         /// Parameter order is the implementation, then the atomic type. Both are linked entities
-        /// labelled with their type names.
+        /// labelled with their names.
         /// </summary>
         internal static RawMessage SwcToImplMappingImplementationWithWrongIBMessage(DomainModel.EntityFoundation.Core.IBaseElement SwcImplementation, DomainModel.EntityFoundation.Core.IBaseElement AtomicType)
         {
             RawMessage newMessage = CreateSwcToImplMappingImplementationWithWrongIBMessage();
             
-            string typeName;
-            string referableTypeTypeName;
-            // typeName is reused for the second element. The first label is already passed to
+            string name;
+            string fullName;
+            // name is reused for the second element. The first label is already passed to
             // AddParameter before the second GetMessageInfos call overwrites it.
-            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(SwcImplementation, out typeName, out referableTypeTypeName);
-            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, SwcImplementation, typeName);
+            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(SwcImplementation, out name, out fullName);
+            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, SwcImplementation, name);
 
-            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(AtomicType, out typeName, out referableTypeTypeName);
-            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, AtomicType, typeName);
+            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(AtomicType, out name, out fullName);
+            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, AtomicType, name);
 
             return newMessage;
         }
 
         private static RawMessage CreateSwcToImplMappingSwcAlreadyMappedMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1692, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedWindow);
-
-            return newMessage;
         }
 
         /// <summary>
@@ -87,10 +83,10 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
             RawMessage newMessage = CreateSwcToImplMappingSwcAlreadyMappedMessage();
             
             newMessage.AddParameter(Core.MessageHelper.ParameterLinkItem.Create(torneTec.SystemDesk.Core.Enumerations.LinkType.None, component));
-            string typeName;
-            string referableTypeTypeName;
-            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(mapping, out typeName, out referableTypeTypeName);
-            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, mapping, typeName);
+            string name;
+            string fullName;
+            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(mapping, out name, out fullName);
+            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, mapping, name);
             // The index is passed as an int, unlike the string index in
             // SwcToEcuMappingSwcAlreadyMappedMessage, so its formatting is left to
             // ParameterLinkItem.
@@ -100,15 +96,13 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 
         private static RawMessage CreateFibexElementCannotBeAddedToSystemMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1693, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedWindow);
-
-            return newMessage;
         }
 
         /// <summary>
@@ -118,13 +112,13 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         {
             RawMessage newMessage = CreateFibexElementCannotBeAddedToSystemMessage();
             
-            string typeName;
-            string referableTypeTypeName;
-            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(element, out typeName, out referableTypeTypeName);
-            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, element, typeName);
+            string name;
+            string fullName;
+            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(element, out name, out fullName);
+            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, element, name);
 
-            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(system, out typeName, out referableTypeTypeName);
-            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, system, typeName);
+            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(system, out name, out fullName);
+            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, system, name);
 
             return newMessage;
         }
@@ -134,41 +128,35 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// </summary>
         internal static RawMessage AbsolutePathPackageMissingMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1697, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedWindow);
-
-            return newMessage;
         }
 
         internal static RawMessage CnmpEmptyMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1698, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedWindow);
-
-            return newMessage;
         }
 
         internal static RawMessage CnmpSyntaxMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1699, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedWindow);
-
-            return newMessage;
         }
 
         /// <summary>
@@ -177,15 +165,13 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// </summary>
         internal static RawMessage NotAllowedToDeleteVecuMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1702, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedBoxAndExceptionLog);
-
-            return newMessage;
         }
 
         /// <summary>
@@ -194,15 +180,13 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// </summary>
         private static RawMessage CreateElementIsFaultyMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1703, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedBoxAndExceptionLog);
-
-            return newMessage;
         }
 
         internal static RawMessage ElementIsFaultyMessage(string typeName)
@@ -214,15 +198,13 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 
         private static RawMessage CreateElementAlreadyDeletedMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1704, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedBoxAndExceptionLog);
-
-            return newMessage;
         }
 
         internal static RawMessage ElementAlreadyDeletedMessage(string typeName)
@@ -234,28 +216,24 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 
         internal static RawMessage FileNameRootedError()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1706, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedBoxAndExceptionLog);
-
-            return newMessage;
         }
 
         private static RawMessage CreateApplPartitionAlreadyMappedToEcuPartitionMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1707, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedWindow);
-
-            return newMessage;
         }
 
         /// <summary>
@@ -266,33 +244,31 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         {
             RawMessage newMessage = CreateApplPartitionAlreadyMappedToEcuPartitionMessage();
             
-            string typeName;
-            string referableTypeTypeName;
-            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(applPartition, out typeName, out referableTypeTypeName);
-            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, applPartition, typeName);
+            string name;
+            string fullName;
+            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(applPartition, out name, out fullName);
+            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, applPartition, name);
 
-            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(mapping, out typeName, out referableTypeTypeName);
-            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, mapping, typeName);
+            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(mapping, out name, out fullName);
+            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, mapping, name);
 
             newMessage.AddParameter(Core.MessageHelper.ParameterLinkItem.Create(torneTec.SystemDesk.Core.Enumerations.LinkType.None, index));
 
-            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(ecuPartition, out typeName, out referableTypeTypeName);
-            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, ecuPartition, typeName);
+            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(ecuPartition, out name, out fullName);
+            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, ecuPartition, name);
 
             return newMessage;
         }
 
         private static RawMessage CreateSwcAlreadyMappedToApplPartitionMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1708, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedWindow);
-
-            return newMessage;
         }
 
         /// <summary>
@@ -305,28 +281,26 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
             
             newMessage.AddParameter(Core.MessageHelper.ParameterLinkItem.Create(torneTec.SystemDesk.Core.Enumerations.LinkType.None, path));
 
-            string typeName;
-            string referableTypeTypeName;
-            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(mapping, out typeName, out referableTypeTypeName);
-            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, mapping, typeName);
+            string name;
+            string fullName;
+            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(mapping, out name, out fullName);
+            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, mapping, name);
 
-            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(applPartition, out typeName, out referableTypeTypeName);
-            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, applPartition, typeName);
+            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(applPartition, out name, out fullName);
+            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, applPartition, name);
 
             return newMessage;
         }
 
         private static RawMessage CreateSwcAlreadyMappedToEcuPartitionMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1709, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedWindow);
-
-            return newMessage;
         }
 
         /// <summary>
@@ -339,31 +313,29 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
             
             newMessage.AddParameter(Core.MessageHelper.ParameterLinkItem.Create(torneTec.SystemDesk.Core.Enumerations.LinkType.None, path));
 
-            string typeName;
-            string referableTypeTypeName;
-            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(mapping1, out typeName, out referableTypeTypeName);
-            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, mapping1, typeName);
+            string name;
+            string fullName;
+            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(mapping1, out name, out fullName);
+            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, mapping1, name);
 
-            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(mapping2, out typeName, out referableTypeTypeName);
-            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, mapping2, typeName);
+            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(mapping2, out name, out fullName);
+            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, mapping2, name);
 
-            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(ecuPartition, out typeName, out referableTypeTypeName);
-            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, ecuPartition, typeName);
+            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(ecuPartition, out name, out fullName);
+            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, ecuPartition, name);
 
             return newMessage;
         }
 
         private static RawMessage CreateBindingDataBindingTimeProblem()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1710, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedBoxAndExceptionLog);
-
-            return newMessage;
         }
 
         /// <summary>
@@ -379,28 +351,24 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 
         internal static RawMessage TypeMappingNoCompositeElementMappedMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1711, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedWindow);
-
-            return newMessage;
         }
 
         private static RawMessage CreateNotAllowedToDeleteElementMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1716, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedBoxAndExceptionLog);
-
-            return newMessage;
         }
 
         internal static RawMessage NotAllowedToDeleteElementMessage(string elementName)
@@ -412,28 +380,24 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 
         internal static RawMessage MacRangeEmptyException()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1717, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedBoxAndExceptionLog);
-
-            return newMessage;
         }
 
         private static RawMessage CreateMacRangeInvalidException()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1718, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedBoxAndExceptionLog);
-
-            return newMessage;
         }
 
         /// <summary>
@@ -450,15 +414,13 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 
         private static RawMessage CreateDirectoryCanNotBeResolvedExceptionMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1719, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedBoxAndExceptionLog);
-
-            return newMessage;
         }
 
         /// <summary>
@@ -474,28 +436,24 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 
         internal static RawMessage DirectorySeperatorCharNotAllowedInFileNameException()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1720, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedBoxAndExceptionLog);
-
-            return newMessage;
         }
 
         private static RawMessage CreateUndefinedMacroException()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1721, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedBoxAndExceptionLog);
-
-            return newMessage;
         }
 
         /// <summary>
@@ -510,54 +468,46 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
 
         internal static RawMessage SwcToMachineMappingSwcAlreadyMappedMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1723, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedBoxAndExceptionLog);
-
-            return newMessage;
         }
 
         internal static RawMessage SwcToMachineMappingMachineDesignNotInSystemMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1724, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedBoxAndExceptionLog);
-
-            return newMessage;
         }
 
         internal static RawMessage SwcToMachineMappingSwcNotAdaptiveMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1725, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedBoxAndExceptionLog);
-
-            return newMessage;
         }
 
         private static RawMessage CreateGenericErrorMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1726, // message number
                 Core.Severity.Error,
                 Core.DialogFormat.FormattedBoxAndExceptionLog);
-
-            return newMessage;
         }
 
         internal static RawMessage GenericErrorMessage(string errorMessage)
@@ -573,15 +523,13 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// </summary>
         private static RawMessage CreateAutoAssignmentReportMessageInfo()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1727, // message number
                 Core.Severity.Info,
                 Core.DialogFormat.FormattedWindow);
-
-            return newMessage;
         }
 
         /// <summary>
@@ -592,11 +540,11 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         {
             RawMessage newMessage = CreateAutoAssignmentReportMessageInfo();
             
-            string typeName;
-            string referableTypeTypeName;
+            string name;
+            string fullName;
 
-            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(dataTypeMappingSet, out typeName, out referableTypeTypeName);
-            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, dataTypeMappingSet, typeName);
+            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(dataTypeMappingSet, out name, out fullName);
+            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, dataTypeMappingSet, name);
 
             newMessage.AddParameter(Core.MessageHelper.ParameterLinkItem.Create(torneTec.SystemDesk.Core.Enumerations.LinkType.None, assignedCount));
 
@@ -609,25 +557,23 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// </summary>
         private static RawMessage CreateConstantDataTypeUnsupportedMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1728, // message number
                 Core.Severity.Warning,
                 Core.DialogFormat.FormattedWindow);
-
-            return newMessage;
         }
 
         internal static RawMessage ConstantDataTypeUnsupportedMessage(DomainModel.EntityFoundation.Core.IBaseElement dataType)
         {
             RawMessage newMessage = CreateConstantDataTypeUnsupportedMessage();
             
-            string typeName;
-            string referableTypeTypeName;
-            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(dataType, out typeName, out referableTypeTypeName);
-            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, dataType, typeName);
+            string name;
+            string fullName;
+            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(dataType, out name, out fullName);
+            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, dataType, name);
 
             return newMessage;
         }
@@ -638,40 +584,36 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// </summary>
         private static RawMessage CreateConstantDataTypeInvalidMessage()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1729, // message number
                 Core.Severity.Warning,
                 Core.DialogFormat.FormattedBoxAndExceptionLog);
-
-            return newMessage;
         }
 
         internal static RawMessage ConstantDataTypeInvalidMessage(DomainModel.EntityFoundation.Core.IBaseElement dataType)
         {
             RawMessage newMessage = CreateConstantDataTypeInvalidMessage();
             
-            string typeName;
-            string referableTypeTypeName;
-            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(dataType, out typeName, out referableTypeTypeName);
-            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, dataType, typeName);
+            string name;
+            string fullName;
+            DomainModel.EntityFoundation.Core.ElementNameHelper.GetMessageInfos(dataType, out name, out fullName);
+            newMessage.AddParameter(Core.Enumerations.LinkType.Entity, dataType, name);
 
             return newMessage;
         }
 
         private static RawMessage CreateMixedContentElementNotSupported()
         {
-            RawMessage newMessage = RawMessage.CreateMessage(
+            return RawMessage.CreateMessage(
                 "InterfaceLayer",
                 101,
                 0,
                 1730, // message number
                 Core.Severity.Warning,
                 Core.DialogFormat.FormattedBoxAndExceptionLog);
-
-            return newMessage;
         }
 
         /// <summary>

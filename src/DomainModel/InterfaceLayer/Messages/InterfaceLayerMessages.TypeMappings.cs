@@ -13,15 +13,15 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage EcucQueryStringNotSupportedMessage(IBaseElement Parameter1)
         {
             RawMessage rawMessage = CreateEcucQueryStringNotSupportedMessage();
-            string messageText = null;
-            string stackTrace = null;
+            string name = null;
+            string fullName = null;
 
-            // The stack trace returned here is never used; only the resolved message text goes
-            // into the parameter, together with the element itself.
-            ElementNameHelper.GetMessageInfos(Parameter1, out messageText, out stackTrace);
-            // The element is passed along with its text as an Entity link, so the message refers
+            // The qualified name returned here is never used; only the element's name goes into
+            // the parameter, together with the element itself.
+            ElementNameHelper.GetMessageInfos(Parameter1, out name, out fullName);
+            // The element is passed along with its name as an Entity link, so the message refers
             // to the model element and not just to its name.
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, Parameter1, messageText);
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, Parameter1, name);
             return rawMessage;
         }
 
@@ -34,8 +34,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
             // Every message in this class is created under the "InterfaceLayer" group with the
             // same two leading numbers, so only the fourth argument tells messages apart; it has
             // to stay unique across this partial class.
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1623, Severity.Error, DialogFormat.RetryAbort);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1623, Severity.Error, DialogFormat.RetryAbort);
         }
 
         /// <summary>
@@ -47,11 +46,11 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage HexTooBigMessage(IBaseElement Parameter1, string Parameter2)
         {
             RawMessage rawMessage = CreateHexTooBigMessage();
-            string messageText = null;
-            string stackTrace = null;
+            string name = null;
+            string fullName = null;
 
-            ElementNameHelper.GetMessageInfos(Parameter1, out messageText, out stackTrace);
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, Parameter1, messageText);
+            ElementNameHelper.GetMessageInfos(Parameter1, out name, out fullName);
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, Parameter1, name);
             // The user's input is attached as plain text with LinkType.None because it is a string
             // and not a model element. It comes after the element, so the two parameters keep this
             // order.
@@ -67,8 +66,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         {
             // The message differs from the hex variant only by its number; both use Error severity
             // and the RetryAbort dialog format.
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1624, Severity.Error, DialogFormat.RetryAbort);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1624, Severity.Error, DialogFormat.RetryAbort);
         }
 
         /// <summary>
@@ -80,11 +78,11 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage OctalLiteralTooBigMessage(IBaseElement Parameter1, string Parameter2)
         {
             RawMessage rawMessage = CreateOctalLiteralTooBigMessage();
-            string messageText = null;
-            string stackTrace = null;
+            string name = null;
+            string fullName = null;
 
-            ElementNameHelper.GetMessageInfos(Parameter1, out messageText, out stackTrace);
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, Parameter1, messageText);
+            ElementNameHelper.GetMessageInfos(Parameter1, out name, out fullName);
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, Parameter1, name);
             // Same order as the hex variant: the element link first, then the raw octal text the
             // user entered.
             rawMessage.AddParameter(MessageHelper.ParameterLinkItem.Create(Core.Enumerations.LinkType.None, Parameter2));
@@ -99,8 +97,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         {
             // The literal and formula messages in this group pass DialogFormat.RetryAbort, while
             // the type mapping messages further down pass no dialog format argument.
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1626, Severity.Error, DialogFormat.RetryAbort);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1626, Severity.Error, DialogFormat.RetryAbort);
         }
 
         /// <summary>
@@ -111,11 +108,11 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage NumericalForStringExprMessage(IBaseElement Parameter1)
         {
             RawMessage rawMessage = CreateNumericalForStringExprMessage();
-            string messageText = null;
-            string stackTrace = null;
+            string name = null;
+            string fullName = null;
 
-            ElementNameHelper.GetMessageInfos(Parameter1, out messageText, out stackTrace);
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, Parameter1, messageText);
+            ElementNameHelper.GetMessageInfos(Parameter1, out name, out fullName);
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, Parameter1, name);
             return rawMessage;
         }
 
@@ -125,8 +122,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns> Raw Message</returns>
         private static RawMessage CreateUnaryExprExpectsIntegerMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1627, Severity.Error, DialogFormat.RetryAbort);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1627, Severity.Error, DialogFormat.RetryAbort);
         }
 
         /// <summary>
@@ -137,15 +133,15 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage UnaryExprExpectsIntegerMessage(IBaseElement Parameter1, string Parameter2)
         {
             RawMessage rawMessage = CreateUnaryExprExpectsIntegerMessage();
-            string messageText = null;
-            string stackTrace = null;
+            string name = null;
+            string fullName = null;
 
-            ElementNameHelper.GetMessageInfos(Parameter1, out messageText, out stackTrace);
+            ElementNameHelper.GetMessageInfos(Parameter1, out name, out fullName);
             // Only the element gets an Entity link built from its resolved name; the second
             // parameter is attached afterwards as plain text, so the element stays first among the
             // message parameters.
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, Parameter1, messageText);
-            // Second Parameter is basically an exception Message, we don't want to check a stack trace for it
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, Parameter1, name);
+            // Second Parameter is basically an exception Message, so it is added as plain text and not as an element link
             rawMessage.AddParameter(MessageHelper.ParameterLinkItem.Create(Core.Enumerations.LinkType.None, Parameter2));
             return rawMessage;
         }
@@ -156,8 +152,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns> Raw Message</returns>
         private static RawMessage CreateUndefinedForNumericalLiteralMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1628, Severity.Error, DialogFormat.RetryAbort);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1628, Severity.Error, DialogFormat.RetryAbort);
         }
 
         /// <summary>
@@ -168,11 +163,11 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage UndefinedForNumericalLiteralMessage(IBaseElement Parameter1)
         {
             RawMessage rawMessage = CreateUndefinedForNumericalLiteralMessage();
-            string messageText = null;
-            string stackTrace = null;
+            string name = null;
+            string fullName = null;
 
-            ElementNameHelper.GetMessageInfos(Parameter1, out messageText, out stackTrace);
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, Parameter1, messageText);
+            ElementNameHelper.GetMessageInfos(Parameter1, out name, out fullName);
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, Parameter1, name);
             return rawMessage;
         }
 
@@ -183,8 +178,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns> Raw Message</returns>
         private static RawMessage CreateUnboundFormulaFoundMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1629, Severity.Error, DialogFormat.RetryAbort);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1629, Severity.Error, DialogFormat.RetryAbort);
         }
 
         /// <summary>
@@ -195,11 +189,11 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage UnboundFormulaFoundMessage(IBaseElement Parameter1)
         {
             RawMessage rawMessage = CreateUnboundFormulaFoundMessage();
-            string messageText = null;
-            string stackTrace = null;
+            string name = null;
+            string fullName = null;
 
-            ElementNameHelper.GetMessageInfos(Parameter1, out messageText, out stackTrace);
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, Parameter1, messageText);
+            ElementNameHelper.GetMessageInfos(Parameter1, out name, out fullName);
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, Parameter1, name);
             return rawMessage;
         }
 
@@ -211,8 +205,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         {
             // No parameters are attached, so callers get the message with only its number and
             // severity.
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1630, Severity.Error, DialogFormat.RetryAbort);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1630, Severity.Error, DialogFormat.RetryAbort);
         }
 
         /// <summary>
@@ -223,8 +216,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         {
             // This message is returned without any element parameter, and callers receive it in
             // that form.
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1631, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1631, Severity.Error);
         }
 
         /// <summary>
@@ -234,8 +226,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage TypeMappingMissingTargetDataPrototypeMessage()
         {
             // Like the missing data element message, this one has no element parameter attached.
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1632, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1632, Severity.Error);
         }
 
         /// <summary>
@@ -244,8 +235,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns>Raw Message</returns>
         private static RawMessage CreateDataElementWithoutDataTypeMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1633, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1633, Severity.Error);
         }
 
         /// <summary>
@@ -256,13 +246,13 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage DataElementWithoutDataTypeMessage(IBaseElement DataElement)
         {
             RawMessage rawMessage = CreateDataElementWithoutDataTypeMessage();
-            string messageText = null;
-            string stackTrace = null;
+            string name = null;
+            string fullName = null;
 
             // The data element is passed on even when it has no data type. Its name is resolved
             // here from the element alone.
-            ElementNameHelper.GetMessageInfos(DataElement, out messageText, out stackTrace);
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, DataElement, messageText);
+            ElementNameHelper.GetMessageInfos(DataElement, out name, out fullName);
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, DataElement, name);
             return rawMessage;
         }
 
@@ -272,8 +262,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns>Raw Message</returns>
         private static RawMessage CreateDataMappingDataTypeNotPrimitiveOrUInt8ArrayMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1634, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1634, Severity.Error);
         }
 
         /// <summary>
@@ -284,12 +273,12 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage DataMappingDataTypeNotPrimitiveOrUInt8ArrayMessage(IBaseElement DataType)
         {
             RawMessage rawMessage = CreateDataMappingDataTypeNotPrimitiveOrUInt8ArrayMessage();
-            string messageText = null;
-            string stackTrace = null;
+            string name = null;
+            string fullName = null;
 
             // The data type that failed the check is the only parameter attached.
-            ElementNameHelper.GetMessageInfos(DataType, out messageText, out stackTrace);
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, DataType, messageText);
+            ElementNameHelper.GetMessageInfos(DataType, out name, out fullName);
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, DataType, name);
             return rawMessage;
         }
 
@@ -299,8 +288,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns>Raw Message</returns>
         private static RawMessage CreateTypeMappingInvalidDataTypeStructureMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1635, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1635, Severity.Error);
         }
 
         /// <summary>
@@ -312,13 +300,13 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage TypeMappingInvalidDataTypeStructureMessage(IBaseElement DataType)
         {
             RawMessage rawMessage = CreateTypeMappingInvalidDataTypeStructureMessage();
-            string messageText = null;
-            string stackTrace = null;
+            string name = null;
+            string fullName = null;
 
             // The aggregated data type is linked here, not the constrained child type named in the
             // summary.
-            ElementNameHelper.GetMessageInfos(DataType, out messageText, out stackTrace);
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, DataType, messageText);
+            ElementNameHelper.GetMessageInfos(DataType, out name, out fullName);
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, DataType, name);
             return rawMessage;
         }
 
@@ -328,8 +316,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns>Raw Message</returns>
         private static RawMessage CreateTypeMappingUnsupportedDataTypeCategoryMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1636, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1636, Severity.Error);
         }
 
         /// <summary>
@@ -340,11 +327,11 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage TypeMappingUnsupportedDataTypeCategoryMessage(IBaseElement DataType)
         {
             RawMessage rawMessage = CreateTypeMappingUnsupportedDataTypeCategoryMessage();
-            string messageText = null;
-            string stackTrace = null;
+            string name = null;
+            string fullName = null;
 
-            ElementNameHelper.GetMessageInfos(DataType, out messageText, out stackTrace);
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, DataType, messageText);
+            ElementNameHelper.GetMessageInfos(DataType, out name, out fullName);
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, DataType, name);
             return rawMessage;
         }
 
@@ -354,8 +341,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns>Raw Message</returns>
         private static RawMessage CreateCheckSenderReceiverToSignalMappingErrorMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1637, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1637, Severity.Error);
         }
 
         /// <summary>
@@ -365,12 +351,12 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage CheckSenderReceiverToSignalMappingErrorMessage(IBaseElement element)
         {
             RawMessage rawMessage = CreateCheckSenderReceiverToSignalMappingErrorMessage();
-            string messageText = null;
-            string stackTrace = null;
+            string name = null;
+            string fullName = null;
 
             // The interface element is the one linked, not the signal it is mapped to.
-            ElementNameHelper.GetMessageInfos(element, out messageText, out stackTrace);
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, element, messageText);
+            ElementNameHelper.GetMessageInfos(element, out name, out fullName);
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, element, name);
             return rawMessage;
         }
 
@@ -379,8 +365,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// </summary>
         internal static RawMessage MissingSystemSignalMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1638, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1638, Severity.Error);
         }
 
         /// <summary>
@@ -388,8 +373,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// </summary>
         internal static RawMessage MissingContextSystemMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1639, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1639, Severity.Error);
         }
 
         /// <summary>
@@ -399,8 +383,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns>Raw Message</returns>
         private static RawMessage CreateEcuNotReferencedBySystemMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1640, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1640, Severity.Error);
         }
 
         /// <summary>
@@ -411,13 +394,13 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage EcuNotReferencedBySystemMessage(IBaseElement ecuInstance)
         {
             RawMessage rawMessage = CreateEcuNotReferencedBySystemMessage();
-            string messageText = null;
-            string stackTrace = null;
+            string name = null;
+            string fullName = null;
 
             // Only the ECU instance is linked; the system and the component named in the summary
             // are not attached.
-            ElementNameHelper.GetMessageInfos(ecuInstance, out messageText, out stackTrace);
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, ecuInstance, messageText);
+            ElementNameHelper.GetMessageInfos(ecuInstance, out name, out fullName);
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, ecuInstance, name);
             return rawMessage;
         }
 
@@ -429,8 +412,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         private static RawMessage CreateWrongEcuForControllerMessage()
         {
             // This is the only message in the class created with Warning severity.
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1641, Severity.Warning);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1641, Severity.Warning);
         }
 
         /// <summary>
@@ -441,18 +423,18 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage WrongEcuForControllerMessage(IBaseElement controller, IBaseElement ecu)
         {
             RawMessage rawMessage = CreateWrongEcuForControllerMessage();
-            string messageText = null;
-            string stackTrace = null;
+            string name = null;
+            string fullName = null;
 
             // The out variables are reused for the second element. Each AddParameter call has to
             // come right after its own GetMessageInfos call, or the ECU would be paired with the
-            // controller's text.
-            ElementNameHelper.GetMessageInfos(controller, out messageText, out stackTrace);
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, controller, messageText);
+            // controller's name.
+            ElementNameHelper.GetMessageInfos(controller, out name, out fullName);
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, controller, name);
             // The ECU is resolved second, so it always follows the controller among the message
             // parameters.
-            ElementNameHelper.GetMessageInfos(ecu, out messageText, out stackTrace);
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, ecu, messageText);
+            ElementNameHelper.GetMessageInfos(ecu, out name, out fullName);
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, ecu, name);
             return rawMessage;
         }
 
@@ -462,8 +444,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns>Raw Message</returns>
         private static RawMessage CreateDataMappingDataTypeNotCompositeMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1643, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1643, Severity.Error);
         }
 
         /// <summary>
@@ -474,11 +455,11 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage DataMappingDataTypeNotCompositeMessage(IBaseElement DataType)
         {
             RawMessage rawMessage = CreateDataMappingDataTypeNotCompositeMessage();
-            string messageText = null;
-            string stackTrace = null;
+            string name = null;
+            string fullName = null;
 
-            ElementNameHelper.GetMessageInfos(DataType, out messageText, out stackTrace);
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, DataType, messageText);
+            ElementNameHelper.GetMessageInfos(DataType, out name, out fullName);
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, DataType, name);
             return rawMessage;
         }
         /// <summary>
@@ -487,8 +468,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns>Raw Message</returns>
         private static RawMessage CreateCheckSenderReceiverToSignalGroupMappingErrorMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1644, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1644, Severity.Error);
         }
 
         /// <summary>
@@ -498,11 +478,11 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage CheckSenderReceiverToSignalGroupMappingErrorMessage(IBaseElement element)
         {
             RawMessage rawMessage = CreateCheckSenderReceiverToSignalGroupMappingErrorMessage();
-            string messageText = null;
-            string stackTrace = null;
+            string name = null;
+            string fullName = null;
 
-            ElementNameHelper.GetMessageInfos(element, out messageText, out stackTrace);
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, element, messageText);
+            ElementNameHelper.GetMessageInfos(element, out name, out fullName);
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, element, name);
             return rawMessage;
         }
 
@@ -511,8 +491,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// </summary>
         internal static RawMessage TypeMappingMissingSignalGroupMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1645, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1645, Severity.Error);
         }
 
         /// <summary>
@@ -521,8 +500,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns>Raw Message</returns>
         private static RawMessage CreateTypeMappingUnusedSignalsMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1646, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1646, Severity.Error);
         }
 
         /// <summary>
@@ -532,13 +510,13 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage TypeMappingUnusedSignalsMessage(IBaseElement Signal)
         {
             RawMessage rawMessage = CreateTypeMappingUnusedSignalsMessage();
-            string messageText = null;
-            string stackTrace = null;
+            string name = null;
+            string fullName = null;
 
             // A single signal is linked for each message, so a check that finds several unused
             // signals has to build one message per signal.
-            ElementNameHelper.GetMessageInfos(Signal, out messageText, out stackTrace);
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, Signal, messageText);
+            ElementNameHelper.GetMessageInfos(Signal, out name, out fullName);
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, Signal, name);
             return rawMessage;
         }
         /// <summary>
@@ -547,8 +525,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns>Raw Message</returns>
         private static RawMessage CreateTypeMappingSystemSignalForComplexTypeMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1647, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1647, Severity.Error);
         }
 
         /// <summary>
@@ -570,8 +547,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns>Raw Message</returns>
         private static RawMessage CreateTypeMappingArraySizeNotSetMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1648, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1648, Severity.Error);
         }
 
         /// <summary>
@@ -584,13 +560,13 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
             // The composite element text is attached before the data type link; if the two
             // AddParameter calls are swapped, the parameter positions are reversed.
             rawMessage.AddParameter(MessageHelper.ParameterLinkItem.Create(Core.Enumerations.LinkType.None, CompositeElement));
-            string messageText = null;
-            string stackTrace = null;
+            string name = null;
+            string fullName = null;
 
             // Only the data type is resolved through ElementNameHelper; the composite element is
             // already a string.
-            ElementNameHelper.GetMessageInfos(DataType, out messageText, out stackTrace);
-            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, DataType, messageText);
+            ElementNameHelper.GetMessageInfos(DataType, out name, out fullName);
+            rawMessage.AddParameter(Core.Enumerations.LinkType.Entity, DataType, name);
             return rawMessage;
         }
 
@@ -601,8 +577,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage TypeMappingMissingCompositeElementMappingsMessage()
         {
             // Returns message 1649 with Error severity and no parameters.
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1649, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1649, Severity.Error);
         }
 
         /// <summary>
@@ -611,8 +586,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns>Raw Message</returns>
         private static RawMessage CreateTypeMappingMissingComplexTypeMappingMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1650, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1650, Severity.Error);
         }
 
         /// <summary>
@@ -634,8 +608,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns>Raw Message</returns>
         private static RawMessage CreateTypeMappingInvalidTypeMappingMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1651, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1651, Severity.Error);
         }
 
         /// <summary>
@@ -656,8 +629,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns>Raw Message</returns>
         private static RawMessage CreateTypeMappingIncorrectNumberOfElementMappingsMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1652, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1652, Severity.Error);
         }
 
         /// <summary>
@@ -684,8 +656,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns>Raw Message</returns>
         private static RawMessage CreateTypeMappingIndexedArrayElementNotSetMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1653, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1653, Severity.Error);
         }
 
         /// <summary>
@@ -706,8 +677,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns>Raw Message</returns>
         private static RawMessage CreateTypeMappingImplArrayElementForADTMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1654, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1654, Severity.Error);
         }
 
         /// <summary>
@@ -729,8 +699,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         /// <returns>Raw Message</returns>
         private static RawMessage CreateTypeMappingMissingApplArrayElementMessage()
         {
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1655, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1655, Severity.Error);
         }
 
         /// <summary>
@@ -754,8 +723,7 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         {
             // Creates message 1656 with Error severity. In this class nothing attaches parameters
             // to it.
-            RawMessage rawMessage = RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1656, Severity.Error);
-            return rawMessage;
+            return RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1656, Severity.Error);
         }
     }
 }
