@@ -480,9 +480,9 @@ namespace torneTec.SystemDesk.DomainModel.Properties
         {
           // Only ImageDrawing children add to the key. Other drawing kinds in the group, such as
           // geometry drawings, leave the key unchanged.
-          foreach (var i in dg.Children.OfType<ImageDrawing>())
+          foreach (var imageDrawing in dg.Children.OfType<ImageDrawing>())
           {
-            result += "+" + ImageToKey(i.ImageSource);
+            result += "+" + ImageToKey(imageDrawing.ImageSource);
           }
         }
       }

@@ -15,12 +15,8 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
 		{
 			#region EcuConfiguration Custom Mappings
 
-			// ec and classMappings name the same dictionary, so entries added through either alias
-			// land in one table; Add throws if a key such as "EcuConfiguration" or "Project" is
+			// The classMappings.Add calls below throw if a key such as "EcuConfiguration" or "Project" is
 			// already present.
-			Dictionary<string, MappingInfo> ec = classMappings;
-			String cmdt = "EcuConfiguration";
-
 			var ecuInfo = new MappingInfo();
 
 			// Dest is the element name for this class, while ActualDest below lists the element
@@ -71,7 +67,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
 			// mapping.
 			ecuInfo.AssemblyName = "AUTOSARFoundation";
 
-			ec.Add(cmdt, ecuInfo);
+			classMappings.Add("EcuConfiguration", ecuInfo);
 
             #endregion
 			#region Project Custom Mappings

@@ -26,7 +26,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         public const int CIdentifierMaximumLength = 128;
         public const string BswNamePlaceholder = "_xx_";
 
-        private static int isUniqueNameCreationDelayed;
+        private static int uniqueNameCreationDelayCount;
 
         /// <summary>
         /// Create a new ShortName for a project
@@ -431,19 +431,19 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             // comes back unchanged, even when it is longer.
             if (limit > 2 && sepCount >= 0 && sequence.Length > limit)
             {
-                // haf is floor(limit/2) minus ceil(sepCount/2). Example: with limit 119 and
-                // sepCount 2, haf is 58, so the result is 58 head chars, "__" and 58 tail chars,
+                // halfLength is floor(limit/2) minus ceil(sepCount/2). Example: with limit 119 and
+                // sepCount 2, halfLength is 58, so the result is 58 head chars, "__" and 58 tail chars,
                 // 118 in total. The result never exceeds limit.
-                int haf = (int)(Math.Floor((decimal)limit / 2) - Math.Ceiling((decimal)sepCount / 2));
-                string back = sequence.Substring(0, haf);
+                int halfLength = (int)(Math.Floor((decimal)limit / 2) - Math.Ceiling((decimal)sepCount / 2));
+                string shortened = sequence.Substring(0, halfLength);
                 for (int i = 0; i < sepCount; i++)
                 {
-                    back += seperator;
+                    shortened += seperator;
                 }
 
-                back += sequence.Substring(sequence.Length - haf);
+                shortened += sequence.Substring(sequence.Length - halfLength);
 
-                return back;
+                return shortened;
             }
             else
             {
@@ -583,21 +583,21 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
                 // This is a nesting counter: each open monitor delays unique-name creation until
                 // it is disposed. The counter is a plain static int, so nesting is counted across
                 // all callers.
-                isUniqueNameCreationDelayed++;
+                uniqueNameCreationDelayCount++;
             }
 
             public void Dispose()
             {
                 // Extra Dispose calls cannot drive the counter below zero, but a second Dispose on
                 // the same monitor still releases another monitor's hold.
-                if (isUniqueNameCreationDelayed > 0)
+                if (uniqueNameCreationDelayCount > 0)
                 {
-                    isUniqueNameCreationDelayed--;
+                    uniqueNameCreationDelayCount--;
                 }
             }
         }
 
-        public static bool IsUniqueNameCreationDelayed => isUniqueNameCreationDelayed != 0;
+        public static bool IsUniqueNameCreationDelayed => uniqueNameCreationDelayCount != 0;
 
         public static IUniqueNameCreationMonitor DelayUniqueNameCreation()
         {

@@ -45,18 +45,18 @@ public static class IconHelper
     private static System.Drawing.Image OverlayBitmap(System.Drawing.Image destBmp, System.Drawing.Image bmpToOverlay, int overlayAlpha, System.Drawing.Point overlayPoint)
     {
         // Converts the percentage to the 0..1 range used by the color matrix; 50 gives 0.5.
-        var alpha = (float)overlayAlpha/100.0f;
+        var alpha = overlayAlpha / 100.0f;
         var resultBMP = new Bitmap(destBmp.Size.Width, destBmp.Size.Height);
         var graph = System.Drawing.Graphics.FromImage(resultBMP);
         graph.DrawImage(destBmp, new Rectangle(0, 0, destBmp.Size.Width, destBmp.Size.Height), 0, 0, destBmp.Size.Width, destBmp.Size.Height, GraphicsUnit.Pixel);
         // Works on a copy so that making magenta transparent never alters the caller's overlay
         // image.
-        var b = new Bitmap(bmpToOverlay);
-        b.MakeTransparent(System.Drawing.Color.Magenta);
-        var tGraph = System.Drawing.Graphics.FromImage(b);
+        var overlayCopy = new Bitmap(bmpToOverlay);
+        overlayCopy.MakeTransparent(System.Drawing.Color.Magenta);
+        var overlayGraphics = System.Drawing.Graphics.FromImage(overlayCopy);
         // Identity matrix except for the alpha row, which scales only the overlay's opacity and
         // leaves its colors as they are.
-        var clrM = new ColorMatrix(new[] {
+        var alphaMatrix = new ColorMatrix(new[] {
             new[] {1.0f, 0.0f, 0.0f, 0.0f, 0.0f},
             new[] {0.0f, 1.0f, 0.0f, 0.0f, 0.0f},
             new[] {0.0f, 0.0f, 1.0f, 0.0f, 0.0f},
@@ -64,14 +64,14 @@ public static class IconHelper
             new[] {0.0f, 0.0f, 0.0f, 0.0f, 1.0f}
         });
         var imgAttribs = new ImageAttributes();
-        imgAttribs.SetColorMatrix(clrM, ColorMatrixFlag.Default, ColorAdjustType.Bitmap);
+        imgAttribs.SetColorMatrix(alphaMatrix, ColorMatrixFlag.Default, ColorAdjustType.Bitmap);
         var dstRect = new Rectangle(0, 0, bmpToOverlay.Size.Width, bmpToOverlay.Size.Height);
         // Redraws the copy onto itself with the alpha attributes, so the later draw onto the
         // result needs no attributes.
-        tGraph.DrawImage(b, dstRect, 0, 0, bmpToOverlay.Size.Width, bmpToOverlay.Size.Height, GraphicsUnit.Pixel, imgAttribs);
-        tGraph.Dispose();
+        overlayGraphics.DrawImage(overlayCopy, dstRect, 0, 0, bmpToOverlay.Size.Width, bmpToOverlay.Size.Height, GraphicsUnit.Pixel, imgAttribs);
+        overlayGraphics.Dispose();
         // The overlay is drawn at its own size, so parts beyond destBmp's bounds are clipped.
-        graph.DrawImage(b, new Rectangle(overlayPoint.X, overlayPoint.Y, bmpToOverlay.Width, bmpToOverlay.Height), dstRect, GraphicsUnit.Pixel);
+        graph.DrawImage(overlayCopy, new Rectangle(overlayPoint.X, overlayPoint.Y, bmpToOverlay.Width, bmpToOverlay.Height), dstRect, GraphicsUnit.Pixel);
         graph.Dispose();
         return resultBMP;
     }

@@ -9,13 +9,13 @@ public static class TempElementMonitorStatic
     /// Counter rather than a flag, so nested monitors keep the flag raised until the outermost one
     /// is disposed.
     /// </summary>
-    private static int createTempEntity;
+    private static int openTempElementMonitorCount;
 
     /// <summary>
     /// The counter is a plain static field with no locking, so concurrent use of the monitors can
     /// lose counts.
     /// </summary>
-    public static bool CreateTempEntity => createTempEntity != 0;
+    public static bool CreateTempEntity => openTempElementMonitorCount != 0;
 
     /// <summary>
     /// Flags the creation of temporary model entities, without the necessity to consider post-copy updates.
@@ -32,16 +32,16 @@ public static class TempElementMonitorStatic
     {
         internal TempElementMonitor()
         {
-            createTempEntity++;
+            openTempElementMonitorCount++;
         }
 
         public void Dispose()
         {
             // A Dispose with no open monitor, for example a second Dispose, throws instead of
             // driving the count negative.
-            if (createTempEntity > 0)
+            if (openTempElementMonitorCount > 0)
             {
-                createTempEntity--;
+                openTempElementMonitorCount--;
                 return;
             }
             throw new TempElementCreationInconsistencyException();

@@ -149,15 +149,15 @@ public class DescriptorHelper
         // the reference stays unresolved but is not lost.
         if (forceRefToProject)
         {
-            var refence = referenceState.ExportInformation;
-            var referenceElement = contents.GetProject().GetElementsByArPath(refence.Path, '/').OfType<T>().FirstOrDefault(x => x.RootAutosar.IsAUTOSAR);
+            var exportInformation = referenceState.ExportInformation;
+            var referenceElement = contents.GetProject().GetElementsByArPath(exportInformation.Path, '/').OfType<T>().FirstOrDefault(x => x.RootAutosar.IsAUTOSAR);
             if (referenceElement != null)
             {
                 descriptor.TrySet(referenceElement);
             }
             else
             {
-                descriptor.TrySet(refence.Path, refence.Dest, refence.Base);
+                descriptor.TrySet(exportInformation.Path, exportInformation.Dest, exportInformation.Base);
             }
 
             return;
@@ -173,8 +173,8 @@ public class DescriptorHelper
         // reference marked as UndefinedReference is cleared.
         if (referenceState.AccessError != ORTargetAccessErrorKind.UndefinedReference)
         {
-            var refence = referenceState.ExportInformation;
-            descriptor.TrySet(refence.Path, refence.Dest, refence.Base);
+            var exportInformation = referenceState.ExportInformation;
+            descriptor.TrySet(exportInformation.Path, exportInformation.Dest, exportInformation.Base);
             return;
         }
         

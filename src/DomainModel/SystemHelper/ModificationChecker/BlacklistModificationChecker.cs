@@ -86,8 +86,8 @@ namespace torneTec.SystemDesk.DomainModel.SystemHelper.ModificationChecker
                 // An owner-restricted entry blocks only when the changed element is an instance of
                 // one listed type, so for example ShortName is ignored on the composition itself
                 // but still counts on its ports.
-                if (PropertyOwnerBL != null && PropertyOwnerBL.TryGetValue(propName, out Type[] blacklistedInterf) &&
-                    blacklistedInterf.Any(blacklistedInterf => blacklistedInterf.IsInstanceOfType(args.Owner)))
+                if (PropertyOwnerBL != null && PropertyOwnerBL.TryGetValue(propName, out Type[] ownerTypes) &&
+                    ownerTypes.Any(ownerType => ownerType.IsInstanceOfType(args.Owner)))
                     return false;
             }
 

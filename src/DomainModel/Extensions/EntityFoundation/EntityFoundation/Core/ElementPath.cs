@@ -65,9 +65,9 @@ namespace torneTec.SystemDesk.DomainModel.Extensions.EntityFoundation.EntityFoun
 
     public ElementPath BeginAfter(IBaseElement beginAfterElement)
     {
-      var e = this.BeginWith(beginAfterElement);
+      var pathFromBeginElement = this.BeginWith(beginAfterElement);
       // Skips the begin element and the separator that follows it.
-      return new ElementPath(e.Skip(2));
+      return new ElementPath(pathFromBeginElement.Skip(2));
 
     }
 

@@ -103,7 +103,7 @@ public static class ReferrableExtension
             }
     }
 
-    static void AddReferencedElement(this List<ElementReference> referencedElement, IBaseElement baseEntity,
+    static void AddReferencedElement(this List<ElementReference> referencedElements, IBaseElement baseEntity,
         IBaseElement source, IReferrable target, string propertyName)
     {
         ElementPath? childPath = null;
@@ -111,7 +111,7 @@ public static class ReferrableExtension
         // carry none.
         if (source != baseEntity) childPath = GetChildPath(baseEntity, source);
 
-        referencedElement.Add(new ElementReference(target, propertyName, childPath));
+        referencedElements.Add(new ElementReference(target, propertyName, childPath));
     }
 
     public static List<ElementReference> GetReferencingElements(this IReferrable entity, bool includeInternals)
