@@ -28,7 +28,7 @@ public static class SwAddrMethodExtension
             {
                 ElementCheckResult checkResult = swAddrMethod.Options.CheckAdd(item);
 
-                if ((bool)checkResult == false)
+                if (!checkResult)
                 {
                     return checkResult;
                 }

@@ -245,7 +245,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
         {
             // The interface is created and added to the port's OwningPackage before the port is
             // checked, so a port without an owning package fails here before anything is assigned.
-            return SetNewSenderReceiverInterface(port, (IPortInterface)port.OwningPackage.Elements.AddNewSenderReceiverInterface(true));
+            return SetNewSenderReceiverInterface(port, port.OwningPackage.Elements.AddNewSenderReceiverInterface(true));
         }
 
         /// <summary>
@@ -261,7 +261,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
         {
             // Same create-then-assign order as the sender/receiver variant: the new interface
             // lives in the port's owning package whether or not the assignment succeeds.
-            return SetNewClientServerInterface(port, (IPortInterface)port.OwningPackage.Elements.AddNewClientServerInterface(true));
+            return SetNewClientServerInterface(port, port.OwningPackage.Elements.AddNewClientServerInterface(true));
         }
 
         public static IPortInterface SetNewClientServerInterface(this IPortPrototype port, IPortInterface element)
@@ -273,7 +273,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
         {
             // Creates an IModeSwitchInterface, matching the type that
             // CheckSetNewModeSenderReceiverInterface tests.
-            return SetNewModeSenderReceiverInterface(port, (IPortInterface)port.OwningPackage.Elements.AddNewModeSwitchInterface(true));
+            return SetNewModeSenderReceiverInterface(port, port.OwningPackage.Elements.AddNewModeSwitchInterface(true));
         }
 
         public static IPortInterface SetNewModeSenderReceiverInterface(this IPortPrototype port, IPortInterface element)
@@ -283,7 +283,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 
         public static IPortInterface SetNewParameterInterface(this IPortPrototype port)
         {
-            return SetNewParameterInterface(port, (IPortInterface)port.OwningPackage.Elements.AddNewParameterInterface(true));
+            return SetNewParameterInterface(port, port.OwningPackage.Elements.AddNewParameterInterface(true));
         }
 
         public static IPortInterface SetNewParameterInterface(this IPortPrototype port, IPortInterface element)
@@ -293,7 +293,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 
         public static IPortInterface SetNewNvDataInterface(this IPortPrototype port)
         {
-            return SetNewNvDataInterface(port, (IPortInterface)port.OwningPackage.Elements.AddNewNvDataInterface(true));
+            return SetNewNvDataInterface(port, port.OwningPackage.Elements.AddNewNvDataInterface(true));
         }
 
         public static IPortInterface SetNewNvDataInterface(this IPortPrototype port, IPortInterface element)
@@ -303,7 +303,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 
         public static IPortInterface SetNewTriggerInterface(this IPortPrototype port)
         {
-            return SetNewTriggerInterface(port, (IPortInterface)port.OwningPackage.Elements.AddNewTriggerInterface(true));
+            return SetNewTriggerInterface(port, port.OwningPackage.Elements.AddNewTriggerInterface(true));
         }
 
         public static IPortInterface SetNewTriggerInterface(this IPortPrototype port, IPortInterface element)
@@ -313,7 +313,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 
         public static IPortInterface SetNewServiceInterface(this IPortPrototype port)
         {
-            return SetNewServiceInterface(port, (IPortInterface)port.OwningPackage.Elements.AddNewServiceInterface(true));
+            return SetNewServiceInterface(port, port.OwningPackage.Elements.AddNewServiceInterface(true));
         }
 
         public static IPortInterface SetNewServiceInterface(this IPortPrototype port, IPortInterface element)
@@ -323,7 +323,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 
         public static IPortInterface SetNewPersistencyFileStorageInterface(this IPortPrototype port)
         {
-            return SetNewPersistencyFileStorageInterface(port, (IPortInterface)port.OwningPackage.Elements.AddNewPersistencyFileStorageInterface(true));
+            return SetNewPersistencyFileStorageInterface(port, port.OwningPackage.Elements.AddNewPersistencyFileStorageInterface(true));
         }
 
         public static IPortInterface SetNewPersistencyFileStorageInterface(this IPortPrototype port, IPortInterface element)
@@ -333,7 +333,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 
         public static IPortInterface SetNewPersistencyKeyValueStorageInterface(this IPortPrototype port)
         {
-            return SetNewPersistencyKeyValueStorageInterface(port, (IPortInterface)port.OwningPackage.Elements.AddNewPersistencyKeyValueStorageInterface(true));
+            return SetNewPersistencyKeyValueStorageInterface(port, port.OwningPackage.Elements.AddNewPersistencyKeyValueStorageInterface(true));
         }
 
         public static IPortInterface SetNewPersistencyKeyValueStorageInterface(this IPortPrototype port, IPortInterface element)
@@ -346,14 +346,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
             // The new provider interface is assigned through SetNewServiceInterface; that overload
             // only forwards to SetInterfaceTref, so the outcome is the same as for any other kind,
             // and an unaccepted interface yields null.
-            return SetNewServiceInterface(port, (IPortInterface)port.OwningPackage.Elements.AddNewSynchronizedTimeBaseProviderInterface(true));
+            return SetNewServiceInterface(port, port.OwningPackage.Elements.AddNewSynchronizedTimeBaseProviderInterface(true));
         }
 
         public static IPortInterface SetNewSynchronizedTimeBaseConsumerInterface(this IPortPrototype port)
         {
             // As with the provider variant, the consumer interface goes through
             // SetNewServiceInterface, which only forwards to SetInterfaceTref.
-            return SetNewServiceInterface(port, (IPortInterface)port.OwningPackage.Elements.AddNewSynchronizedTimeBaseConsumerInterface(true));
+            return SetNewServiceInterface(port, port.OwningPackage.Elements.AddNewSynchronizedTimeBaseConsumerInterface(true));
         }
     }
 #pragma warning restore CS1591

@@ -822,80 +822,80 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
             // The port kinds are examined before the connector is added. A pair that no branch
             // below handles (P-P, R-R, or another port kind) returns null and adds no connector.
             // P-P and R-R pairs are rejected by CheckAddNewAssemblyConnection beforehand.
-            var fromPortType = fromPortElement as IPPortPrototype;
-            var toPortType = toPortElement as IPPortPrototype;
-            var fromPortRequireType = fromPortElement as IRPortPrototype;
-            var toPortRequireType = toPortElement as IRPortPrototype;
-            var fromPortPRType = fromPortElement as IPRPortPrototype;
-            var toPortPRType = toPortElement as IPRPortPrototype;
-            if (!(fromPortType != null && (toPortRequireType != null || toPortPRType != null)
-                  || fromPortRequireType != null && (toPortType != null || toPortPRType != null)
-                  || fromPortPRType != null && (toPortType != null || toPortRequireType != null || toPortPRType != null)))
+            var fromPPort = fromPortElement as IPPortPrototype;
+            var toPPort = toPortElement as IPPortPrototype;
+            var fromRPort = fromPortElement as IRPortPrototype;
+            var toRPort = toPortElement as IRPortPrototype;
+            var fromPrPort = fromPortElement as IPRPortPrototype;
+            var toPrPort = toPortElement as IPRPortPrototype;
+            if (!(fromPPort != null && (toRPort != null || toPrPort != null)
+                  || fromRPort != null && (toPPort != null || toPrPort != null)
+                  || fromPrPort != null && (toPPort != null || toRPort != null || toPrPort != null)))
                 return null;
             var connection = element.Connectors.AddNewAssemblySwConnector();
             // The provider instance ref always receives the providing port, whatever the from/to
             // order. Here "from" provides and "to" requires.
-            if (fromPortType != null && toPortRequireType != null)
+            if (fromPPort != null && toRPort != null)
             {
-                connection.ProviderIref.SetNew().TargetPPortRef.Set(fromPortType);
+                connection.ProviderIref.SetNew().TargetPPortRef.Set(fromPPort);
                 connection.ProviderIref.Value.ContextComponentRef.Set(fromComponent);
-                connection.RequesterIref.SetNew().TargetRPortRef.Set(toPortRequireType);
+                connection.RequesterIref.SetNew().TargetRPortRef.Set(toRPort);
                 connection.RequesterIref.Value.ContextComponentRef.Set(toComponent);
             }
-            else if (fromPortRequireType != null && toPortType != null)
+            else if (fromRPort != null && toPPort != null)
             {
                 // Here from/to are reversed: "to" is the provider and "from" the requester. Each
                 // port stays paired with its own context component.
-                connection.ProviderIref.SetNew().TargetPPortRef.Set(toPortType);
+                connection.ProviderIref.SetNew().TargetPPortRef.Set(toPPort);
                 connection.ProviderIref.Value.ContextComponentRef.Set(toComponent);
-                connection.RequesterIref.SetNew().TargetRPortRef.Set(fromPortRequireType);
+                connection.RequesterIref.SetNew().TargetRPortRef.Set(fromRPort);
                 connection.RequesterIref.Value.ContextComponentRef.Set(fromComponent);
             }
 
             //-------For Provided Required Ports---------//
 
-            else if (fromPortPRType != null && toPortRequireType != null)
+            else if (fromPrPort != null && toRPort != null)
             {
                 // A PR port paired with an R port fills the provider role.
-                connection.ProviderIref.SetNew().TargetPPortRef.Set(fromPortPRType);
+                connection.ProviderIref.SetNew().TargetPPortRef.Set(fromPrPort);
                 connection.ProviderIref.Value.ContextComponentRef.Set(fromComponent);
-                connection.RequesterIref.SetNew().TargetRPortRef.Set(toPortRequireType);
+                connection.RequesterIref.SetNew().TargetRPortRef.Set(toRPort);
                 connection.RequesterIref.Value.ContextComponentRef.Set(toComponent);
             }
 
-            else if (fromPortRequireType != null && toPortPRType != null)
+            else if (fromRPort != null && toPrPort != null)
             {
                 // This mirrors the case above: the PR port on the "to" side provides.
-                connection.ProviderIref.SetNew().TargetPPortRef.Set(toPortPRType);
+                connection.ProviderIref.SetNew().TargetPPortRef.Set(toPrPort);
                 connection.ProviderIref.Value.ContextComponentRef.Set(toComponent);
-                connection.RequesterIref.SetNew().TargetRPortRef.Set(fromPortRequireType);
+                connection.RequesterIref.SetNew().TargetRPortRef.Set(fromRPort);
                 connection.RequesterIref.Value.ContextComponentRef.Set(fromComponent);
             }
 
-            else if (fromPortType != null && toPortPRType != null)
+            else if (fromPPort != null && toPrPort != null)
             {
                 // A PR port paired with a P port fills the requester role.
-                connection.ProviderIref.SetNew().TargetPPortRef.Set(fromPortType);
+                connection.ProviderIref.SetNew().TargetPPortRef.Set(fromPPort);
                 connection.ProviderIref.Value.ContextComponentRef.Set(fromComponent);
-                connection.RequesterIref.SetNew().TargetRPortRef.Set(toPortPRType);
+                connection.RequesterIref.SetNew().TargetRPortRef.Set(toPrPort);
                 connection.RequesterIref.Value.ContextComponentRef.Set(toComponent);
             }
 
-            else if (fromPortPRType != null && toPortType != null)
+            else if (fromPrPort != null && toPPort != null)
             {
                 // This mirrors the case above: the PR port on the "from" side requires.
-                connection.ProviderIref.SetNew().TargetPPortRef.Set(toPortType);
+                connection.ProviderIref.SetNew().TargetPPortRef.Set(toPPort);
                 connection.ProviderIref.Value.ContextComponentRef.Set(toComponent);
-                connection.RequesterIref.SetNew().TargetRPortRef.Set(fromPortPRType);
+                connection.RequesterIref.SetNew().TargetRPortRef.Set(fromPrPort);
                 connection.RequesterIref.Value.ContextComponentRef.Set(fromComponent);
             }
 
-            else if (fromPortPRType != null && toPortPRType != null)
+            else if (fromPrPort != null && toPrPort != null)
             {
                 // With two PR ports, "to" is always the provider and "from" the requester.
-                connection.ProviderIref.SetNew().TargetPPortRef.Set(toPortPRType);
+                connection.ProviderIref.SetNew().TargetPPortRef.Set(toPrPort);
                 connection.ProviderIref.Value.ContextComponentRef.Set(toComponent);
-                connection.RequesterIref.SetNew().TargetRPortRef.Set(fromPortPRType);
+                connection.RequesterIref.SetNew().TargetRPortRef.Set(fromPrPort);
                 connection.RequesterIref.Value.ContextComponentRef.Set(fromComponent);
             }
 
@@ -949,19 +949,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
                     break;
                 // For an R outer port, an R inner port gets an R-port instance ref. A PR inner
                 // port is referenced through a P-port instance ref.
-                case IRPortPrototype prototype:
+                case IRPortPrototype outerRPort:
                     switch (assemblyPortElement)
                     {
-                        case IRPortPrototype rwPortPrototype:
-                            connection.InnerPortIref.SetNewRPortInCompositionInstanceRef().TargetRPortRef.Set(rwPortPrototype);
+                        case IRPortPrototype innerRPort:
+                            connection.InnerPortIref.SetNewRPortInCompositionInstanceRef().TargetRPortRef.Set(innerRPort);
                             ((IRPortInCompositionInstanceRef)connection.InnerPortIref.Value).ContextComponentRef.Set(assemblyPortComponent);
                             break;
-                        case IPRPortPrototype pPRPortPrototype:
-                            connection.InnerPortIref.SetNewPPortInCompositionInstanceRef().TargetPPortRef.Set(pPRPortPrototype);
+                        case IPRPortPrototype innerPrPort:
+                            connection.InnerPortIref.SetNewPPortInCompositionInstanceRef().TargetPPortRef.Set(innerPrPort);
                             ((IPPortInCompositionInstanceRef)connection.InnerPortIref.Value).ContextComponentRef.Set(assemblyPortComponent);
                             break;
                     }
-                    connection.OuterPortRef.Set(prototype);
+                    connection.OuterPortRef.Set(outerRPort);
                     break;
                 // For a PR outer port, P and PR inner ports use a P-port instance ref and R inner
                 // ports use an R-port instance ref. The outer port is set inside each case.
@@ -978,8 +978,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
                             connection.OuterPortRef.Set(prPortPrototype);
                             ((IRPortInCompositionInstanceRef)connection.InnerPortIref.Value).ContextComponentRef.Set(assemblyPortComponent);
                             break;
-                        case IPRPortPrototype pïrotptype:
-                            connection.InnerPortIref.SetNewPPortInCompositionInstanceRef().TargetPPortRef.Set(pïrotptype);
+                        case IPRPortPrototype innerPrPort:
+                            connection.InnerPortIref.SetNewPPortInCompositionInstanceRef().TargetPPortRef.Set(innerPrPort);
                             connection.OuterPortRef.Set(prPortPrototype);
                             ((IPPortInCompositionInstanceRef)connection.InnerPortIref.Value).ContextComponentRef.Set(assemblyPortComponent);
                             break;
@@ -1014,32 +1014,32 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
             // one, is handled as portElement1. When both are PR, the swap makes no difference.
             if (portElement2 is IPRPortPrototype)
             {
-                var blackbox = portElement2;
+                var swap = portElement2;
                 portElement2 = portElement1;
-                portElement1 = blackbox;
+                portElement1 = swap;
             }
 
             switch (portElement1)
             {
-                case IPRPortPrototype iprefElement1:
+                case IPRPortPrototype prPort1:
                     switch (portElement2)
                     {
                         // A PR port with a P port: the P port is referenced as provided and the PR
                         // port as required.
-                        case IPPortPrototype iportRef1:
-                            connection.ProvidedOuterPortRef.Set(iportRef1);
-                            connection.RequiredOuterPortRef.Set(iprefElement1);
+                        case IPPortPrototype pPort2:
+                            connection.ProvidedOuterPortRef.Set(pPort2);
+                            connection.RequiredOuterPortRef.Set(prPort1);
                             break;
                         // A PR port with an R port: the PR port is referenced as provided and the
                         // R port as required.
-                        case IRPortPrototype iportRef1:
-                            connection.ProvidedOuterPortRef.Set(iprefElement1);
-                            connection.RequiredOuterPortRef.Set(iportRef1);
+                        case IRPortPrototype rPort2:
+                            connection.ProvidedOuterPortRef.Set(prPort1);
+                            connection.RequiredOuterPortRef.Set(rPort2);
                             break;
                         // Two PR ports: the one now in portElement1 is referenced as provided.
-                        case IPRPortPrototype iportRef1:
-                            connection.ProvidedOuterPortRef.Set(iprefElement1);
-                            connection.RequiredOuterPortRef.Set(iportRef1);
+                        case IPRPortPrototype prPort2:
+                            connection.ProvidedOuterPortRef.Set(prPort1);
+                            connection.RequiredOuterPortRef.Set(prPort2);
                             break;
                     }
                     break;
@@ -1048,18 +1048,18 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
                         // Without a PR port, each port is placed by the subtype interfaces it
                         // implements. For the provided side, portElement1 is tried first. For the
                         // required side, portElement2 is tried first.
-                        var iportRef1 = portElement1 as PassThroughSwConnectorSubtypes.IProvidedOuterPortRef;
-                        var iportRef = portElement2 as PassThroughSwConnectorSubtypes.IProvidedOuterPortRef;
-                        var irefElement1 = portElement1 as PassThroughSwConnectorSubtypes.IRequiredOuterPortRef;
-                        var irefElement = portElement2 as PassThroughSwConnectorSubtypes.IRequiredOuterPortRef;
-                        if (iportRef1 != null)
-                            connection.ProvidedOuterPortRef.Set(iportRef1);
-                        else if (iportRef != null)
-                            connection.ProvidedOuterPortRef.Set(iportRef);
-                        if (irefElement != null)
-                            connection.RequiredOuterPortRef.Set(irefElement);
-                        else if (irefElement1 != null)
-                            connection.RequiredOuterPortRef.Set(irefElement1);
+                        var providedPort1 = portElement1 as PassThroughSwConnectorSubtypes.IProvidedOuterPortRef;
+                        var providedPort2 = portElement2 as PassThroughSwConnectorSubtypes.IProvidedOuterPortRef;
+                        var requiredPort1 = portElement1 as PassThroughSwConnectorSubtypes.IRequiredOuterPortRef;
+                        var requiredPort2 = portElement2 as PassThroughSwConnectorSubtypes.IRequiredOuterPortRef;
+                        if (providedPort1 != null)
+                            connection.ProvidedOuterPortRef.Set(providedPort1);
+                        else if (providedPort2 != null)
+                            connection.ProvidedOuterPortRef.Set(providedPort2);
+                        if (requiredPort2 != null)
+                            connection.RequiredOuterPortRef.Set(requiredPort2);
+                        else if (requiredPort1 != null)
+                            connection.RequiredOuterPortRef.Set(requiredPort1);
                     }
                     break;
             }
@@ -1130,19 +1130,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
                     {
                         // A new outer R port is added to this composition's Ports before anything
                         // else. It keeps no reference back to the copied port.
-                        var rwPortPrototype = element.Ports.AddNewRPortPrototype();
+                        var outerRPort = element.Ports.AddNewRPortPrototype();
                         // The interface is copied only if the source interface can be read and the
                         // new port accepts it. Otherwise the new port is left without an interface
                         // and the delegation is still created.
                         if (portPrototype.RequiredInterfaceTref.CheckGet())
                         {
                             var portInterface = (RPortPrototypeSubtypes.IRequiredInterfaceTref)portPrototype.RequiredInterfaceTref.Value;
-                            if (rwPortPrototype.RequiredInterfaceTref.CheckSet(portInterface))
-                                rwPortPrototype.RequiredInterfaceTref.Set(portInterface);
+                            if (outerRPort.RequiredInterfaceTref.CheckSet(portInterface))
+                                outerRPort.RequiredInterfaceTref.Set(portInterface);
                         }
                         // The new outer port becomes the delegation's outer end and the given port
                         // its inner end, in the context of swComponentPrototype.
-                        return element.AddNewDelegationConnection(rwPortPrototype, portPrototype, swComponentPrototype);
+                        return element.AddNewDelegationConnection(outerRPort, portPrototype, swComponentPrototype);
                     }
 
                 case IPPortPrototype prototype:
@@ -1162,14 +1162,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
                     {
                         // This is the same steps for a PR port, copying the provided-required
                         // interface when it is readable and accepted.
-                        var pikachu = element.Ports.AddNewPRPortPrototype();
+                        var outerPrPort = element.Ports.AddNewPRPortPrototype();
                         if (prPortPrototype.ProvidedRequiredInterfaceTref.CheckGet())
                         {
                             var portInterface = (PRPortPrototypeSubtypes.IProvidedRequiredInterfaceTref)prPortPrototype.ProvidedRequiredInterfaceTref.Value;
-                            if (pikachu.ProvidedRequiredInterfaceTref.CheckSet(portInterface))
-                                pikachu.ProvidedRequiredInterfaceTref.Set(portInterface);
+                            if (outerPrPort.ProvidedRequiredInterfaceTref.CheckSet(portInterface))
+                                outerPrPort.ProvidedRequiredInterfaceTref.Set(portInterface);
                         }
-                        return element.AddNewDelegationConnection(pikachu, prPortPrototype, swComponentPrototype);
+                        return element.AddNewDelegationConnection(outerPrPort, prPortPrototype, swComponentPrototype);
                     }
                 default:
                     // Any other port kind returns null. In that case no port and no connector are

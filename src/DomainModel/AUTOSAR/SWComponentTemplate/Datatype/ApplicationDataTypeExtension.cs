@@ -1,4 +1,5 @@
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper;
 using System.Linq;
 using System.Text.RegularExpressions;
 
@@ -9,7 +10,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
         /// <summary>
         /// Categories compared by exact, case-sensitive match against the category value.
         /// </summary>
-        private static readonly string[] notSupportedCategories = new string[] { "COM_AXIS", "RES_AXIS", "CURVE", "MAP", "VAL_BLK" };
+        private static readonly string[] notSupportedCategories = new string[] { ApplicationDataTypeInfo.ComAxisCategory, ApplicationDataTypeInfo.ResAxisCategory, ApplicationDataTypeInfo.CurveCategory, ApplicationDataTypeInfo.MapCategory, ApplicationDataTypeInfo.ValBlkCategory };
 
         /// <summary>
         /// Returns true if the corresponding application datatype has a not supported category.

@@ -1,4 +1,5 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
+using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
 {
@@ -18,9 +19,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
                 if (idt != null)
                 {
                     // Any other category, such as a composite one, counts as not primitive.
-                    return idt.Category.Value == "VALUE"
-                        || idt.Category.Value == "DATA_REFERENCE"
-                        || idt.Category.Value == "FUNCTION_REFERENCE";
+                    return idt.Category.Value == ImplementationDataTypeInfo.ValueCategory
+                        || idt.Category.Value == ImplementationDataTypeInfo.DataReferenceCategory
+                        || idt.Category.Value == ImplementationDataTypeInfo.FunctionReferenceCategory;
                 }
             }
             return false;
@@ -39,9 +40,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
                 idt = idt.ResolveReference() as IImplementationDataType;
                 if (idt != null)
                 {
-                    return idt.Category.Value == "ARRAY"
-                        || idt.Category.Value == "STRUCTURE"
-                        || idt.Category.Value == "UNION";
+                    return idt.Category.Value == ImplementationDataTypeInfo.ArrayCategory
+                        || idt.Category.Value == ImplementationDataTypeInfo.StructureCategory
+                        || idt.Category.Value == ImplementationDataTypeInfo.UnionCategory;
                 }
             }
             return false;

@@ -28,13 +28,13 @@ public static class ModeSwitchPointExtension
     public static bool TryGenerateShortName(this IModeSwitchPoint modeSwitchPoint, out string shortName)
     {
         shortName = null;
-        IPModeGroupInAtomicSwcInstanceRef IPModeGroupInAtomicSwcInstanceRef = modeSwitchPoint.ModeGroupIref.Value;
-        if (IPModeGroupInAtomicSwcInstanceRef == null)
+        IPModeGroupInAtomicSwcInstanceRef modeGroupIref = modeSwitchPoint.ModeGroupIref.Value;
+        if (modeGroupIref == null)
         {
             return false;
         }
-        IContextPPortRef contextPPortRef = IPModeGroupInAtomicSwcInstanceRef.ContextPPortRef.Value;
-        IModeDeclarationGroupPrototype targetModeGroupRef = IPModeGroupInAtomicSwcInstanceRef.TargetModeGroupRef.Value;
+        IContextPPortRef contextPPortRef = modeGroupIref.ContextPPortRef.Value;
+        IModeDeclarationGroupPrototype targetModeGroupRef = modeGroupIref.TargetModeGroupRef.Value;
         // The port and the mode group are passed on even when either is null.
         return VariableAccessExtension.GenerateForPortElement(out shortName, "MSP", contextPPortRef, targetModeGroupRef);
     }

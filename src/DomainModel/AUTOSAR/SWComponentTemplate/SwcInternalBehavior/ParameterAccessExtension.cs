@@ -57,12 +57,12 @@ public static class ParameterAccessExtension
             return true;
         }
 
-        var AutosarParameterIref = autosarParameterRef.AutosarParameterIref.Value;
-        if (AutosarParameterIref != null)
+        var parameterIref = autosarParameterRef.AutosarParameterIref.Value;
+        if (parameterIref != null)
         {
-            var PortPrototypeRef = AutosarParameterIref.PortPrototypeRef.Value;
-            var TargetDataPrototypeRef = AutosarParameterIref.TargetDataPrototypeRef.Value;
-            return VariableAccessExtension.GenerateForPortElement(out shortName, "CPA", PortPrototypeRef, TargetDataPrototypeRef);
+            var portPrototype = parameterIref.PortPrototypeRef.Value;
+            var targetDataPrototype = parameterIref.TargetDataPrototypeRef.Value;
+            return VariableAccessExtension.GenerateForPortElement(out shortName, "CPA", portPrototype, targetDataPrototype);
         }
         return false;
     }

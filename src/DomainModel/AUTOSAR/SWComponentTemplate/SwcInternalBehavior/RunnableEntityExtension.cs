@@ -174,7 +174,7 @@ public static class RunnableEntityExtension
             var operation = operationInvokedEvent.OperationIref.Value.TargetProvidedOperationRef.Value;
             var swcInternalBehavior = (ISwcInternalBehavior)operationInvokedEvent.Owner;
             List<IPortDefinedArgumentValue> portApiOptionArguments = [];
-            List<IArgumentDataPrototype> argDataProtoTypes = new(operation.Arguments);
+            List<IArgumentDataPrototype> operationArguments = new(operation.Arguments);
 
             // The option is chosen the same way as in GetArgumentInformationAndNames, so types and
             // names stay aligned by position.
@@ -191,7 +191,7 @@ public static class RunnableEntityExtension
                 yield return new KeyValuePair<IAutosarDataType, IARObject>(portApiOptionArg.ValueTypeTref.Value, portApiOptionArg);
             }
 
-            foreach (var argDataProto in argDataProtoTypes)
+            foreach (var argDataProto in operationArguments)
             {
                 yield return new KeyValuePair<IAutosarDataType, IARObject>(argDataProto.TypeTref.Value, argDataProto);
             }
@@ -230,19 +230,19 @@ public static class RunnableEntityExtension
         runnableEntity.Arguments.Clear();
 
 
-        var argumentsWithNames = GetArgumentInformation(runnableEntity, operationInvokedEvent);
+        var argumentInformation = GetArgumentInformation(runnableEntity, operationInvokedEvent);
         // The counter advances only for port-defined values and starts at 1. Two such values
         // become portDefArg_1 and portDefArg_2, whatever their position.
         int argId = 1;
-        foreach (var argumentAndName in argumentsWithNames)
+        foreach (var typeAndArgument in argumentInformation)
         {
 
             var createdArgument = runnableEntity.Arguments.AddNew(false);
-            if (argumentAndName.Value is IArgumentDataPrototype argDataProto)
+            if (typeAndArgument.Value is IArgumentDataPrototype argDataProto)
             {
                 createdArgument.Symbol.TrySet(argDataProto.ShortName.Value);
             }
-            else if (argumentAndName.Value is IPortDefinedArgumentValue)
+            else if (typeAndArgument.Value is IPortDefinedArgumentValue)
             {
                 createdArgument.Symbol.TrySet($"portDefArg_{argId++}");
             }

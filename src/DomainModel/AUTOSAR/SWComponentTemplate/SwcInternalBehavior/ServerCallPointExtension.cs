@@ -41,15 +41,15 @@ public static class ServerCallPointExtension
         {
             return false;
         }
-        IROperationInAtomicSwcInstanceRef iOperationInAtomicSwcInstanceRef = serverCallPoint.OperationIref.Value;
-        if (iOperationInAtomicSwcInstanceRef == null)
+        IROperationInAtomicSwcInstanceRef operationIref = serverCallPoint.OperationIref.Value;
+        if (operationIref == null)
         {
             return false;
         }
         // The port and the operation may be null. They are passed on unchecked, and
         // GenerateForPortElement decides the result.
-        IContextRPortRef contextRPortRef = iOperationInAtomicSwcInstanceRef.ContextRPortRef.Value;
-        IClientServerOperation targetRequiredOperationRef = iOperationInAtomicSwcInstanceRef.TargetRequiredOperationRef.Value;
+        IContextRPortRef contextRPortRef = operationIref.ContextRPortRef.Value;
+        IClientServerOperation targetRequiredOperationRef = operationIref.TargetRequiredOperationRef.Value;
         return VariableAccessExtension.GenerateForPortElement(out shortName, pref, contextRPortRef, targetRequiredOperationRef);
     }
 }

@@ -20,12 +20,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
     /// <returns>True if the data prototypes match.</returns>
     public static bool ContainsTargetDataPrototypeRef(this IVariableAccess variableAccess, IVariableDataPrototype variableData)
     {
-      var av = variableAccess.AccessedVariable.Value;
-      var vai = av?.AutosarVariableIref.Value;
-      var vdp = vai?.TargetDataPrototypeRef.Value as IVariableDataPrototype;
+      var accessedVariable = variableAccess.AccessedVariable.Value;
+      var variableIref = accessedVariable?.AutosarVariableIref.Value;
+      var targetVariable = variableIref?.TargetDataPrototypeRef.Value as IVariableDataPrototype;
       // Reference equality is used here. If any link in the chain is null, or the target is not a
       // variable data prototype, the result is false, even when variableData is also null.
-      return vdp != null && vdp == variableData;
+      return targetVariable != null && targetVariable == variableData;
     }
 
     /// <summary>
