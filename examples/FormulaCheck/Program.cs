@@ -36,11 +36,11 @@ namespace FormulaCheck
             var owner = Substitute.For<IReferrable>();
             owner.Owner.Returns((IBaseElement)null);
             owner.ShortName.Value.Returns("Example");
-            var slot = Substitute.For<IPropertyDescriptor>();
-            slot.IsPropertyDescriptor.Returns(true);
-            slot.GetValue.Returns(formula);
-            slot.PropertyName.Returns("Formula");
-            owner.Descriptors.Returns(new List<IBaseDescriptor> { slot });
+            var formulaDescriptor = Substitute.For<IPropertyDescriptor>();
+            formulaDescriptor.IsPropertyDescriptor.Returns(true);
+            formulaDescriptor.GetValue.Returns(formula);
+            formulaDescriptor.PropertyName.Returns("Formula");
+            owner.Descriptors.Returns(new List<IBaseDescriptor> { formulaDescriptor });
             formula.Owner.Returns(owner);
 
             var errors = new List<RawMessage>();

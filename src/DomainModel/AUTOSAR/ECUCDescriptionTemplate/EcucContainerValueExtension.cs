@@ -280,9 +280,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
             // A,B,C,D unchanged in the anchor, then A moves to index 3, giving B,C,A,D.
             var newIndex = listDescriptor.IndexOf(element) + 1;
 
-            foreach (var subContainer in list.Skip(1))
+            foreach (var item in list.Skip(1))
             {
-                var checkResult = listDescriptor.TryMove(subContainer, newIndex);
+                var checkResult = listDescriptor.TryMove(item, newIndex);
 
                 // Stops at the first move that is refused; elements moved before that keep their
                 // new places, so the list can be left partly reordered.
@@ -292,7 +292,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
                 }
                 // Re-read the position after each move, because moving an element from before the
                 // anchor shifts the indices of everything after it.
-                newIndex = listDescriptor.IndexOf(subContainer) + 1;
+                newIndex = listDescriptor.IndexOf(item) + 1;
             }
 
             return ElementCheckResult.Empty;

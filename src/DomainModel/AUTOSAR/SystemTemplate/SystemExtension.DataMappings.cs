@@ -61,7 +61,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
             // The data element checks below assume the port's interface is non-empty and the
             // component context is valid. For that reason they run only after these basic checks
             // have passed.
-            if (!(bool)result)
+            if (!result)
             {
                 return result;
             }
@@ -117,7 +117,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
             result = system.TryCreateSenderReceiverToSignalMapping(swcs, port, dataElement, out ISenderReceiverToSignalMapping mapping);
 
             dataMapping = mapping;
-            if (!(bool)result)
+            if (!result)
             {
                 // Only the result of the group attempt is returned, so a failure message from the
                 // first attempt is not reported. dataMapping is overwritten, so it is null when

@@ -417,10 +417,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
                 var triggeredISignalGroups = sys.GetTriggeredISignalGroups(ecu, direction);
                 // Groups are matched to the system signal group through the entities that refer to
                 // it.
-                var signalsBySysSignalGroup = signalGroup.ReferringEntities.OfType<IISignalGroup>();
+                var signalGroupsBySysSignalGroup = signalGroup.ReferringEntities.OfType<IISignalGroup>();
                 // As with signals, Intersect leaves each group at most once, keeping only the
                 // triggered groups that refer to this system signal group.
-                return triggeredISignalGroups.Intersect(signalsBySysSignalGroup);
+                return triggeredISignalGroups.Intersect(signalGroupsBySysSignalGroup);
             }
         }
 

@@ -215,15 +215,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
 			{
 				mapping.ApplicationPartitionRef.Set(partition);
 
-				var dfltName = SystemMappingStatic.SwcToApplicationPartitionMappings.PropertyName;
+				var propName = SystemMappingStatic.SwcToApplicationPartitionMappings.PropertyName;
 				// The last character of the property name is cut off to give the name prefix. If
 				// the property name were "Mappings", the prefix would be "Mapping". The name then
 				// gets the partition short name added through CombineNames. An empty property name
 				// would make the range throw.
-				var compName = CombineNames(dfltName[..^1], partition.ShortName.Value);
+				var defaultName = CombineNames(propName[..^1], partition.ShortName.Value);
 				// The default name is made unique within sysMapping. The result of TrySet is
 				// ignored, so if it fails the mapping simply keeps no short name.
-				mapping.ShortName.TrySet(ElementNameHelper.CreateNewDefaultName(sysMapping, compName, compName));
+				mapping.ShortName.TrySet(ElementNameHelper.CreateNewDefaultName(sysMapping, defaultName, defaultName));
 			}
 
 			return mapping;
@@ -440,10 +440,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
 			{
 				// Creates the mapping with its partition reference and name, then creates a new
 				// iref on it.
-				var setRemovalResult = CreateSwcToApplPartitionMapping(system, partition).SwComponentPrototypeIref.TrySetNew(out iref);
+				var createIrefResult = CreateSwcToApplPartitionMapping(system, partition).SwComponentPrototypeIref.TrySetNew(out iref);
 				// The iref is filled with swcs and targetSwc only when creating it succeeded.
 				// Otherwise the creation failure is returned on its own.
-				return setRemovalResult ? setRemovalResult & iref.TrySet(swcs, targetSwc) : setRemovalResult;
+				return createIrefResult ? createIrefResult & iref.TrySet(swcs, targetSwc) : createIrefResult;
 			}
 
 			// iref is null whenever the check fails. No mapping is created in that case.

@@ -122,7 +122,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
         {
             if (ecu == null)
             {
-                throw new ArgumentNullException("ecu");
+                throw new ArgumentNullException(nameof(ecu));
             }
 
             // Matches by reference identity on the ECU. The result is lazy and reflects the
@@ -165,16 +165,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
             return mapping;
         }
 
-        private static string CombineNames(string a, string b)
+        private static string CombineNames(string prefix, string name)
         {
             // Exactly one underscore is inserted, unless either side already supplies it at the
             // join. For example, "A" and "B" give "A_B", and "A_" and "B" give "A_B".
-            if (!a.EndsWith("_") && !b.StartsWith("_"))
+            if (!prefix.EndsWith("_") && !name.StartsWith("_"))
             {
-                return a + "_" + b;
+                return prefix + "_" + name;
             }
 
-            return a + b;
+            return prefix + name;
         }
 
         /// <summary>
@@ -280,11 +280,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
             }
 
             ISwComponentType lazyTargetComponentType = null;
-            foreach (var smapping in system.GetSwcToEcuMappings())
+            foreach (var swcToEcuMapping in system.GetSwcToEcuMappings())
             {
                 // Any existing reference to the same path in any ECU mapping counts as a conflict.
                 // This applies whichever ECU it targets, apart from the exception below.
-                foreach (IComponentInSystemInstanceRef iref in smapping.ComponentIrefs.Where(iref => iref.References(root, swcs, targetSwc)))
+                foreach (IComponentInSystemInstanceRef iref in swcToEcuMapping.ComponentIrefs.Where(iref => iref.References(root, swcs, targetSwc)))
                 {
                     // Parameter components are allowed to be mapped to the same ecu multiple times, if the target component (prototype) are different
                     if (lazyTargetComponentType == null)
@@ -296,7 +296,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
                     // kind fails on the first existing reference, whatever ECU it uses.
                     if (lazyTargetComponentType is IParameterSwComponentType || lazyTargetComponentType is IServiceProxySwComponentType)
                     {
-                        if (smapping.EcuInstanceRef.Value != ecu)
+                        if (swcToEcuMapping.EcuInstanceRef.Value != ecu)
                         {
                             continue;
                         }

@@ -146,18 +146,18 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
             // A component counts as already placed only if its application partition is itself
             // mapped to some ECU partition. An application partition mapping on its own does not
             // block the mapping.
-            foreach (ISwcToApplicationPartitionMapping mapping1 in GetSwcToApplPartitionMappings(system)
+            foreach (ISwcToApplicationPartitionMapping swcToApplPartitionMapping in GetSwcToApplPartitionMappings(system)
                 .Where(x => x.SwComponentPrototypeIref.Value?.References(root, swcs, targetSwc) == true))
             {
-                if (mapping1.ApplicationPartitionRef.Value is { } applPartition)
+                if (swcToApplPartitionMapping.ApplicationPartitionRef.Value is { } applPartition)
                 {
-                    foreach (IApplicationPartitionToEcuPartitionMapping mapping2 in GetApplToEcuPartitionMappings(system)
+                    foreach (IApplicationPartitionToEcuPartitionMapping applToEcuPartitionMapping in GetApplToEcuPartitionMappings(system)
                         .Where(x=> x.ApplicationPartitionRefs.Contains(applPartition)))
                     {
                         // The first conflicting pair is enough to reject; the result is returned
                         // from inside the loop.
-                        return new ElementCheckResult(() => InterfaceLayerMessages.SwcAlreadyMappedToEcuPartitionMessage(mapping1, mapping2),
-                        () => new SwcAlreadyMappedToEcuPartitionException(mapping1, mapping2));
+                        return new ElementCheckResult(() => InterfaceLayerMessages.SwcAlreadyMappedToEcuPartitionMessage(swcToApplPartitionMapping, applToEcuPartitionMapping),
+                        () => new SwcAlreadyMappedToEcuPartitionException(swcToApplPartitionMapping, applToEcuPartitionMapping));
                     }
                 }
             }
@@ -333,13 +333,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
             ISwComponentPrototype? targetSwc = null)
         {
             // Throwing variant: the lazily built exception from the failed check is raised.
-            ElementCheckResult result = system.TryMapSwcToEcuPartition(out IComponentInSystemInstanceRef? result2, partition, swcs, targetSwc);
+            ElementCheckResult result = system.TryMapSwcToEcuPartition(out IComponentInSystemInstanceRef? iref, partition, swcs, targetSwc);
             if (!result)
                 throw result.Exception!;
 
             // On success, the try variant has set the instance ref on both the new and the reuse
             // path.
-            return result2!;
+            return iref!;
         }
 
         /// <summary>
@@ -406,33 +406,33 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
             // res only reports removed ECU partition references; deleting SWC mappings or
             // application partitions alone leaves it false.
             bool res = false;
-            // The mapping sequence is copied with ToArray before filtering because mapping1 is
+            // The mapping sequence is copied with ToArray before filtering because swcToApplPartitionMapping is
             // deleted inside the loop, which would otherwise modify the collection being
             // enumerated.
-            foreach (ISwcToApplicationPartitionMapping mapping1 in GetSwcToApplPartitionMappings(system).ToArray()
+            foreach (ISwcToApplicationPartitionMapping swcToApplPartitionMapping in GetSwcToApplPartitionMappings(system).ToArray()
                          .Where(x => x.SwComponentPrototypeIref.Value?.References(swcs, targetSwc) == true))
             {
                 // SWC mappings without an application partition reference are skipped entirely and
                 // are not deleted.
-                if (mapping1.ApplicationPartitionRef.Value is { } applPartition)
+                if (swcToApplPartitionMapping.ApplicationPartitionRef.Value is { } applPartition)
                 {
-                    // Copied to an array for the same reason: mapping2 can be deleted inside the
+                    // Copied to an array for the same reason: applToEcuPartitionMapping can be deleted inside the
                     // loop once its last application partition reference is removed.
                     bool unmapped = false;
-                    foreach (IApplicationPartitionToEcuPartitionMapping mapping2 in getMappingsFunc().ToArray()
+                    foreach (IApplicationPartitionToEcuPartitionMapping applToEcuPartitionMapping in getMappingsFunc().ToArray()
                                  .Where(x => x.ApplicationPartitionRefs.Contains(applPartition)).ToArray())
                     {
                         // Only the reference to this application partition is removed; other
                         // application partitions mapped through the same ECU partition mapping
                         // stay mapped.
-                        mapping2.ApplicationPartitionRefs.Remove(applPartition);
+                        applToEcuPartitionMapping.ApplicationPartitionRefs.Remove(applPartition);
                         res = true;
                         unmapped = true;
 
                         // An ECU partition mapping with no application partitions left carries no
                         // information, so it is deleted instead of being kept empty.
-                        if (mapping2.ApplicationPartitionRefs.Count == 0)
-                            mapping2.Delete();
+                        if (applToEcuPartitionMapping.ApplicationPartitionRefs.Count == 0)
+                            applToEcuPartitionMapping.Delete();
                     }
 
                     // An SWC whose application partition is not mapped through the given ECU
@@ -440,17 +440,17 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
                     if (!unmapped)
                         continue;
 
-                    // Counting one referrer means mapping1, which is deleted just below, is the
+                    // Counting one referrer means swcToApplPartitionMapping, which is deleted just below, is the
                     // only SWC mapping still pointing at this application partition, so the
                     // partition would be left unused and is deleted with it. The count is taken
-                    // before mapping1 is deleted; moving the deletion above this check would
+                    // before swcToApplPartitionMapping is deleted; moving the deletion above this check would
                     // change the count to zero and the partition would never be removed.
                     if (applPartition.ReferringEntities.OfType<ISwcToApplicationPartitionMapping>().Count() == 1)
                         applPartition.Delete();
 
                     // The SWC mapping is deleted only once its application partition has been
                     // unmapped from the ECU partition above.
-                    mapping1?.Delete();
+                    swcToApplPartitionMapping.Delete();
                 }
             }
 
@@ -466,8 +466,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
         public static IEnumerable<IComponentInSystemInstanceRef> GetSwcsExplicitlyMappedToEcuPartition(
             this ISystem system, IEcuPartition ecuPartition) =>
             from applPartition in GetApplPartitionsMappedToEcuPartition(system, ecuPartition)
-            from loc in system.GetSwcsExplicitlyMappedToApplPartition(applPartition)
-            select loc;
+            from componentIref in system.GetSwcsExplicitlyMappedToApplPartition(applPartition)
+            select componentIref;
 
         /// <summary>
         /// Returns all child components of the given software component which are mapped to this system. The child components are not explicitly mapped,

@@ -258,19 +258,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
         {
             // A reference not owned by a component-to-implementation mapping cannot be unmapped
             // here, so nothing is changed and false is returned.
-            if (!(iref.Owner is ISwcToImplMapping satismapping))
+            if (!(iref.Owner is ISwcToImplMapping swcToImplMapping))
             {
                 return false;
             }
-            bool retVal = satismapping.ComponentIrefs.TryRemove(iref);
+            bool retVal = swcToImplMapping.ComponentIrefs.TryRemove(iref);
             // The mapping is dropped from its owning system mapping once its last instance
             // reference is gone, so no empty mapping remains. If that owner is not an
             // ISystemMapping, the emptied mapping stays and the removal result is returned as is.
-            if (retVal && satismapping.ComponentIrefs.Count == 0 && satismapping.Owner is ISystemMapping systemMapping)
+            if (retVal && swcToImplMapping.ComponentIrefs.Count == 0 && swcToImplMapping.Owner is ISystemMapping systemMapping)
             {
                 // Returns the result of removing the mapping itself, not of removing the
                 // reference; the reference was already removed at this point.
-                return systemMapping.SwImplMappings.Remove(satismapping);
+                return systemMapping.SwImplMappings.Remove(swcToImplMapping);
             }
             return retVal;
         }
@@ -301,29 +301,29 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
             bool retVal = false;
             // Materialized with ToArray because emptied mappings are removed from the system
             // inside the loop, which would otherwise change the sequence being enumerated.
-            foreach (ISwcToImplMapping satismapping in system.GetSwcToImplMappings().ToArray())
+            foreach (ISwcToImplMapping swcToImplMapping in system.GetSwcToImplMappings().ToArray())
             {
-                bool subretval = false;
-                foreach (IComponentInSystemInstanceRef iref in satismapping.ComponentIrefs.Where(
+                bool removedAny = false;
+                foreach (IComponentInSystemInstanceRef iref in swcToImplMapping.ComponentIrefs.Where(
                   (iref) =>
                   {
                       return iref.References(swcs, targetSwc);
                   }).ToArray())
                 {
-                    satismapping.ComponentIrefs.Remove(iref);
-                    if (!subretval)
+                    swcToImplMapping.ComponentIrefs.Remove(iref);
+                    if (!removedAny)
                     {
-                        subretval = true;
+                        removedAny = true;
                     }
                 }
-                if (subretval)
+                if (removedAny)
                 {
                     // A mapping left without any instance reference is removed from the system,
                     // keeping the rule that every stored mapping references at least one
                     // component.
-                    if (satismapping.ComponentIrefs.Count == 0)
+                    if (swcToImplMapping.ComponentIrefs.Count == 0)
                     {
-                        system.RemoveSwcToImplMapping(satismapping);
+                        system.RemoveSwcToImplMapping(swcToImplMapping);
                     }
                     if (!retVal)
                     {
@@ -361,30 +361,30 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
             bool retVal = false;
             // Only mappings whose implementation reference equals impl are touched; references to
             // the same chain under other implementations are kept.
-            foreach (ISwcToImplMapping satismapping in system.GetSwcToImplMappings().Where(
+            foreach (ISwcToImplMapping swcToImplMapping in system.GetSwcToImplMappings().Where(
               (mapping) =>
               {
                   return mapping.ComponentImplementationRef.Value == impl;
               }).ToArray())
             {
-                bool subretval = false;
-                foreach (IComponentInSystemInstanceRef iref in satismapping.ComponentIrefs.Where(
+                bool removedAny = false;
+                foreach (IComponentInSystemInstanceRef iref in swcToImplMapping.ComponentIrefs.Where(
                   (iref) =>
                   {
                       return iref.References(swcs, targetSwc);
                   }).ToArray())
                 {
-                    satismapping.ComponentIrefs.Remove(iref);
-                    if (!subretval)
+                    swcToImplMapping.ComponentIrefs.Remove(iref);
+                    if (!removedAny)
                     {
-                        subretval = true;
+                        removedAny = true;
                     }
                 }
-                if (subretval)
+                if (removedAny)
                 {
-                    if (satismapping.ComponentIrefs.Count == 0)
+                    if (swcToImplMapping.ComponentIrefs.Count == 0)
                     {
-                        system.RemoveSwcToImplMapping(satismapping);
+                        system.RemoveSwcToImplMapping(swcToImplMapping);
                     }
                     if (!retVal)
                     {
@@ -450,13 +450,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
             // Mappings are searched in system order and the first reference matching the chain
             // decides the result. The uniqueness check in CheckMapSwcToImpl keeps at most one
             // match for chains created through it.
-            foreach (ISwcToImplMapping satismapping in system.GetSwcToImplMappings())
+            foreach (ISwcToImplMapping swcToImplMapping in system.GetSwcToImplMappings())
             {
-                foreach (IComponentInSystemInstanceRef iref in satismapping.ComponentIrefs)
+                foreach (IComponentInSystemInstanceRef iref in swcToImplMapping.ComponentIrefs)
                 {
                     if (iref.References(swcs, targetSwc))
                     {
-                        return satismapping.ComponentImplementationRef.Value;
+                        return swcToImplMapping.ComponentImplementationRef.Value;
                     }
                 }
             }

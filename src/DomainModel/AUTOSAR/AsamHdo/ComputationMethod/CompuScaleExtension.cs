@@ -19,10 +19,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
       // A scale with a missing or uncalculable limit never matches anything, and null is returned.
       if (compuScaleLowerLimit.HasValue && compuScaleUpperLimit.HasValue)
       {
-        foreach (var theCompuScale in compuScales)
+        foreach (var otherCompuScale in compuScales)
         {
-          double? otherCompuScaleLowerLimit = GetResultingLowerLimit(theCompuScale),
-            otherCompuScaleUpperLimit = GetResultingUpperLimit(theCompuScale);
+          double? otherCompuScaleLowerLimit = GetResultingLowerLimit(otherCompuScale),
+            otherCompuScaleUpperLimit = GetResultingUpperLimit(otherCompuScale);
 
           if (otherCompuScaleLowerLimit.HasValue && otherCompuScaleUpperLimit.HasValue)
           {
@@ -31,7 +31,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
             {
               if (otherCompuScaleUpperLimit.Value.Equals(compuScaleUpperLimit.Value))
               {
-                return theCompuScale;
+                return otherCompuScale;
               }
             }
           }

@@ -79,16 +79,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Constraints
         /// <returns>A rule with the lowest level</returns>
         public static IDataConstrRule GetLowestLevelRule(this IDataConstr entity)
         {
-            int currentLowestRule = Int32.MaxValue;
+            int lowestLevel = Int32.MaxValue;
             IDataConstrRule foundRule = null;
             foreach (IDataConstrRule rule in entity.DataConstrRules)
             {
                 if (rule.ConstrLevel.Value.HasValue)
                 {
-                    if (rule.ConstrLevel.Value < currentLowestRule)
+                    if (rule.ConstrLevel.Value < lowestLevel)
                     {
                         foundRule = rule;
-                        currentLowestRule = (int)foundRule.ConstrLevel.Value;
+                        lowestLevel = (int)foundRule.ConstrLevel.Value;
                     }
                 }
             }

@@ -24,17 +24,17 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Constraints
             if (!writeCheck)
                 return writeCheck;
 
-            ISwDataDefPropsConditional dD = owner.CreateOrGetSwDataDefProps();
+            ISwDataDefPropsConditional dataDefProps = owner.CreateOrGetSwDataDefProps();
 
             // create new view data constr
-            IDataConstr dC = owner.OwningPackage.Elements.AddNewDataConstr(true);
+            IDataConstr dataConstr = owner.OwningPackage.Elements.AddNewDataConstr(true);
             // The "_DC" suffix is what ClearDataConstr uses to recognize this constraint as the
             // owner's own view constraint, so both places must keep the same naming rule.
-            dC.ShortName.TrySet(owner.ShortName.Value + "_DC");
+            dataConstr.ShortName.TrySet(owner.ShortName.Value + "_DC");
 
             // The constraint is added to the owning package before it is referenced, so the
             // reference always points to an element that already exists.
-            dD.DataConstrRef.Set(dC);
+            dataDefProps.DataConstrRef.Set(dataConstr);
 
             return ElementCheckResult.Empty;
         }
@@ -51,20 +51,20 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Constraints
             if (!writeCheck)
                 return writeCheck;
 
-            ISwDataDefPropsContent dD = owner.CreateOrGetSwDataDefProps();
+            ISwDataDefPropsContent dataDefProps = owner.CreateOrGetSwDataDefProps();
 
             // With no referenced constraint there is nothing to clear, and the result is empty.
-            if (dD.DataConstrRef.Value != null)
+            if (dataDefProps.DataConstrRef.Value != null)
             {
                 // if our view data constr is activated then delete it
-                if (dD.DataConstrRef.Value.ShortName.Value == owner.ShortName.Value + "_DC")
+                if (dataDefProps.DataConstrRef.Value.ShortName.Value == owner.ShortName.Value + "_DC")
                 {
                     // Only a constraint named after the owner plus "_DC" is deleted. If the
                     // deletion is refused, the reference is kept and a user-canceled result is
                     // returned.
-                    if (dD.DataConstrRef.Value.DeleteForComfortableAccess())
+                    if (dataDefProps.DataConstrRef.Value.DeleteForComfortableAccess())
                     {
-                        dD.DataConstrRef.Set(null);
+                        dataDefProps.DataConstrRef.Set(null);
                     }
                     else
                     {
@@ -79,7 +79,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Constraints
                 {
                     // A constraint with any other name may be used elsewhere, so it is only
                     // disconnected and never deleted.
-                    dD.DataConstrRef.Set(null);
+                    dataDefProps.DataConstrRef.Set(null);
                 }
             }
 

@@ -46,7 +46,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         {
             // File attributes are stored as special data tagged "edve:taggedFileUri"; reads go
             // through CustomFileAttributes, so both must keep the same tag.
-            return currentOwner.AddCustomAttribute("edve:taggedFileUri", name, value);
+            return currentOwner.AddCustomAttribute(CustomFileAttribute.GidTag, name, value);
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         {
             // The tag must match the one used by AddCustomFileAttribute, or the entry will not be
             // found; the result reports whether anything was removed.
-            return currentOwner.RemoveCustomAttribute("edve:taggedFileUri", name, value);
+            return currentOwner.RemoveCustomAttribute(CustomFileAttribute.GidTag, name, value);
         }
         #endregion
 
@@ -97,7 +97,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         {
             // String attributes use the tag "edve:taggedStringValue", kept apart from file
             // attributes so one kind never shadows the other.
-            return currentOwner.AddCustomAttribute("edve:taggedStringValue", name, value);
+            return currentOwner.AddCustomAttribute(CustomStringAttribute.GidTag, name, value);
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         {
             // Needs the same tag as AddCustomStringAttribute; the value is passed as well as the
             // name.
-            return currentOwner.RemoveCustomAttribute("edve:taggedStringValue", name, value);
+            return currentOwner.RemoveCustomAttribute(CustomStringAttribute.GidTag, name, value);
         }
         #endregion
     }

@@ -227,7 +227,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
             if (checkSystemSignals && systemSignal != null)
                 messages.Add(InterfaceLayerMessages.TypeMappingSystemSignalForComplexTypeMessage(
                     compositeElementName));
-            var aae = aadt.Element.Value;
+            var arrayElement = aadt.Element.Value;
             var elementType = aadt.ElementTypeTRef;
             uint? maxNumberOfElements = aadt.MaxNumberOfElements.CalculatedValue();
             // An unset size is reported here but checking still goes on, so a missing or wrong
@@ -306,11 +306,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
                             messages.Add(InterfaceLayerMessages
                                 .TypeMappingMissingApplArrayElementMessage(compositeElementName));
                     }
-                    else if (!ReferenceEquals(applArrayElement, aae) && checkTypeMapping)
+                    else if (!ReferenceEquals(applArrayElement, arrayElement) && checkTypeMapping)
                     {
                         messages.Add(InterfaceLayerMessages
                             .TypeMappingWrongApplArrayElementMessage(compositeElementName,
-                                applArrayElement, aae));
+                                applArrayElement, arrayElement));
                     }
 
                     indexValue = indexedArrayElement.Index.Value;
@@ -443,25 +443,25 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
         {
             if (dataType == null)
                 return;
-            if (dataType.Category.Value == "TYPE_REFERENCE")
+            if (dataType.Category.Value == ImplementationDataTypeInfo.TypeReferenceCategory)
             {
                 CheckTypeMapping(dataType.ResolveReference(), systemSignal, complexTypeMapping, checkTypeMapping,
                     checkAllCompositeElementsAreMapped, ref atLeastOneCompositeElementIsMapped, checkSystemSignals,
                     systemSignals, unreferencedSystemSignals, messages, compositeElementName, firstLevel);
             }
-            else if (dataType.Category.Value == "VALUE")
+            else if (dataType.Category.Value == ImplementationDataTypeInfo.ValueCategory)
             {
                 CheckSystemSignalAndComplexTypeMappingForPrimitive(dataType, systemSignal, complexTypeMapping,
                     checkTypeMapping, checkAllCompositeElementsAreMapped, ref atLeastOneCompositeElementIsMapped,
                     checkSystemSignals, systemSignals, unreferencedSystemSignals, messages, compositeElementName, firstLevel);
             }
-            else if (dataType.Category.Value == "ARRAY")
+            else if (dataType.Category.Value == ImplementationDataTypeInfo.ArrayCategory)
             {
                 CheckTypeMappingArrayIdt(dataType, systemSignal, complexTypeMapping,
                     checkTypeMapping, checkAllCompositeElementsAreMapped, ref atLeastOneCompositeElementIsMapped,
                     checkSystemSignals, systemSignals, unreferencedSystemSignals, messages, compositeElementName, firstLevel);
             }
-            else if (dataType.Category.Value == "STRUCTURE")
+            else if (dataType.Category.Value == ImplementationDataTypeInfo.StructureCategory)
             {
                 CheckTypeMappingStructureIdt(dataType, systemSignal, complexTypeMapping,
                     checkTypeMapping, checkAllCompositeElementsAreMapped, ref atLeastOneCompositeElementIsMapped,
@@ -492,7 +492,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
             if (checkSystemSignals && systemSignal != null)
                 messages.Add(InterfaceLayerMessages.TypeMappingSystemSignalForComplexTypeMessage(
                     compositeElementName));
-            var aae = dataType.GetArrayElement();
+            var arrayElement = dataType.GetArrayElement();
             uint? maxNumberOfElements = dataType.GetEffectiveArraySize().CalculatedValue();
             // An unset size is reported, but the mapping kind is still checked before returning
             // below.
@@ -563,11 +563,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
                             messages.Add(InterfaceLayerMessages
                                 .TypeMappingMissingImplArrayElementMessage(compositeElementName));
                     }
-                    else if (!ReferenceEquals(implArrayElement, aae) && checkTypeMapping)
+                    else if (!ReferenceEquals(implArrayElement, arrayElement) && checkTypeMapping)
                     {
                         messages.Add(InterfaceLayerMessages
                             .TypeMappingWrongImplArrayElementMessage(compositeElementName,
-                                implArrayElement, aae));
+                                implArrayElement, arrayElement));
                     }
 
                     indexValue = indexedArrayElement.Index.Value;
@@ -596,7 +596,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
 
                 // Recursion goes into the array element itself, which the dispatcher may resolve
                 // further if it is a type reference.
-                CheckTypeMapping(aae, arrayElementMapping.SystemSignalRef.Value,
+                CheckTypeMapping(arrayElement, arrayElementMapping.SystemSignalRef.Value,
                     arrayElementMapping.ComplexTypeMapping.Value, checkTypeMapping,
                     checkAllCompositeElementsAreMapped, ref atLeastOneCompositeElementIsMapped,
                     checkSystemSignals, systemSignals, unreferencedSystemSignals, messages,
@@ -839,7 +839,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
                 if (resolvedIdt == null)
                     resolvedIdt = idt;
             }
-            if (dataType is IApplicationArrayDataType || resolvedIdt is { Category.Value: "ARRAY" })
+            if (dataType is IApplicationArrayDataType || resolvedIdt is { Category.Value: ImplementationDataTypeInfo.ArrayCategory })
             {
                 result = mapping.TypeMapping.TrySetNewSenderRecArrayTypeMapping(out var typeMapping);
                 if (!result)
@@ -851,7 +851,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
                     return CreateTypeMapping(resolvedIdt!, typeMapping);
                 return CreateTypeMapping(adt, typeMapping);
             }
-            if (dataType is IApplicationRecordDataType || resolvedIdt is { Category.Value: "STRUCTURE" })
+            if (dataType is IApplicationRecordDataType || resolvedIdt is { Category.Value: ImplementationDataTypeInfo.StructureCategory })
             {
                 result = mapping.TypeMapping.TrySetNewSenderRecRecordTypeMapping(out var typeMapping);
                 if (!result)
@@ -942,7 +942,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
                 var resolvedIde = ide.ResolveReference();
                 if (resolvedIde == null)
                     resolvedIde = ide;
-                if (resolvedIde.Category.Value == "ARRAY")
+                if (resolvedIde.Category.Value == ImplementationDataTypeInfo.ArrayCategory)
                 {
                     result = arrayElementMapping.ComplexTypeMapping.TrySetNewSenderRecArrayTypeMapping(out var arrayTypeMapping);
                     if (!result)
@@ -951,7 +951,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
                     if (!result)
                         return result;
                 }
-                else if (resolvedIde.Category.Value == "STRUCTURE")
+                else if (resolvedIde.Category.Value == ImplementationDataTypeInfo.StructureCategory)
                 {
                     result = arrayElementMapping.ComplexTypeMapping.TrySetNewSenderRecRecordTypeMapping(out var recordTypeMapping);
                     if (!result)
@@ -1026,7 +1026,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
                 var resolvedIde = ide.ResolveReference();
                 if (resolvedIde == null)
                     resolvedIde = ide;
-                if (resolvedIde.Category.Value == "ARRAY")
+                if (resolvedIde.Category.Value == ImplementationDataTypeInfo.ArrayCategory)
                 {
                     result = mapping.ComplexTypeMapping.TrySetNewSenderRecArrayTypeMapping(out var arrayTypeMapping);
                     if (!result)
@@ -1035,7 +1035,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
                     if (!result)
                         return result;
                 }
-                else if (resolvedIde.Category.Value == "STRUCTURE")
+                else if (resolvedIde.Category.Value == ImplementationDataTypeInfo.StructureCategory)
                 {
                     result = mapping.ComplexTypeMapping.TrySetNewSenderRecRecordTypeMapping(out var recordTypeMapping);
                     if (!result)
