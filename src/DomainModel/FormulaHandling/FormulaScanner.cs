@@ -30,10 +30,10 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
         /// Returns true for letters, digits and '_'. The automaton calls this to check that a
         /// keyword has ended, so "absx" stays a name and does not become Abs followed by "x".
         /// </summary>
-        internal static bool IsIdentifierDigit ( char digit )
+        internal static bool IsIdentifierChar ( char ch )
         {
-            return ( 'a' <= digit && digit <= 'z' ) || ( 'A' <= digit && digit <= 'Z' ) || ( '0' <= digit && digit <= '9' ) ||
-                   ( digit == '_' );
+            return ( 'a' <= ch && ch <= 'z' ) || ( 'A' <= ch && ch <= 'Z' ) || ( '0' <= ch && ch <= '9' ) ||
+                   ( ch == '_' );
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                             // The keyword holds only if the next char cannot continue a name. A
                             // '(' or space ends it, a letter, digit or '_' does not.
-                            if ( !IsIdentifierDigit ( ch ) )
+                            if ( !IsIdentifierChar ( ch ) )
                             {
                                 ret.SetData ( TokenKind.Abs, begin, pos );
                                 return;
@@ -153,7 +153,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                             ch = ReadNext();
 
-                            if ( !IsIdentifierDigit ( ch ) )
+                            if ( !IsIdentifierChar ( ch ) )
                             {
                                 ret.SetData ( TokenKind.Acos, begin, pos );
                                 return;
@@ -176,7 +176,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                             ch = ReadNext();
 
-                            if ( !IsIdentifierDigit ( ch ) )
+                            if ( !IsIdentifierChar ( ch ) )
                             {
                                 ret.SetData ( TokenKind.Asin, begin, pos );
                                 return;
@@ -200,7 +200,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                         ch = ReadNext();
 
-                        if ( !IsIdentifierDigit ( ch ) )
+                        if ( !IsIdentifierChar ( ch ) )
                         {
                             ret.SetData ( TokenKind.Atan, begin, pos );
                             return;
@@ -224,7 +224,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                             ch = ReadNext();
 
-                            if ( !IsIdentifierDigit ( ch ) )
+                            if ( !IsIdentifierChar ( ch ) )
                             {
                                 ret.SetData ( TokenKind.Ceil, begin, pos );
                                 return;
@@ -246,7 +246,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
                         // "cos" and "cosh" share a prefix. If "cos" is followed by a name char,
                         // only 'h' can extend it to cosh, and anything else falls back to an
                         // identifier.
-                        if ( !IsIdentifierDigit ( ch ) )
+                        if ( !IsIdentifierChar ( ch ) )
                         {
                             ret.SetData ( TokenKind.Cos, begin, pos );
                             return;
@@ -257,7 +257,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                         ch = ReadNext();
 
-                        if ( !IsIdentifierDigit ( ch ) )
+                        if ( !IsIdentifierChar ( ch ) )
                         {
                             ret.SetData ( TokenKind.Cosh, begin, pos );
                             return;
@@ -299,7 +299,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
                         // The test is inverted here compared with the other branches, but it gives
                         // the same result: "defined" counts as a keyword only when no name char
                         // follows.
-                        if ( IsIdentifierDigit ( ch ) )
+                        if ( IsIdentifierChar ( ch ) )
                             break;
 
                         ret.SetData ( TokenKind.Defined, begin, pos );
@@ -378,7 +378,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                             ch = ReadNext();
 
-                            if ( !IsIdentifierDigit ( ch ) )
+                            if ( !IsIdentifierChar ( ch ) )
                             {
                                 ret.SetData ( TokenKind.EcucQueryString, begin, pos );
                                 return;
@@ -416,7 +416,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                             ch = ReadNext();
 
-                            if ( !IsIdentifierDigit ( ch ) )
+                            if ( !IsIdentifierChar ( ch ) )
                             {
                                 ret.SetData ( TokenKind.Epsilon, begin, pos );
                                 return;
@@ -436,7 +436,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
                         ch = ReadNext();
 
 
-                        if ( !IsIdentifierDigit ( ch ) )
+                        if ( !IsIdentifierChar ( ch ) )
                         {
                             ret.SetData ( TokenKind.Exp, begin, pos );
                             return;
@@ -465,7 +465,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                             ch = ReadNext();
 
-                            if ( !IsIdentifierDigit ( ch ) )
+                            if ( !IsIdentifierChar ( ch ) )
                             {
                                 ret.SetData ( TokenKind.False, begin, pos );
                                 return;
@@ -494,7 +494,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                         ch = ReadNext();
 
-                        if ( !IsIdentifierDigit ( ch ) )
+                        if ( !IsIdentifierChar ( ch ) )
                         {
                             ret.SetData ( TokenKind.Floor, begin, pos );
                             return;
@@ -515,7 +515,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                         // After "log", a name char is allowed only as the start of "10". Example:
                         // "log10(" gives Log10, "log(" gives Log, and "log2" becomes an NcName.
-                        if ( IsIdentifierDigit ( ch ) )
+                        if ( IsIdentifierChar ( ch ) )
                         {
                             if ( ch != '1' )
                                 break;
@@ -527,7 +527,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                             ch = ReadNext();
 
-                            if ( !IsIdentifierDigit ( ch ) )
+                            if ( !IsIdentifierChar ( ch ) )
                             {
                                 ret.SetData ( TokenKind.Log10, begin, pos );
                                 return;
@@ -552,7 +552,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                             ch = ReadNext();
 
-                            if ( !IsIdentifierDigit ( ch ) )
+                            if ( !IsIdentifierChar ( ch ) )
                             {
                                 ret.SetData ( TokenKind.Max, begin, pos );
                                 return;
@@ -571,7 +571,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                         ch = ReadNext();
 
-                        if ( !IsIdentifierDigit ( ch ) )
+                        if ( !IsIdentifierChar ( ch ) )
                         {
                             ret.SetData ( TokenKind.Min, begin, pos );
                             return;
@@ -590,7 +590,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                         ch = ReadNext();
 
-                        if ( !IsIdentifierDigit ( ch ) )
+                        if ( !IsIdentifierChar ( ch ) )
                         {
                             ret.SetData ( TokenKind.Pow, begin, pos );
                             return;
@@ -619,7 +619,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                         ch = ReadNext();
 
-                        if ( !IsIdentifierDigit ( ch ) )
+                        if ( !IsIdentifierChar ( ch ) )
                         {
                             ret.SetData ( TokenKind.Round, begin, pos );
                             return;
@@ -637,7 +637,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                             ch = ReadNext();
 
-                            if ( !IsIdentifierDigit ( ch ) )
+                            if ( !IsIdentifierChar ( ch ) )
                             {
                                 ret.SetData ( TokenKind.Sgn, begin, pos );
                                 return;
@@ -657,7 +657,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
                             ch = ReadNext();
 
 
-                            if ( !IsIdentifierDigit ( ch ) )
+                            if ( !IsIdentifierChar ( ch ) )
                             {
                                 ret.SetData ( TokenKind.Sin, begin, pos );
                                 return;
@@ -671,7 +671,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
                             ch = ReadNext();
 
 
-                            if ( !IsIdentifierDigit ( ch ) )
+                            if ( !IsIdentifierChar ( ch ) )
                             {
                                 ret.SetData ( TokenKind.Sinh, begin, pos );
                                 return;
@@ -694,7 +694,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                             ch = ReadNext();
 
-                            if ( !IsIdentifierDigit ( ch ) )
+                            if ( !IsIdentifierChar ( ch ) )
                             {
                                 ret.SetData ( TokenKind.Sqrt, begin, pos );
                                 return;
@@ -734,7 +734,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
                             {
                                 ch = ReadNext();
 
-                                if ( !IsIdentifierDigit ( ch ) )
+                                if ( !IsIdentifierChar ( ch ) )
                                 {
                                     ret.SetData ( TokenKind.Streqci, begin, pos );
                                     return;
@@ -748,7 +748,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                             ch = ReadNext();
 
-                            if ( !IsIdentifierDigit ( ch ) )
+                            if ( !IsIdentifierChar ( ch ) )
                             {
                                 ret.SetData ( TokenKind.Streqcs, begin, pos );
                                 return;
@@ -774,7 +774,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                         // "sysc" and "syscString" share a prefix. Only an exact "String" suffix
                         // followed by a non-name char yields SyscString.
-                        if ( !IsIdentifierDigit ( ch ) )
+                        if ( !IsIdentifierChar ( ch ) )
                         {
                             ret.SetData ( TokenKind.Sysc, begin, pos );
                             return;
@@ -810,7 +810,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                         ch = ReadNext();
 
-                        if ( !IsIdentifierDigit ( ch ) )
+                        if ( !IsIdentifierChar ( ch ) )
                         {
                             ret.SetData ( TokenKind.SyscString, begin, pos );
                             return;
@@ -829,7 +829,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                             ch = ReadNext();
 
-                            if ( !IsIdentifierDigit ( ch ) )
+                            if ( !IsIdentifierChar ( ch ) )
                             {
                                 ret.SetData ( TokenKind.Tan, begin, pos );
                                 return;
@@ -840,7 +840,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                             ch = ReadNext();
 
-                            if ( !IsIdentifierDigit ( ch ) )
+                            if ( !IsIdentifierChar ( ch ) )
                             {
                                 ret.SetData ( TokenKind.Tanh, begin, pos );
                                 return;
@@ -864,7 +864,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                         ch = ReadNext();
 
-                        if ( !IsIdentifierDigit ( ch ) )
+                        if ( !IsIdentifierChar ( ch ) )
                         {
                             ret.SetData ( TokenKind.True, begin, pos );
                             return;
@@ -914,7 +914,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                         ch = ReadNext();
 
-                        if ( !IsIdentifierDigit ( ch ) )
+                        if ( !IsIdentifierChar ( ch ) )
                         {
                             ret.SetData ( TokenKind.Undefined, begin, pos );
                             return;
@@ -936,7 +936,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                         ch = ReadNext();
 
-                        if ( !IsIdentifierDigit ( ch ) )
+                        if ( !IsIdentifierChar ( ch ) )
                         {
                             ret.SetData ( TokenKind.DoubleLit, begin, pos );
                             return;
@@ -955,7 +955,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                         ch = ReadNext();
 
-                        if ( !IsIdentifierDigit ( ch ) )
+                        if ( !IsIdentifierChar ( ch ) )
                         {
                             ret.SetData ( TokenKind.DoubleLit, begin, pos );
                             return;
@@ -968,7 +968,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling
 
                 // Every path that fails a keyword and every non-keyword name ends here. It
                 // consumes the rest of the name from the char the automaton stopped on.
-                while ( IsIdentifierDigit ( ch ) )
+                while ( IsIdentifierChar ( ch ) )
                     ch = ReadNext();
 
                 ret.SetData ( TokenKind.NcName, begin, pos );

@@ -14,17 +14,17 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage AutoAssignmentReportChildMessage4(IBaseElement dataType, IBaseElement oldIdentifiable, IBaseElement newIdentifiable)
         {
             var rawMessage = CreateAutoAssignmentReportChildMessage4();
-            // Only the local name goes into the message. The sub name out value is discarded here
+            // Only the name goes into the message. The full name out value is discarded here
             // and in every builder in this file, but the out argument must still be supplied.
-            ElementNameHelper.GetMessageInfos(dataType, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, dataType, localName);
-            // The localName and subName variables are reused for each element. Every
+            ElementNameHelper.GetMessageInfos(dataType, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, dataType, name);
+            // The name and fullName variables are reused for each element. Every
             // GetMessageInfos call must come before the AddParameter that reads them, or the
             // previous element's name would be attached.
-            ElementNameHelper.GetMessageInfos(oldIdentifiable, out localName, out subName);
-            rawMessage.AddParameter(LinkType.Entity, oldIdentifiable, localName);
-            ElementNameHelper.GetMessageInfos(newIdentifiable, out localName, out subName);
-            rawMessage.AddParameter(LinkType.Entity, newIdentifiable, localName);
+            ElementNameHelper.GetMessageInfos(oldIdentifiable, out name, out fullName);
+            rawMessage.AddParameter(LinkType.Entity, oldIdentifiable, name);
+            ElementNameHelper.GetMessageInfos(newIdentifiable, out name, out fullName);
+            rawMessage.AddParameter(LinkType.Entity, newIdentifiable, name);
             return rawMessage;
         }
         /// <summary>
@@ -106,40 +106,40 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage CircularPredefinedVariantMessage(IBaseElement Parameter1)
         {
             var rawMessage = CreateCircularPredefinedVariantMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             return rawMessage;
         }
         private static RawMessage CreateSwSystemconstMultipleMappingRootMessage() => RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1601, Severity.Error, DialogFormat.Ok, null);
         internal static RawMessage SwSystemconstMultipleMappingRootMessage(IBaseElement Parameter1)
         {
             var rawMessage = CreateSwSystemconstMultipleMappingRootMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             return rawMessage;
         }
         private static RawMessage CreateSwSystemconstMultipleMappingMessage() => RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1602, Severity.Error, DialogFormat.Ok, null);
         internal static RawMessage SwSystemconstMultipleMappingMessage(IBaseElement Parameter1)
         {
             var rawMessage = CreateSwSystemconstMultipleMappingMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             return rawMessage;
         }
         private static RawMessage CreateFormulaParsingErrorMessage() => RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1603, Severity.Error, DialogFormat.Ok, null);
         internal static RawMessage FormulaParsingErrorMessage(IBaseElement Parameter1)
         {
             var rawMessage = CreateFormulaParsingErrorMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             return rawMessage;
         }
         private static RawMessage CreatePowCausedOverflowMessage() => RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1604, Severity.Error, DialogFormat.Ok, null);
         internal static RawMessage PowCausedOverflowMessage(IBaseElement Parameter1)
         {
             var rawMessage = CreatePowCausedOverflowMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             return rawMessage;
         }
         private static RawMessage CreateResultExceedsIntegerMessage() => RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1605, Severity.Error, DialogFormat.Ok, null);
@@ -150,8 +150,8 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage ResultExceedsIntegerMessage(IBaseElement Parameter1, string Parameter2)
         {
             var rawMessage = CreateResultExceedsIntegerMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             rawMessage.AddParameter(MessageHelper.ParameterLinkItem.Create(LinkType.None, Parameter2));
             return rawMessage;
         }
@@ -159,16 +159,16 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage ShiftOnlyForIntegersMessage(IBaseElement Parameter1)
         {
             var rawMessage = CreateShiftOnlyForIntegersMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             return rawMessage;
         }
         private static RawMessage CreateShiftOperatorTooBigMessage() => RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1608, Severity.Error, DialogFormat.Ok, null);
         internal static RawMessage ShiftOperatorTooBigMessage(IBaseElement Parameter1)
         {
             var rawMessage = CreateShiftOperatorTooBigMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             return rawMessage;
         }
         private static RawMessage CreateUnboundSwSystemconstMessage() => RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1609, Severity.Error, DialogFormat.Ok, null);
@@ -179,8 +179,8 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage UnboundSwSystemconstMessage(IBaseElement Parameter1, string Parameter2)
         {
             var rawMessage = CreateUnboundSwSystemconstMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             rawMessage.AddParameter(MessageHelper.ParameterLinkItem.Create(LinkType.None, Parameter2));
             return rawMessage;
         }
@@ -192,10 +192,10 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage CircularFormulaMessage(IBaseElement Parameter1, IBaseElement Parameter2)
         {
             var rawMessage = CreateCircularFormulaMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
-            ElementNameHelper.GetMessageInfos(Parameter2, out localName, out subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter2, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
+            ElementNameHelper.GetMessageInfos(Parameter2, out name, out fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter2, name);
             return rawMessage;
         }
         private static RawMessage CreateStringForNumericalLiteralMessage() => RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1611, Severity.Error, DialogFormat.Ok, null);
@@ -205,8 +205,8 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage StringForNumericalLiteralMessage(IBaseElement Parameter1, string Parameter2)
         {
             var rawMessage = CreateStringForNumericalLiteralMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             rawMessage.AddParameter(MessageHelper.ParameterLinkItem.Create(LinkType.None, Parameter2));
             return rawMessage;
         }
@@ -214,8 +214,8 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage OrForIntegersOnlyMessage(IBaseElement Parameter1)
         {
             var rawMessage = CreateOrForIntegersOnlyMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             return rawMessage;
         }
         private static RawMessage CreateIntegerTooBigMessage() => RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1613, Severity.Error, DialogFormat.Ok, null);
@@ -226,8 +226,8 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage IntegerTooBigMessage(IBaseElement Parameter1, string Parameter2)
         {
             var rawMessage = CreateIntegerTooBigMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             rawMessage.AddParameter(MessageHelper.ParameterLinkItem.Create(LinkType.None, Parameter2));
             return rawMessage;
         }
@@ -235,32 +235,32 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage BitXorForIntegersOnlyMessage(IBaseElement Parameter1)
         {
             var rawMessage = CreateBitXorForIntegersOnlyMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             return rawMessage;
         }
         private static RawMessage CreateBitAndForIntegersOnlyMessage() => RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1615, Severity.Error, DialogFormat.Ok, null);
         internal static RawMessage BitAndForIntegersOnlyMessage(IBaseElement Parameter1)
         {
             var rawMessage = CreateBitAndForIntegersOnlyMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             return rawMessage;
         }
         private static RawMessage CreateDivisionByZeroMessage() => RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1616, Severity.Error, DialogFormat.Ok, null);
         internal static RawMessage DivisionByZeroMessage(IBaseElement Parameter1)
         {
             var rawMessage = CreateDivisionByZeroMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             return rawMessage;
         }
         private static RawMessage CreateArithmeticOverflowMessage() => RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1617, Severity.Error, DialogFormat.Ok, null);
         internal static RawMessage ArithmeticOverflowMessage(IBaseElement Parameter1)
         {
             var rawMessage = CreateArithmeticOverflowMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             return rawMessage;
         }
         /// <summary>
@@ -271,8 +271,8 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage ZerowPowZeroMessage(IBaseElement Parameter1)
         {
             var rawMessage = CreateZerowPowZeroMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             return rawMessage;
         }
         private static RawMessage CreateBinLiteralTooBigMessage() => RawMessage.CreateMessage("InterfaceLayer", 101, 0, 1619, Severity.Error, DialogFormat.Ok, null);
@@ -283,8 +283,8 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage BinLiteralTooBigMessage(IBaseElement Parameter1, string param2)
         {
             var rawMessage = CreateBinLiteralTooBigMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             rawMessage.AddParameter(MessageHelper.ParameterLinkItem.Create(LinkType.None, param2));
             return rawMessage;
         }
@@ -292,8 +292,8 @@ namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Messages
         internal static RawMessage DoubleTooBigMessage(IBaseElement Parameter1, string Parameter2)
         {
             var rawMessage = CreateDoubleTooBigMessage();
-            ElementNameHelper.GetMessageInfos(Parameter1, out var localName, out var subName);
-            rawMessage.AddParameter(LinkType.Entity, Parameter1, localName);
+            ElementNameHelper.GetMessageInfos(Parameter1, out var name, out var fullName);
+            rawMessage.AddParameter(LinkType.Entity, Parameter1, name);
             rawMessage.AddParameter(MessageHelper.ParameterLinkItem.Create(LinkType.None, Parameter2));
             return rawMessage;
         }

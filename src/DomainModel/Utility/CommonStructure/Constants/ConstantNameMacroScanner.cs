@@ -19,12 +19,12 @@ namespace torneTec.SystemDesk.DomainModel.Utility.CommonStructure.Constants
 			return ('A' <= ch && ch <= 'Z') || ('a' <= ch && ch <= 'z');
 		}
 
-		internal static bool IsIdentifierDigit(char digit)
+		internal static bool IsIdentifierChar(char ch)
 		{
-			return ('a' <= digit && digit <= 'z')
-				|| ('A' <= digit && digit <= 'Z')
-				|| ('0' <= digit && digit <= '9')
-				|| digit == '_';
+			return ('a' <= ch && ch <= 'z')
+				|| ('A' <= ch && ch <= 'Z')
+				|| ('0' <= ch && ch <= '9')
+				|| ch == '_';
 		}
 
 		/// <summary>
@@ -76,13 +76,13 @@ namespace torneTec.SystemDesk.DomainModel.Utility.CommonStructure.Constants
 
 				// A run of name characters is read; two underscores in a row make the whole run
 				// Unknown, e.g. "a__b" is one Unknown token.
-				while (IsIdentifierDigit(ch))
+				while (IsIdentifierChar(ch))
 				{
 					ch = ReadNext();
 
 					if (lastUnderscore && ch == '_')
 					{
-						while (IsIdentifierDigit(ch))
+						while (IsIdentifierChar(ch))
 						{
 							ch = ReadNext();
 						}
@@ -96,19 +96,19 @@ namespace torneTec.SystemDesk.DomainModel.Utility.CommonStructure.Constants
 
 				ret.SetData(LexTokenCnMpKind.AnyNamePart, begin, pos);
 			}
-			else if (IsIdentifierDigit(ch))
+			else if (IsIdentifierChar(ch))
 			{
 				 // Starts with a digit or underscore; a leading "_" followed by "_" counts as a
 				 // double underscore.
 				 bool lastUnderscore = ch == '_';
 
-				while (IsIdentifierDigit(ch))
+				while (IsIdentifierChar(ch))
 				{
 					ch = ReadNext();
 
 					if (lastUnderscore && ch == '_')
 					{
-						while (IsIdentifierDigit(ch))
+						while (IsIdentifierChar(ch))
 						{
 							ch = ReadNext();
 						}
