@@ -9,6 +9,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.FormulaHandling;
+using torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree;
 using torneTec.SystemDesk.DomainModel.Tests.Support;
 using torneTec.SystemDesk.DomainModel.VariantBinding;
 using Xunit;
@@ -111,6 +112,19 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.True(parser.Parse(errors));
             Assert.True(parser.Calculate(out decimal result, errors));
             Assert.Equal(expected, result);
+        }
+
+        [Fact]
+        public void Power_node_of_the_star_star_kind_computes_the_power()
+        {
+            var errors = new List<RawMessage>();
+            var exact = new BinaryFuncAst(new IntegerLiteralAst("2"), new IntegerLiteralAst("3"), TokenKind.StarStar);
+            var mixed = new BinaryFuncAst(new DoubleLiteralAst("0.5"), new IntegerLiteralAst("2"), TokenKind.StarStar);
+
+            Assert.True(exact.Calculate(out decimal cube, errors, null));
+            Assert.Equal(8m, cube);
+            Assert.True(mixed.Calculate(out double square, errors, null));
+            Assert.Equal(0.25, square);
         }
 
         [Fact]

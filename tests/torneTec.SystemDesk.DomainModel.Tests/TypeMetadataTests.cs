@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using NSubstitute;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
@@ -132,6 +133,18 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Equal(first.GetHashCode(), second.GetHashCode());
             Assert.NotEqual(first, new SplittableAutosarReferenceId(descriptor, State(Guid.NewGuid(), "/A")));
             Assert.Equal("/A", first.ReadableSplitKey());
+        }
+
+        [Fact]
+        public void ReferencesByRelativeElementPathAreSplittable()
+        {
+            var relativePathRefs = typeof(AUTOSARMapper).Assembly.GetTypes()
+                .SelectMany(type => type.GetProperties())
+                .Where(property => property.GetCustomAttribute<EntityRefAttribute>()?.Id == "{6D179794-FD69-41a8-8ED2-37CC4773DF4A}")
+                .ToList();
+
+            Assert.NotEmpty(relativePathRefs);
+            Assert.All(relativePathRefs, property => Assert.True(typeof(IARSplittableDescriptor).IsAssignableFrom(property.PropertyType), property.DeclaringType.Name));
         }
 
         static IIdentifiable NewIdentifiable()

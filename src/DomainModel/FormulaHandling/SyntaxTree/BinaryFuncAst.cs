@@ -57,6 +57,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
                         case TokenKind.Min:  //binary min generis
                             value = Math.Min(vl, (double)vr);
                             break;
+                        case TokenKind.StarStar:
                         case TokenKind.Pow:
                             // This is rejected before Math.Pow for the same reason as in the
                             // decimal overload, because Math.Pow(0, 0) returns 1.
@@ -100,6 +101,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
                         case TokenKind.Min:  //binary min generis
                             value = Math.Min(vl, vr);
                             break;
+                        case TokenKind.StarStar:
                         case TokenKind.Pow:
                             if (vl == 0 && vr == 0)
                             {
@@ -143,6 +145,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
                         case TokenKind.Min:  //binary min generis
                             value = Math.Min((double)vl, vr);
                             break;
+                        case TokenKind.StarStar:
                         case TokenKind.Pow:
                             if (vl == 0 && vr == 0)
                             {
@@ -189,6 +192,7 @@ namespace torneTec.SystemDesk.DomainModel.FormulaHandling.SyntaxTree
                 case TokenKind.Min:  //binary min generis
                     value = Math.Min(vl, vr);
                     break;
+                case TokenKind.StarStar:
                 case TokenKind.Pow:
                     // This is checked before Math.Pow because Math.Pow(0, 0) returns 1 instead of
                     // failing, so zero to the power of zero would otherwise pass silently.

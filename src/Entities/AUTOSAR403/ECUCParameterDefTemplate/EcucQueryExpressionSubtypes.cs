@@ -8,7 +8,18 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
     public class EcucQueryExpressionSubtypes
     {
         #region Nested Classes
-        //No subtype classes are available.
+        /// <summary>
+        /// Marker of the elements that the reference IConfigElementDefGlobalRef of EcucQueryExpression may point to.
+        /// </summary>
+        public partial interface IConfigElementDefGlobalRef : global::torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
+        /// <summary>
+        /// Marker of the elements that the reference IConfigElementDefLocalRef of EcucQueryExpression may point to.
+        /// </summary>
+        public partial interface IConfigElementDefLocalRef : global::torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
         #endregion
     }
 }

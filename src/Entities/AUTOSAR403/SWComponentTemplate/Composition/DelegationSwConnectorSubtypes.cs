@@ -5,5 +5,11 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SWComponentTemplate.Compositio
     /// </summary>
     public class DelegationSwConnectorSubtypes
     {
+        /// <summary>
+        /// Marker of the elements that the reference IOuterPortRef of DelegationSwConnector may point to.
+        /// </summary>
+        public partial interface IOuterPortRef : global::torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IReferrable
+        {
+        }
     }
 }

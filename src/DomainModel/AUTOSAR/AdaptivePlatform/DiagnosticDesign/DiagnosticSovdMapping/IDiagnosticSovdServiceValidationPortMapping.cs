@@ -21,7 +21,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.DiagnosticDes
         [CompatibleTypes("Process")]
         [ParentDefaultFlavors("ClassNamesParent", "KeywordsParent", "ShortLabelsParent")]
         [GeneratedCode("AR", "")]
-        IARPropertyDescriptor<DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ProcessDesign.IProcessDesign> ProcessRef
+        IARSplittablePropertyDescriptor<DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ProcessDesign.IProcessDesign> ProcessRef
         {
             get;
         }
